@@ -1,0 +1,11 @@
+namespace Nokia.ProductApi.AudioVisual
+{
+    public enum EnumAmbientLightMode
+    {
+        eAmbientLightModeAlwaysOn = 163,
+        eAmbientLightModeBright,
+        eAmbientLightModeNormal,
+        eAmbientLightModeEconomy,
+        eAmbientLightModeAlwaysOff
+    }
+}

@@ -1,0 +1,38 @@
+namespace Nokia.ProductApi.AudioVisual
+{
+    public enum EnumAppPreference
+    {
+        eAudPolPrefNone,
+        eAudPolPrefRinging,
+        eAudPolPrefEntertainmentCamera,
+        eAudPolPrefEntertainmentMusic,
+        eAudPolPrefEntertainmentGame,
+        eAudPolPrefCsCall,
+        eAudPolPrefCsCallEmergency,
+        eAudPolPrefPsCall,
+        eAudPolPrefVideoCall,
+        eAudPolPrefUITone,
+        eAudPolPrefSmsAlert,
+        eAudPolPrefCalendarAlarm,
+        eAudPolPrefErrorTone,
+        eAudPolPrefWakeUpAlarm,
+        eAudPolPrefCameraShutter,
+        eAudPolPrefEntertainment,
+        eAudPolPrefVoiceTraining,
+        eAudPolPrefSoundDemoing,
+        eAudPolPrefKeyPress,
+        eAudPolPrefConfirmationNotification,
+        eAudPolPrefWarning,
+        eAudPolPrefNetworkTone,
+        eAudPolPrefBatteryAlarm,
+        eAudPolPrefStartupShutdown,
+        eAudPolPrefCountdownTimer,
+        eAudPolPrefAudioPrompting,
+        eAudPolPrefAudioReading,
+        eAudPolPrefDemoUi,
+        eAudPolPrefNavigationInstructions,
+        eAudPolPrefFmRadioPlayback,
+        eAudPolPrefKodiakPoC,
+        eAudPolPrefMobileTv
+    }
+}

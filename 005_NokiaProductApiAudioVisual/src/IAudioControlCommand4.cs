@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Nokia.ProductApi.AudioVisual
+{
+    [Guid("DE245A97-2AF9-41D5-B26D-C905DCA94258")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [ComImport]
+    public interface IAudioControlCommand4
+    {
+        [DispId(1)]
+        void AddEarpieceSettings([In] EnumEarpiece eEarpiece, [In] EnumAudioDspAccessoryMode eAudioDspAccessoryMode, [In] EnumAudioControlAccessoryId eAudioControlAccessoryId, [In] int lEarVolume, [In] EnumEarChannel eEarChannel, [In] int lLeftEarGain, [In] int lRightEarGain, [In] EnumDspOutputModes eMode, [In] EnumDspOutputQualitys eQuality, [In] EnumAudioDspControlOperatingMode eOPMode, [In] float fSideToneGain);
+
+        [DispId(2)]
+        void AddMicrophoneSettings([In] EnumMicrophone eMicrophone, [In] int lMicGain, [In] EnumAudioDspInputMode eInputMode);
+
+        [DispId(3)]
+        void AddAudioLoopSettings([In] EnumAudioLoop eAudioLoop);
+
+        [DispId(4)]
+        void AddAudioMuteSetting([In] EnumAudioMuteSetting eAudioMuteSetting);
+
+        [DispId(5)]
+        void AddMicrophoneBiasSetting([In] EnumAudioMicrophoneBiasSetting eAudioBiasSetting);
+
+        [DispId(6)]
+        void AddCmtUplinkMixerGains([In] float fMicGain, [In] float fToneGain, [In] float fApeSpeechPlayGain, [In] float fApeAudioPlayGain);
+
+        [DispId(7)]
+        void AddApeSpeechRecordingSettings([In] float fMicGain, [In] float fCmtDlGain);
+
+        [DispId(8)]
+        void AddApeAudioRecordingSettings([In] float fMicGainLeft, [In] float fMicGainRight);
+
+        [DispId(9)]
+        void AddAlgorithmSwitches([In] EnumAudioControlAlgorithmSwitch1 eSwitches1, [In] EnumAudioControlAlgorithmSwitch2 eSwitches2, [In] EnumAudioControlAlgorithmSwitch3 eSwitches3, [In] EnumAudioControlAlgorithmSwitch4 eSwitches4, [In] EnumAudioControlAlgorithmSwitch5 eSwitches5);
+
+        [DispId(10)]
+        void AddBtEscoSettings([In] int lLatency);
+    }
+}

@@ -1,0 +1,17 @@
+namespace Nokia.ProductApi.AudioVisual
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("91C2AF39-0950-4016-B6D1-8E95C2EC33B7"), TypeLibType((short) 0x10c0)]
+    public interface IAudioLoopbackParams
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void AddInput([In] AudioVisual.EnumAudioLoopbackInput eInput, [In] AudioVisual.EnumAudioLoopbackMode eMode);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        void AddOutput([In] AudioVisual.EnumAudioLoopbackOutput eOutput, [In] AudioVisual.EnumAudioLoopbackMode eMode);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        void Clear();
+    }
+}

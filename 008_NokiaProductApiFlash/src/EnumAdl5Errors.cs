@@ -1,0 +1,30 @@
+namespace Nokia.ProductApi.Flash {
+    
+    
+    public enum EnumAdl5Errors {
+        
+        E_INDEV_NO_MTP_SUPPORT_DETECTED = -2080243920,
+        
+        E_INDEV_NOT_POSSIBLE_TO_SELECT_DEVICE = -2080243919,
+        
+        E_INDEV_NO_DEVICE_SUPPORT = -2080243918,
+        
+        E_INDEV_FAILED_TO_SELECT_TARGET_VOLUME = -2080243917,
+        
+        E_INDEV_NO_ENOUGH_SPACE = -2080243916,
+        
+        E_INDEV_FILE_UPLOAD_FAILED = -2080243915,
+        
+        E_INDEV_FAILED_TO_ENTER_UPDATE_MODE = -2080243914,
+        
+        E_INDEV_FAILED_TO_OPEN_INPUT_FILE = -2080243856,
+        
+        E_INDEV_FAILED_TO_COMMUNICATE_AFTER_UPDATE = -2080243855,
+        
+        E_INDEV_FAILED_TO_GET_UPDATE_RESULT = -2080243854,
+        
+        E_INDEV_INITIALIZE_NOT_CALLED = -2080243852,
+        
+        E_INDEV_DEVICE_REPORTED_FAIL = -2080243851,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Nokia.ProductApi.Cdma;
+
+public enum EnumCdmaAudioAlgReqType
+{
+	eCdmaAudioAlgReqTypeCopy,
+	eCdmaAudioAlgReqTypeOr,
+	eCdmaAudioAlgReqTypeAnd,
+	eCdmaAudioAlgReqTypeAdspSetAll,
+	eCdmaAudioAlgReqTypeAdspSet,
+	eCdmaAudioAlgReqTypeAdspReset
+}

@@ -1,0 +1,7 @@
+namespace Nokia.ProductApi.Cdma;
+
+public enum EnumCdmaNamSpcData
+{
+	eCdmaNamSpcDataSpc = 83,
+	eCdmaNamSpcDataXtksl
+}

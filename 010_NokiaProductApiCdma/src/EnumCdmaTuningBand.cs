@@ -1,0 +1,10 @@
+namespace Nokia.ProductApi.Cdma;
+
+public enum EnumCdmaTuningBand
+{
+	eCdmaTuningBandCdmaCell,
+	eCdmaTuningBandCdmaPcs,
+	eCdmaTuningBandCdma1700,
+	eCdmaTuningBandAmpsCell,
+	eCdmaTuningBandDummy
+}

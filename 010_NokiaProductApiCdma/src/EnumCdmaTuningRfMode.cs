@@ -1,0 +1,9 @@
+namespace Nokia.ProductApi.Cdma;
+
+public enum EnumCdmaTuningRfMode
+{
+	eCdmaTuningRfModeSleep,
+	eCdmaTuningRfModeNeutral,
+	eCdmaTuningRfModeRxOnly,
+	eCdmaTuningRfModeRxTx
+}

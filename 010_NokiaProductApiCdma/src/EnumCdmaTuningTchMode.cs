@@ -1,0 +1,7 @@
+namespace Nokia.ProductApi.Cdma;
+
+public enum EnumCdmaTuningTchMode
+{
+	eCdmaTuningTchModeRx,
+	eCdmaTuningTchModeRxTx
+}

@@ -1,0 +1,9 @@
+namespace Nokia.ProductApi.EnergyManagement
+{
+	public enum EnumEnergyManagementUsbChargerHostCurrent
+	{
+		EnumEnergyManagementUsbChargerHostCurrentNotAvailable,
+		EnumEnergyManagementUsbChargerHostCurrent100,
+		EnumEnergyManagementUsbChargerHostCurrent500,
+	}
+}

@@ -1,0 +1,9 @@
+namespace Nokia.ProductApi.EnergyManagement
+{
+	public enum EnumEnergyManagementUsbChargerType
+	{
+		EnumEnergyManagementUsbChargerNotPresent,
+		EnumEnergyManagementUsbChargerDedicated,
+		EnumEnergyManagementUsbChargerHost,
+	}
+}

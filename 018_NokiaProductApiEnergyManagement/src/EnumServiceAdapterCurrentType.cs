@@ -1,0 +1,10 @@
+namespace Nokia.ProductApi.EnergyManagement
+{
+	public enum EnumServiceAdapterCurrentType
+	{
+		eServiceAdapterCurrentPinIbat,
+		eServiceAdapterCurrentPinIchar,
+		eServiceAdapterCurrentGeneratorIdleVoltage,
+		eServiceAdapterCurrentGeneratorCurrentLimit,
+	}
+}

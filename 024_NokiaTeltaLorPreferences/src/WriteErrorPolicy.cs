@@ -1,0 +1,8 @@
+namespace Nokia.TeltaLor.Preferences
+{
+    public enum WriteErrorPolicy
+    {
+        ThrowException,
+        CreateNewFile
+    }
+}

@@ -1,0 +1,42 @@
+namespace Nokia.ProductApi.CallControl
+{
+	public enum EnumCallCause2
+	{
+		eCallCause2NoCause = 0,
+		eCallCause2NoCall = 1,
+		eCallCause2Timeout = 2,
+		eCallCause2ReleaseByUser = 3,
+		eCallCause2BusyUserRequest = 4,
+		eCallCause2ErrorRequest = 5,
+		eCallCause2CostLimitReached = 6,
+		eCallCause2CallActive = 7,
+		eCallCause2NoCallActive = 8,
+		eCallCause2InvalidCallMode = 9,
+		eCallCause2SignallingFailure = 10,
+		eCallCause2TooLongAddress = 11,
+		eCallCause2InvalidAddress = 12,
+		eCallCause2Emergency = 13,
+		eCallCause2NoTrafficChannel = 14,
+		eCallCause2NoCoverage = 15,
+		eCallCause2CodeRequered = 16,
+		eCallCause2NotAllowed = 17,
+		eCallCause2NoDTMF = 18,
+		eCallCause2ChannelLoss = 19,
+		eCallCause2FdnNotOk = 20,
+		eCallCause2UserTeminated = 21,
+		eCallCause2BlacklistBlocked = 22,
+		eCallCause2BlacklistDelayed = 23,
+		eCallCause2NumberNotFound = 24,
+		eCallCause2NumberCannotRemove = 25,
+		eCallCause2EmergencyFailure = 26,
+		eCallCause2CsSuspended = 27,
+		eCallCause2DcmDriveMode = 28,
+		eCallCause2MultimediaNotAllowed = 29,
+		eCallCause2SimRejected = 30,
+		eCallCause2NoSim = 31,
+		eCallCause2SimLockOperative = 32,
+		eCallCause2SimatkccRejected = 33,
+		eCallCause2SimatkccModified = 34,
+		eCallCause2Unknown = -1
+	}
+}

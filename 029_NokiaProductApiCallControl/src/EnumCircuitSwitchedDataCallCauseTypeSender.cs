@@ -1,0 +1,14 @@
+namespace Nokia.ProductApi.CallControl
+{
+    public enum EnumCircuitSwitchedDataCallCauseTypeSender
+    {
+
+        eCircuitSwitchedDataCallCauseTypeUnknown,
+
+        eCircuitSwitchedDataCallCauseTypeClient,
+
+        eCircuitSwitchedDataCallCauseTypeServer,
+
+        eCircuitSwitchedDataCallCauseTypeNetwork,
+    }
+}

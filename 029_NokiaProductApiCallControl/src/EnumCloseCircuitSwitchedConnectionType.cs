@@ -1,0 +1,10 @@
+namespace Nokia.ProductApi.CallControl
+{
+    public enum EnumCloseCircuitSwitchedConnectionType
+    {
+
+        eCloseCircuitSwitchedConnectionTypeNormal,
+
+        eCloseCircuitSwitchedConnectionTypeForced,
+    }
+}

@@ -1,0 +1,27 @@
+namespace Nokia.ProductApi.CallControl {
+    /// <summary>
+    /// <p>Provides enumeration definitions for errors related to SIM  use.</p>
+    /// </summary>
+    public enum EnumSimErrors {
+        SIM_E_POINTER = -2078538496,
+        SIM_E_DATA_NOT_AVAIL = -2078538495,
+        SIM_E_STATUS_FAIL = -2078538494,
+        SIM_E_NO_SERVICE = -2078538493,
+        SIM_E_NOT_READY = -2078538492,
+        SIM_E_TOO_LONG_PROFILE_DATA = -2078538491,
+        SIM_E_SHUTTING_DOWN = -2078538490,
+        SIM_E_CARD_NOT_READY = -2078538489,
+        SIM_E_CARD_DISCONNECTED = -2078538488,
+        SIM_E_CARD_NOT_PRESENT = -2078538487,
+        SIM_E_WAIT_TIMEOUT = -2078538486,
+        SIM_E_WAIT_ABANDONED = -2078538485,
+        SIM_E_APPL_NOT_ACTIVE = -2078538484,
+        SIM_E_WRONG_SERVICE_TYPE = -2078538483,
+        SIM_E_NO_APPL_DATA_AVAILABLE = -2078538482,
+        SIM_E_PIN_VERIFY_NEEDED = -2078538481,
+        SIM_E_PIN_PERMANENTLY_BLOCKED = -2078538480,
+        SIM_E_PIN_UNBLOCK_NEEDED = -2078538479,
+        SIM_E_WRONG_RESPONSE = -2078538478,
+        SIM_E_FEATURE_NOT_SUPPORTED = -2078538476
+    }
+}

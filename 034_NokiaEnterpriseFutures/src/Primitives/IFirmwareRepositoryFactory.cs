@@ -1,0 +1,7 @@
+namespace Nokia.Enterprise.Futures.Primitives
+{
+    public interface IFirmwareRepositoryFactory
+    {
+        IFirmwareRepository CreateFirmwareRepository(FirmwareRepositoryConfiguration configuration);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Nokia.Enterprise.Futures.Primitives
+{
+    public interface INotifyVariantPackageAcquired
+    {
+        event EventHandler<VariantPackageAcquiredEventArgs> VariantPackageAcquired;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Nokia.Enterprise.Futures.Primitives
+{
+    public enum RepositoryFileIncludeOption
+    {
+        None = 0,
+        OnlyVariantPackageListFile,
+        All
+    }
+}

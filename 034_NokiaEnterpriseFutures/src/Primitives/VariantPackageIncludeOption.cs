@@ -1,0 +1,8 @@
+namespace Nokia.Enterprise.Futures.Primitives
+{
+    public enum VariantPackageIncludeOption
+    {
+        Latest = 0,
+        All
+    }
+}

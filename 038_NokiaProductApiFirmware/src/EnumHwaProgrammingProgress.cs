@@ -1,0 +1,9 @@
+namespace Nokia.ProductApi.Firmware
+{
+    public enum EnumHwaProgrammingProgress
+    {
+        eHwaProgrammingProgressOff,
+        eHwaProgrammingProgressNormal,
+        eHwaProgrammingProgressDontWait
+    }
+}

@@ -1,0 +1,11 @@
+namespace Nokia.ProductApi.Firmware
+{
+    public enum EnumHwaProgrammingTarget
+    {
+        eHwaProgrammingTargetDefault,
+        eHwaProgrammingTargetCmt,
+        eHwaProgrammingTargetApe,
+        eHwaProgrammingTargetMcm = 4,
+        eHwaProgrammingTargetNone = 8
+    }
+}

@@ -1,0 +1,8 @@
+namespace Nokia.ProductApi.Firmware
+{
+    public enum EnumHwaSputnikResetControlInEnd
+    {
+        eHwaSputnikResetControlInEndRebootCmdSend,
+        eHwaSputnikResetControlInEndRebootCmdSkip
+    }
+}

@@ -1,0 +1,8 @@
+namespace Nokia.ProductApi.Firmware
+{
+    public enum EnumHwaVppLine
+    {
+        eHwaVppLine1 = 1,
+        eHwaVppLine2 = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace IxvaRa.Castor.Proxy
+{    
+    public enum ProxyMode
+    {
+        None,
+        System,
+        Manual
+    }
+}

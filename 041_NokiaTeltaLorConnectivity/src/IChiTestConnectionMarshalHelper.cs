@@ -1,0 +1,9 @@
+namespace Nokia.TeltaLor.Connectivity
+{
+    internal interface IChiTestConnectionMarshalHelper
+    {
+        bool IsComOBject(object o);
+
+        int ReleaseComObject(object o);
+    }
+}

@@ -1,0 +1,30 @@
+using System.Runtime.InteropServices;
+
+namespace Nokia.TeltaLor.Connectivity
+{
+    /// <summary>
+    /// Murzim connectivity helpers.
+    /// </summary>
+    internal class MurzimNcsdConnectionMarshalHelper : IMurzimNcsdConnectionMarshalHelper
+    {
+        /// <summary>
+        /// Determines whether the specified COM object [o] is a valid COM object.
+        /// </summary>
+        /// <param name="o">The COM object.</param>
+        /// <returns>True if o is a valid COM object. Otherwise False.</returns>
+        bool IMurzimNcsdConnectionMarshalHelper.IsComOBject(object o)
+        {
+            return Marshal.IsComObject(o);
+        }
+
+        /// <summary>
+        /// Decrements the reference count of the COM object that the passed <see cref="Runtime.InteropServices.Marshal.ReleaseComObject"/> is pointing at.
+        /// </summary>
+        /// <param name="o">The COM object.</param>
+        /// <returns>The count value after the release.</returns>
+        int IMurzimNcsdConnectionMarshalHelper.ReleaseComObject(object o)
+        {
+            return Marshal.ReleaseComObject(o);
+        }
+    }
+}
