@@ -16,6 +16,20 @@ namespace FuseLib
 	public class ConnectionIdentifiers2Class : IConnectionServices,
 		ConnectionIdentifiers2
 	{
+		[DispId(1)]
+		public virtual extern ConnectionIdentifiers ConnectionIdentifiers
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		[DispId(3)]
+		public virtual extern IConnectionManagement ConnectionManagement
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 		[DispId(2)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

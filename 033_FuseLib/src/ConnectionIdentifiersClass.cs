@@ -17,6 +17,19 @@ namespace FuseLib
 	public class ConnectionIdentifiersClass : IConnectionIdentifiers,
 		ConnectionIdentifiers, IEnumerable
 	{
+		[DispId(0)]
+		public virtual extern DtlConnectionIdentifier this[[In] int lIndex]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		[DispId(1)]
+		public virtual extern int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

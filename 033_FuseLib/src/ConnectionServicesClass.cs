@@ -19,6 +19,24 @@ namespace FuseLib
 	public class ConnectionServicesClass : IConnectionServices,
 		ConnectionServices, _IConnectionServicesEvents_Event, IConnectionManagement
 	{
+		public virtual extern event _IConnectionServicesEvents_OnConnectionAddedEventHandler OnConnectionAdded;
+		public virtual extern event _IConnectionServicesEvents_OnConnectionRemovedEventHandler OnConnectionRemoved;
+		public virtual extern event _IConnectionServicesEvents_OnConnectionModifiedEventHandler OnConnectionModified;
+		public virtual extern event _IConnectionServicesEvents_OnConnectionOrderChangedEventHandler OnConnectionOrderChanged;
+		[DispId(1)]
+		public virtual extern ConnectionIdentifiers ConnectionIdentifiers
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+		[DispId(3)]
+		public virtual extern IConnectionManagement ConnectionManagement
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 		[DispId(2)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -87,10 +87,26 @@ namespace FuseLib
     [Guid("6E435A01-3635-4B20-9CAA-7549AD3807D2")]
     public interface IConnectionServices
     {
+        [DispId(1)]
+        ConnectionIdentifiers ConnectionIdentifiers
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         DtlConnectionIdentifier GetConnectionIdentifier([In][MarshalAs(UnmanagedType.BStr)] string bstrConnectionId);
+
+        [DispId(3)]
+        IConnectionManagement ConnectionManagement
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743811)]

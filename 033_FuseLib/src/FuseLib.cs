@@ -175,6 +175,18 @@ namespace FuseLib
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("ADED0282-9194-483C-86E3-0634D18D618B"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DetectionClass : IDetection, Detection
     {
+        public virtual extern ProductPresence ProductPresence
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        public virtual extern ProductIdentification ProductIdentification
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60021802)]
         public virtual extern void ConnectToFuseService([MarshalAs(UnmanagedType.BStr)] string bstrFuseServiceUrl);
     }

@@ -10,6 +10,21 @@ namespace FuseLib
     [ComImport, Guid("0C1FBA10-82E9-4B88-972B-CA7278C9F64D"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IConnectionIdentifiers : IEnumerable
     {
+        [DispId(0)]
+        DtlConnectionIdentifier this[[In] int lIndex]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1)]
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -373,5 +388,12 @@ namespace FuseLib
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void SetPath([In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
+
+        public virtual extern string FuseVersion
+        {
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
     }
 }

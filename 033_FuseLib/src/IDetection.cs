@@ -8,6 +8,20 @@ namespace FuseLib
     public interface IDetection
     {
         
+        ProductPresence ProductPresence
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        ProductIdentification ProductIdentification
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
         void ConnectToFuseService([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFuseServiceUrl);

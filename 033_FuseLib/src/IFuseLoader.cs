@@ -26,6 +26,13 @@ namespace FuseLib
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         DtlMessaging CreateDtlMessaging();
+        
+        string FuseVersion
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
     }
     #pragma warning restore 1591
 }

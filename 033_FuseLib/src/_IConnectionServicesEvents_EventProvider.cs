@@ -46,8 +46,11 @@ namespace FuseLib {
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnConnectionAdded(_IConnectionServicesEvents_OnConnectionAddedEventHandler handler)
+		public event _IConnectionServicesEvents_OnConnectionAddedEventHandler OnConnectionAdded
 		{
+		add
+		{
+			_IConnectionServicesEvents_OnConnectionAddedEventHandler handler = value;
 			// Locks on the provider itself; the finally block releases the lock even if Init or
 			// Advise throws.
 			System.Threading.Monitor.Enter(this);
@@ -74,8 +77,9 @@ namespace FuseLib {
 			}
 		}
 
-		public void remove_OnConnectionAdded(_IConnectionServicesEvents_OnConnectionAddedEventHandler handler)
+		remove
 		{
+			_IConnectionServicesEvents_OnConnectionAddedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -115,12 +119,16 @@ namespace FuseLib {
 				System.Threading.Monitor.Exit(this);
 			}
 		}
+		}
 
 		/// <summary>
 		/// Same steps as add_OnConnectionAdded, storing the handler in the removed-event field.
 		/// </summary>
-		public void add_OnConnectionRemoved(_IConnectionServicesEvents_OnConnectionRemovedEventHandler handler)
+		public event _IConnectionServicesEvents_OnConnectionRemovedEventHandler OnConnectionRemoved
 		{
+		add
+		{
+			_IConnectionServicesEvents_OnConnectionRemovedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -141,8 +149,9 @@ namespace FuseLib {
 			}
 		}
 
-		public void remove_OnConnectionRemoved(_IConnectionServicesEvents_OnConnectionRemovedEventHandler handler)
+		remove
 		{
+			_IConnectionServicesEvents_OnConnectionRemovedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -172,9 +181,13 @@ namespace FuseLib {
 				System.Threading.Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnConnectionModified(_IConnectionServicesEvents_OnConnectionModifiedEventHandler handler)
+		public event _IConnectionServicesEvents_OnConnectionModifiedEventHandler OnConnectionModified
 		{
+		add
+		{
+			_IConnectionServicesEvents_OnConnectionModifiedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -195,8 +208,9 @@ namespace FuseLib {
 			}
 		}
 
-		public void remove_OnConnectionModified(_IConnectionServicesEvents_OnConnectionModifiedEventHandler handler)
+		remove
 		{
+			_IConnectionServicesEvents_OnConnectionModifiedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -226,9 +240,13 @@ namespace FuseLib {
 				System.Threading.Monitor.Exit(this);
 			}
 		}
+		}
 
-		public void add_OnConnectionOrderChanged(_IConnectionServicesEvents_OnConnectionOrderChangedEventHandler handler)
+		public event _IConnectionServicesEvents_OnConnectionOrderChangedEventHandler OnConnectionOrderChanged
 		{
+		add
+		{
+			_IConnectionServicesEvents_OnConnectionOrderChangedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -249,8 +267,9 @@ namespace FuseLib {
 			}
 		}
 
-		public void remove_OnConnectionOrderChanged(_IConnectionServicesEvents_OnConnectionOrderChangedEventHandler handler)
+		remove
 		{
+			_IConnectionServicesEvents_OnConnectionOrderChangedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -279,6 +298,7 @@ namespace FuseLib {
 			{
 				System.Threading.Monitor.Exit(this);
 			}
+		}
 		}
 
 		/// <summary>

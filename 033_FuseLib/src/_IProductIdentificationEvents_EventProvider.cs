@@ -37,8 +37,11 @@ namespace FuseLib {
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnProductIdentified(_IProductIdentificationEvents_OnProductIdentifiedEventHandler handler)
+		public event _IProductIdentificationEvents_OnProductIdentifiedEventHandler OnProductIdentified
 		{
+		add
+		{
+			_IProductIdentificationEvents_OnProductIdentifiedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -62,8 +65,9 @@ namespace FuseLib {
 		/// <summary>
 		/// Duplicate handlers each have their own sink, so one remove call drops only one of them.
 		/// </summary>
-		public void remove_OnProductIdentified(_IProductIdentificationEvents_OnProductIdentifiedEventHandler handler)
+		remove
 		{
+			_IProductIdentificationEvents_OnProductIdentifiedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -94,6 +98,7 @@ namespace FuseLib {
 			{
 				System.Threading.Monitor.Exit(this);
 			}
+		}
 		}
 
 		public _IProductIdentificationEvents_EventProvider(Object aContainer)

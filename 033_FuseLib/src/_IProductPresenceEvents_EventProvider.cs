@@ -37,8 +37,11 @@ namespace FuseLib {
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnProductPresenceChanged(_IProductPresenceEvents_OnProductPresenceChangedEventHandler handler)
+		public event _IProductPresenceEvents_OnProductPresenceChangedEventHandler OnProductPresenceChanged
 		{
+		add
+		{
+			_IProductPresenceEvents_OnProductPresenceChangedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -61,8 +64,9 @@ namespace FuseLib {
 			}
 		}
 
-		public void remove_OnProductPresenceChanged(_IProductPresenceEvents_OnProductPresenceChangedEventHandler handler)
+		remove
 		{
+			_IProductPresenceEvents_OnProductPresenceChangedEventHandler handler = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -94,6 +98,7 @@ namespace FuseLib {
 			{
 				System.Threading.Monitor.Exit(this);
 			}
+		}
 		}
 
 		public _IProductPresenceEvents_EventProvider(Object aContainer)

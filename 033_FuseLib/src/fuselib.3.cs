@@ -50,6 +50,11 @@ namespace FuseLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("f978c3e9-d9ad-4599-9fce-ef45e22bd3c2")]
     public interface IProductIdentity
     {
+        uint AvailableIdentificationValues
+        {
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         /// <summary>
         /// Returns one identity value for the given enum member, converted from a BSTR to a managed
         /// string, so a caller reads identity field by field.

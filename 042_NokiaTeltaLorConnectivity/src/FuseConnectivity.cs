@@ -280,9 +280,9 @@ namespace Nokia.TeltaLor.Connectivity
 			if (internalConnection == null)
 				return;
 
-			internalConnection.ProductType = this.ReadProductData(productIdentificationFields, EnumProductIdentification.enumProductIdentification_ProductType);
-			internalConnection.ProductName = this.ReadProductData(productIdentificationFields, EnumProductIdentification.enumProductIdentification_ProductName);
-			internalConnection.ProductId = this.ReadProductData(productIdentificationFields, EnumProductIdentification.enumProductIdentification_EAN);
+			internalConnection.ProductType = this.ReadProductData(productIdentificationFields, EnumProductIdentification.eProductIdentificationProductType);
+			internalConnection.ProductName = this.ReadProductData(productIdentificationFields, EnumProductIdentification.eProductIdentificationProductName);
+			internalConnection.ProductId = this.ReadProductData(productIdentificationFields, EnumProductIdentification.eProductIdentificationProductId);
 
 			internalConnection.ProductIdentified = true;
 		}
@@ -293,7 +293,7 @@ namespace Nokia.TeltaLor.Connectivity
 			if (internalConnection == null)
 				return;
 
-			if (dtlProductPresenceState == EnumDtlProductPresenceState.enumDtlProductPresenceState_ProductPresent)
+			if (dtlProductPresenceState == EnumDtlProductPresenceState.eDtlProductStatePresent)
 			{
 				internalConnection.ProductConnected = true;
 			}
@@ -415,7 +415,7 @@ namespace Nokia.TeltaLor.Connectivity
 			if (connectionIdentifier != null)
 			{
 				EnumDtlProductPresenceState dtlProductPresenceState = this.fuseDetection.ProductPresence.ReadProductPresence(connectionIdentifier);
-				if (dtlProductPresenceState == EnumDtlProductPresenceState.enumDtlProductPresenceState_ProductPresent)
+				if (dtlProductPresenceState == EnumDtlProductPresenceState.eDtlProductStatePresent)
 				{
 					isProductPresent = true;
 				}
@@ -436,9 +436,9 @@ namespace Nokia.TeltaLor.Connectivity
 				ProductIdentity productIdentity = this.fuseDetection.ProductIdentification.ReadProductIdentity(
 					connectionIdentifier, IdentificationGroups);
 
-				internalConnection.ProductType = this.ReadProductData(productIdentity, EnumProductIdentification.enumProductIdentification_ProductType);
-				internalConnection.ProductName = this.ReadProductData(productIdentity, EnumProductIdentification.enumProductIdentification_ProductName);
-				internalConnection.ProductId = this.ReadProductData(productIdentity, EnumProductIdentification.enumProductIdentification_EAN);
+				internalConnection.ProductType = this.ReadProductData(productIdentity, EnumProductIdentification.eProductIdentificationProductType);
+				internalConnection.ProductName = this.ReadProductData(productIdentity, EnumProductIdentification.eProductIdentificationProductName);
+				internalConnection.ProductId = this.ReadProductData(productIdentity, EnumProductIdentification.eProductIdentificationProductId);
 			}
 			catch (COMException ex)
 			{

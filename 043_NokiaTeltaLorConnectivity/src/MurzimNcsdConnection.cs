@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
 using FuseLib;
-using Nokia.TeltaLor.Connectivity.ConnectionManager;
-using Nokia.TeltaLor.Connectivity.Wp8Connectivity;
 using Nokia.TeltaLor.Diagnostics;
 using Nokia.WindowsPhone8.Definitions.OperatingMode;
 

@@ -187,7 +187,7 @@ namespace Nokia.TeltaLor.Connectivity
 
         private void HandleConnectionRemoved(object sender, FuseConnectionInternalEventArgs e)
         {
-            if (internalConnections.ContainsKey(e.Connection.ConnectionId))
+            if (internalConnections.Keys.Any(portId => e.Connection.PortId.StartsWith(portId)))
             {
                 InvokeConnectionRemoved(e.Connection);
             }

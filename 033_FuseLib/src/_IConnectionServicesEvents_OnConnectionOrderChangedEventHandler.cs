@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace FuseLib
+{
+    [ComVisible(false)]
+    public delegate void _IConnectionServicesEvents_OnConnectionOrderChangedEventHandler();
+}
