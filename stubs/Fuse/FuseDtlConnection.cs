@@ -1,0 +1,67 @@
+/*
+ * A DTL connection of the connectivity server stand-in (see FuseService): attached to a phone's
+ * connection, it gives that connection's configuration string.
+ */
+using System;
+using System.Runtime.InteropServices;
+using FuseLib;
+
+namespace IxvaRa.Stubs.Fuse
+{
+    public sealed class FuseDtlConnection : DtlConnection
+    {
+        private readonly FuseService service;
+        private DtlConnectionIdentifier attached;
+
+        internal FuseDtlConnection(FuseService service)
+        {
+            this.service = service;
+        }
+
+        public void Attach(DtlConnectionIdentifier pIDtlConnectionIdentifier)
+        {
+            this.attached = pIDtlConnectionIdentifier;
+        }
+
+        public void Detach()
+        {
+            this.attached = null;
+        }
+
+        public DtlConnectionIdentifier GetConnectionIdentifier()
+        {
+            return this.attached;
+        }
+
+        public string GetConfiguration()
+        {
+            var phone = this.service.Find(this.attached);
+            if (phone == null)
+            {
+                throw new COMException("The connection is not attached.", (int)EnumDtlConnectionErrors.DTLCONNECTION_E_CONFIGURATION_GET_FAILED);
+            }
+
+            return phone.Configuration;
+        }
+
+        public void ConnectToMedia()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DisconnectFromMedia()
+        {
+            throw new NotSupportedException();
+        }
+
+        public uint RegisterConnectionAttachment(IDtlConnectionAttachmentEvent pIDtlConnectionAttachmentEvent)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void UnregisterConnectionAttachment(uint dwCookie)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}
