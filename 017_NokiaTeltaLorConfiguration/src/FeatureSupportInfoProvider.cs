@@ -14,7 +14,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 using Nokia.TeltaLor.Configuration.Packaging;
 using Nokia.TeltaLor.Configuration.Properties;
-using Nokia.TeltaLor.Configuration.Security;
+using Nokia.TeltaLor.Configuration.ApplicationConfiguration.Security;
 using Nokia.TeltaLor.Configuration.IO;
 
 namespace Nokia.TeltaLor.Configuration

@@ -8,7 +8,7 @@ using System.Xml.Schema;
 using Nokia.TeltaLor.Configuration.IO;
 using Nokia.TeltaLor.Configuration.Packaging;
 using Nokia.TeltaLor.Configuration.Properties;
-using Nokia.TeltaLor.Configuration.Security;
+using Nokia.TeltaLor.Configuration.ApplicationConfiguration.Security;
 
 namespace Nokia.TeltaLor.Configuration
 {

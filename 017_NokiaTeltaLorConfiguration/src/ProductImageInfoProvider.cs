@@ -11,7 +11,7 @@ using System.IO;
 using System.Security.Permissions;
 using Nokia.TeltaLor.Configuration.Properties;
 using Nokia.TeltaLor.Configuration.IO;
-using Nokia.TeltaLor.Configuration.Security;
+using Nokia.TeltaLor.Configuration.ApplicationConfiguration.Security;
 
 namespace Nokia.TeltaLor.Configuration
 {

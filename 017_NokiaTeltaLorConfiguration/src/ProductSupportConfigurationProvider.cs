@@ -1,6 +1,7 @@
 using System.IO;
 using Nokia.TeltaLor.Configuration.IO;
 using Nokia.TeltaLor.Configuration.Packaging;
+using Security = Nokia.TeltaLor.Configuration.ApplicationConfiguration.Security;
 
 namespace Nokia.TeltaLor.Configuration
 {

@@ -1,0 +1,4 @@
+namespace Nokia.TeltaLor.Configuration
+{
+    internal delegate TResult ExtensionProvider<TResult, TArg>(TArg arg);
+}

@@ -1,0 +1,7 @@
+namespace Nokia.TeltaLor.Configuration
+{
+    internal interface IFeatureSupportConfigurationProvider
+    {
+        IFeatureSupportConfiguration GetFeatureSupportConfiguration();
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.ObjectModel;
+
+namespace Nokia.TeltaLor.Configuration
+{
+    internal interface IFeatureSupportInfoProvider
+    {
+        ReadOnlyCollection<IFeatureSupportInfo> GetSupportedFeatures();
+
+        IFeatureSupportInfo GetFeatureSupport(string featureName);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Nokia.TeltaLor.Configuration
+{
+    internal interface IProductImageInfoProvider
+    {
+        IProductImageInfo GetProductImage();
+    }
+}
