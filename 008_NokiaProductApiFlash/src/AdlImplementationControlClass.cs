@@ -233,5 +233,11 @@ namespace Nokia.ProductApi.Flash
         extern void IAdlImplementationControl2.ClearForcedImplementation();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SelectInDeviceImplementation([In, MarshalAs(UnmanagedType.BStr)] string bstrMobileDeviceTypeDesignator);
+        public virtual extern event _IAdlFlashEvents_OnStatusTxtEventHandler OnStatusTxt;
+        public virtual extern event _IAdlFlashEvents_OnProgressInfoEventHandler OnProgressInfo;
+        public virtual extern event _IAdlFlashEvents_OnBootRomWaitingStartedEventHandler OnBootRomWaitingStarted;
+        public virtual extern event _IAdlFlashEvents_OnBootRomWaitingSucceededEventHandler OnBootRomWaitingSucceeded;
+        public virtual extern event _IAdlFlashEvents_OnBootRomWaitingTimedOutEventHandler OnBootRomWaitingTimedOut;
+        public virtual extern event _IAdlFlashEvents_OnUserActionNeededEventHandler OnUserActionNeeded;
     }
 }

@@ -1,0 +1,7 @@
+namespace Nokia.ProductApi.Flash
+{
+    // Named by the interop declarations beside it as a parameter or result type; they use none of its values.
+    public enum EnumProgressState
+    {
+    }
+}
