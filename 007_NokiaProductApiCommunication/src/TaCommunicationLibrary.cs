@@ -606,6 +606,12 @@ namespace Nokia.ProductApi.Communication {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class CommunicationClass : ICommunication, Communication, ICommunication2 {
         
+        public virtual extern Nokia.ProductApi.Communication.TaConnection Connection {
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         extern Nokia.ProductApi.Communication.TaConnection ICommunication2.Connection {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]

@@ -40,5 +40,12 @@ namespace Nokia.ProductApi.Communication {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
+
+        // Events
+        public virtual extern event global::Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginOpenEventHandler OnConnectionBeginOpen;
+        public virtual extern event global::Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndOpenEventHandler OnConnectionEndOpen;
+        public virtual extern event global::Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionInitializedEventHandler OnConnectionInitialized;
+        public virtual extern event global::Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginCloseEventHandler OnConnectionBeginClose;
+        public virtual extern event global::Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndCloseEventHandler OnConnectionEndClose;
     }
 }

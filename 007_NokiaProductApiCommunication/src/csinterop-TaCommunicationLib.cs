@@ -246,97 +246,97 @@ namespace Nokia.ProductApi.Communication
         
         // Event delegates
         
-        public void add_OnConnectionBeginOpen(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginOpenEventHandler EventHandler)
+        public event Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginOpenEventHandler OnConnectionBeginOpen
         {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            // Everything after Monitor.Enter sits in try, so the finally releases the lock even if
-            // Init or Advise throws.
-            try
+            add
             {
-                // Lazy lookup: the first add, or the first add after all handlers were removed,
-                // finds the connection point and creates a new list.
-                if ((this.m_ConnectionPoint == null))
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                // Everything after Monitor.Enter sits in try, so the finally releases the lock even if
+                // Init or Advise throws.
+                try
                 {
-                    this.Init();
-                }
-                // A new helper is made for every call, even for a delegate already added; adding
-                // the same delegate twice gives two sinks and two calls per event.
-                Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
-                int tempCookie;
-                // Advise registers the helper with the native object and returns its cookie; if
-                // Advise throws, the helper never gets into the list.
-                this.m_ConnectionPoint.Advise(CE, out tempCookie);
-                CE.m_dwCookie = tempCookie;
-                // Only the begin-open slot is filled, so this helper ignores the other four
-                // callbacks.
-                CE.m_OnConnectionBeginOpenDelegate = EventHandler;
-                // The list keeps the helper, and with it the cookie, so the remove method can find
-                // it and unadvise it.
-                this.m_aEventSinkHelpers.Add(CE);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Detaches one begin-open handler by finding the first helper whose begin-open slot equals
-        /// the given delegate.
-        /// </summary>
-        public void remove_OnConnectionBeginOpen(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginOpenEventHandler EventHandler)
-        {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                // A null list means nothing is subscribed, either never added or already fully
-                // removed, so the call does nothing.
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    // Count is read before RemoveAt and includes the helper about to be removed;
-                    // the loop exits at the first match, so the old bound is never used after the
-                    // list shrinks.
-                    int Count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < Count); 
-                    i = (i + 1))
+                    // Lazy lookup: the first add, or the first add after all handlers were removed,
+                    // finds the connection point and creates a new list.
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        // Helpers made for other events have this slot null and are skipped;
-                        // delegate == compares targets and methods, so a separately built but
-                        // equivalent delegate also matches.
-                        if (((CE.m_OnConnectionBeginOpenDelegate != null) 
-                                    && (CE.m_OnConnectionBeginOpenDelegate == EventHandler)))
+                        this.Init();
+                    }
+                    // A new helper is made for every call, even for a delegate already added; adding
+                    // the same delegate twice gives two sinks and two calls per event.
+                    Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
+                    int tempCookie;
+                    // Advise registers the helper with the native object and returns its cookie; if
+                    // Advise throws, the helper never gets into the list.
+                    this.m_ConnectionPoint.Advise(CE, out tempCookie);
+                    CE.m_dwCookie = tempCookie;
+                    // Only the begin-open slot is filled, so this helper ignores the other four
+                    // callbacks.
+                    CE.m_OnConnectionBeginOpenDelegate = value;
+                    // The list keeps the helper, and with it the cookie, so the remove method can find
+                    // it and unadvise it.
+                    this.m_aEventSinkHelpers.Add(CE);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            // Detaches one begin-open handler by finding the first helper whose begin-open slot equals
+            // the given delegate.
+            remove
+            {
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // A null list means nothing is subscribed, either never added or already fully
+                    // removed, so the call does nothing.
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        // Count is read before RemoveAt and includes the helper about to be removed;
+                        // the loop exits at the first match, so the old bound is never used after the
+                        // list shrinks.
+                        int Count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < Count); 
+                        i = (i + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            // Passes back the cookie stored at add time so the native side stops
-                            // calling this helper.
-                            this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
-                            // Count is the size before removal. Example: with two helpers,
-                            // removing one sees Count 2 and keeps the connection point; removing
-                            // the other then sees Count 1 and releases it.
-                            if ((Count == 1))
+                            Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            // Helpers made for other events have this slot null and are skipped;
+                            // delegate == compares targets and methods, so a separately built but
+                            // equivalent delegate also matches.
+                            if (((CE.m_OnConnectionBeginOpenDelegate != null) 
+                                        && (CE.m_OnConnectionBeginOpenDelegate == value)))
                             {
-                                // Releases the runtime's reference to the connection point;
-                                // clearing both fields returns the provider to its starting state,
-                                // so the next add runs Init again.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                // Passes back the cookie stored at add time so the native side stops
+                                // calling this helper.
+                                this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                                // Count is the size before removal. Example: with two helpers,
+                                // removing one sees Count 2 and keeps the connection point; removing
+                                // the other then sees Count 1 and releases it.
+                                if ((Count == 1))
+                                {
+                                    // Releases the runtime's reference to the connection point;
+                                    // clearing both fields returns the provider to its starting state,
+                                    // so the next add runs Init again.
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                // Only the first matching helper is detached; a handler added twice
+                                // needs two remove calls.
+                                break;
                             }
-                            // Only the first matching helper is detached; a handler added twice
-                            // needs two remove calls.
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -344,77 +344,77 @@ namespace Nokia.ProductApi.Communication
         /// Same steps as add_OnConnectionBeginOpen, but the new helper carries the handler in its
         /// end-open slot.
         /// </summary>
-        public void add_OnConnectionEndOpen(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndOpenEventHandler EventHandler)
+        public event Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndOpenEventHandler OnConnectionEndOpen
         {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                // Any add method may be the one that triggers Init, since all five events share
-                // one connection point and one list.
-                if ((this.m_ConnectionPoint == null))
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
-                int tempCookie;
-                this.m_ConnectionPoint.Advise(CE, out tempCookie);
-                CE.m_dwCookie = tempCookie;
-                // Filling only the end-open slot makes this helper a no-op for the other four
-                // callbacks.
-                CE.m_OnConnectionEndOpenDelegate = EventHandler;
-                this.m_aEventSinkHelpers.Add(CE);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Detaches the first helper whose end-open slot equals the given delegate; helpers for the
-        /// other events stay advised.
-        /// </summary>
-        public void remove_OnConnectionEndOpen(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndOpenEventHandler EventHandler)
-        {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    // The list is shared by all five events, so Count includes helpers for other
-                    // events too.
-                    int Count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < Count); 
-                    i = (i + 1))
+                    // Any add method may be the one that triggers Init, since all five events share
+                    // one connection point and one list.
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        // A begin-open helper with the same delegate does not match here, because
-                        // its end-open slot is null.
-                        if (((CE.m_OnConnectionEndOpenDelegate != null) 
-                                    && (CE.m_OnConnectionEndOpenDelegate == EventHandler)))
+                        this.Init();
+                    }
+                    Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
+                    int tempCookie;
+                    this.m_ConnectionPoint.Advise(CE, out tempCookie);
+                    CE.m_dwCookie = tempCookie;
+                    // Filling only the end-open slot makes this helper a no-op for the other four
+                    // callbacks.
+                    CE.m_OnConnectionEndOpenDelegate = value;
+                    this.m_aEventSinkHelpers.Add(CE);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            // Detaches the first helper whose end-open slot equals the given delegate; helpers for the
+            // other events stay advised.
+            remove
+            {
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        // The list is shared by all five events, so Count includes helpers for other
+                        // events too.
+                        int Count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < Count); 
+                        i = (i + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
-                            // The connection point is released only when the list held this single
-                            // helper; if helpers for other events remain, it stays advised.
-                            if ((Count == 1))
+                            Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            // A begin-open helper with the same delegate does not match here, because
+                            // its end-open slot is null.
+                            if (((CE.m_OnConnectionEndOpenDelegate != null) 
+                                        && (CE.m_OnConnectionEndOpenDelegate == value)))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                                // The connection point is released only when the list held this single
+                                // helper; if helpers for other events remain, it stays advised.
+                                if ((Count == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -422,73 +422,73 @@ namespace Nokia.ProductApi.Communication
         /// Adds an initialized handler through its own advised helper, with the same lazy Init as
         /// the other add methods.
         /// </summary>
-        public void add_OnConnectionInitialized(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionInitializedEventHandler EventHandler)
+        public event Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionInitializedEventHandler OnConnectionInitialized
         {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
-                int tempCookie;
-                this.m_ConnectionPoint.Advise(CE, out tempCookie);
-                CE.m_dwCookie = tempCookie;
-                // Only the initialized slot is set, so this helper forwards that callback alone.
-                CE.m_OnConnectionInitializedDelegate = EventHandler;
-                this.m_aEventSinkHelpers.Add(CE);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes one initialized handler, following the same search, unadvise and release rules
-        /// as the other remove methods.
-        /// </summary>
-        public void remove_OnConnectionInitialized(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionInitializedEventHandler EventHandler)
-        {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int Count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < Count); 
-                    i = (i + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        // Both the null check and the equality test are needed: null slots belong
-                        // to helpers for other events and are never a match.
-                        if (((CE.m_OnConnectionInitializedDelegate != null) 
-                                    && (CE.m_OnConnectionInitializedDelegate == EventHandler)))
+                        this.Init();
+                    }
+                    Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
+                    int tempCookie;
+                    this.m_ConnectionPoint.Advise(CE, out tempCookie);
+                    CE.m_dwCookie = tempCookie;
+                    // Only the initialized slot is set, so this helper forwards that callback alone.
+                    CE.m_OnConnectionInitializedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(CE);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            // Removes one initialized handler, following the same search, unadvise and release rules
+            // as the other remove methods.
+            remove
+            {
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int Count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < Count); 
+                        i = (i + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
-                            // Example: three helpers for different events; each removal sees Count
-                            // 3, then 2, then 1, and only the last one releases the connection
-                            // point.
-                            if ((Count == 1))
+                            Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            // Both the null check and the equality test are needed: null slots belong
+                            // to helpers for other events and are never a match.
+                            if (((CE.m_OnConnectionInitializedDelegate != null) 
+                                        && (CE.m_OnConnectionInitializedDelegate == value)))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                                // Example: three helpers for different events; each removal sees Count
+                                // 3, then 2, then 1, and only the last one releases the connection
+                                // point.
+                                if ((Count == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -496,141 +496,141 @@ namespace Nokia.ProductApi.Communication
         /// Adds a begin-close handler; the lock ensures that two concurrent adds do not both run
         /// Init.
         /// </summary>
-        public void add_OnConnectionBeginClose(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginCloseEventHandler EventHandler)
+        public event Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginCloseEventHandler OnConnectionBeginClose
         {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
-                int tempCookie;
-                this.m_ConnectionPoint.Advise(CE, out tempCookie);
-                CE.m_dwCookie = tempCookie;
-                // The begin-close slot is the only one set on this helper.
-                CE.m_OnConnectionBeginCloseDelegate = EventHandler;
-                this.m_aEventSinkHelpers.Add(CE);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes the first begin-close helper equal to the handler; if there is no match, nothing
-        /// changes.
-        /// </summary>
-        public void remove_OnConnectionBeginClose(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionBeginCloseEventHandler EventHandler)
-        {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int Count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < Count); 
-                    i = (i + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((CE.m_OnConnectionBeginCloseDelegate != null) 
-                                    && (CE.m_OnConnectionBeginCloseDelegate == EventHandler)))
+                        this.Init();
+                    }
+                    Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
+                    int tempCookie;
+                    this.m_ConnectionPoint.Advise(CE, out tempCookie);
+                    CE.m_dwCookie = tempCookie;
+                    // The begin-close slot is the only one set on this helper.
+                    CE.m_OnConnectionBeginCloseDelegate = value;
+                    this.m_aEventSinkHelpers.Add(CE);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            // Removes the first begin-close helper equal to the handler; if there is no match, nothing
+            // changes.
+            remove
+            {
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int Count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < Count); 
+                        i = (i + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            // RemoveAt has already shortened the list, but the loop breaks right
-                            // after, so the shifted indexes are never read.
-                            this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
-                            if ((Count == 1))
+                            Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((CE.m_OnConnectionBeginCloseDelegate != null) 
+                                        && (CE.m_OnConnectionBeginCloseDelegate == value)))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                // RemoveAt has already shortened the list, but the loop breaks right
+                                // after, so the shifted indexes are never read.
+                                this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                                if ((Count == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Adds an end-close handler through a new advised helper, like the other four add methods.
         /// </summary>
-        public void add_OnConnectionEndClose(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndCloseEventHandler EventHandler)
+        public event Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndCloseEventHandler OnConnectionEndClose
         {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
-                int tempCookie;
-                this.m_ConnectionPoint.Advise(CE, out tempCookie);
-                CE.m_dwCookie = tempCookie;
-                // Only the end-close slot is filled, so the other lifecycle callbacks fall through
-                // on this helper.
-                CE.m_OnConnectionEndCloseDelegate = EventHandler;
-                this.m_aEventSinkHelpers.Add(CE);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes one end-close handler; when it was the last helper of any event, the provider
-        /// goes back to its starting state.
-        /// </summary>
-        public void remove_OnConnectionEndClose(Nokia.ProductApi.Communication._IConnectionEvents_OnConnectionEndCloseEventHandler EventHandler)
-        {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int Count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < Count); 
-                    i = (i + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((CE.m_OnConnectionEndCloseDelegate != null) 
-                                    && (CE.m_OnConnectionEndCloseDelegate == EventHandler)))
+                        this.Init();
+                    }
+                    Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper();
+                    int tempCookie;
+                    this.m_ConnectionPoint.Advise(CE, out tempCookie);
+                    CE.m_dwCookie = tempCookie;
+                    // Only the end-close slot is filled, so the other lifecycle callbacks fall through
+                    // on this helper.
+                    CE.m_OnConnectionEndCloseDelegate = value;
+                    this.m_aEventSinkHelpers.Add(CE);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            // Removes one end-close handler; when it was the last helper of any event, the provider
+            // goes back to its starting state.
+            remove
+            {
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int Count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < Count); 
+                        i = (i + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
-                            // A Count of 1 here means the list is now empty, so the connection
-                            // point is no longer needed.
-                            if ((Count == 1))
+                            Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            if (((CE.m_OnConnectionEndCloseDelegate != null) 
+                                        && (CE.m_OnConnectionEndCloseDelegate == value)))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                                // A Count of 1 here means the list is now empty, so the connection
+                                // point is no longer needed.
+                                if ((Count == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -866,85 +866,85 @@ namespace Nokia.ProductApi.Communication
         
         // Event delegates
         
-        public void add_OnReceived(Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnReceivedEventHandler EventHandler)
+        public event Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnReceivedEventHandler OnReceived
         {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            // The finally releases the lock even when Init or Advise throws.
-            try
+            add
             {
-                // The first add of either event, or the first after full removal, triggers the
-                // lookup.
-                if ((this.m_ConnectionPoint == null))
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                // The finally releases the lock even when Init or Advise throws.
+                try
                 {
-                    this.Init();
-                }
-                // A separate helper per handler means adding one delegate twice gives two
-                // OnReceived calls per message.
-                Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper();
-                int tempCookie;
-                // If Advise throws, the helper is not stored and no cookie is kept.
-                this.m_ConnectionPoint.Advise(CE, out tempCookie);
-                CE.m_dwCookie = tempCookie;
-                // Only the received slot is filled, so this helper ignores error callbacks.
-                CE.m_OnReceivedDelegate = EventHandler;
-                this.m_aEventSinkHelpers.Add(CE);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Detaches the first helper whose received slot equals the handler; error helpers are
-        /// never touched.
-        /// </summary>
-        public void remove_OnReceived(Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnReceivedEventHandler EventHandler)
-        {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                // Nothing is subscribed when the list is null, so the call returns without effect.
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    // Count covers OnError helpers too, because both events share the list.
-                    int Count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < Count); 
-                    i = (i + 1))
+                    // The first add of either event, or the first after full removal, triggers the
+                    // lookup.
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        // Helpers for OnError have a null received slot, so the null check skips
-                        // them before comparing delegates.
-                        if (((CE.m_OnReceivedDelegate != null) 
-                                    && (CE.m_OnReceivedDelegate == EventHandler)))
+                        this.Init();
+                    }
+                    // A separate helper per handler means adding one delegate twice gives two
+                    // OnReceived calls per message.
+                    Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper();
+                    int tempCookie;
+                    // If Advise throws, the helper is not stored and no cookie is kept.
+                    this.m_ConnectionPoint.Advise(CE, out tempCookie);
+                    CE.m_dwCookie = tempCookie;
+                    // Only the received slot is filled, so this helper ignores error callbacks.
+                    CE.m_OnReceivedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(CE);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            // Detaches the first helper whose received slot equals the handler; error helpers are
+            // never touched.
+            remove
+            {
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // Nothing is subscribed when the list is null, so the call returns without effect.
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        // Count covers OnError helpers too, because both events share the list.
+                        int Count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < Count); 
+                        i = (i + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            // The stored cookie tells the native side which sink to stop calling.
-                            this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
-                            // Example: one OnReceived and one OnError helper; removing the
-                            // received handler sees Count 2 and keeps the connection point for the
-                            // error helper.
-                            if ((Count == 1))
+                            Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            // Helpers for OnError have a null received slot, so the null check skips
+                            // them before comparing delegates.
+                            if (((CE.m_OnReceivedDelegate != null) 
+                                        && (CE.m_OnReceivedDelegate == value)))
                             {
-                                // Releasing the connection point and clearing both fields lets a
-                                // later add start again through Init.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                // The stored cookie tells the native side which sink to stop calling.
+                                this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                                // Example: one OnReceived and one OnError helper; removing the
+                                // received handler sees Count 2 and keeps the connection point for the
+                                // error helper.
+                                if ((Count == 1))
+                                {
+                                    // Releasing the connection point and clearing both fields lets a
+                                    // later add start again through Init.
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                // Stops at the first match, so only one helper is detached per call.
+                                break;
                             }
-                            // Stops at the first match, so only one helper is detached per call.
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -952,72 +952,72 @@ namespace Nokia.ProductApi.Communication
         /// Adds an error handler through a new advised helper; the lock serializes it with other
         /// adds and removes.
         /// </summary>
-        public void add_OnError(Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnErrorEventHandler EventHandler)
+        public event Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnErrorEventHandler OnError
         {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper();
-                int tempCookie;
-                this.m_ConnectionPoint.Advise(CE, out tempCookie);
-                CE.m_dwCookie = tempCookie;
-                // Only the error slot is filled, so received messages pass this helper without
-                // effect.
-                CE.m_OnErrorDelegate = EventHandler;
-                this.m_aEventSinkHelpers.Add(CE);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes the first helper whose error slot equals the handler; received-message helpers
-        /// remain advised.
-        /// </summary>
-        public void remove_OnError(Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnErrorEventHandler EventHandler)
-        {
-            // Monitor the following block of code. No other threads may access it at the same time as this thread.
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int Count = this.m_aEventSinkHelpers.Count;
-                    int i = 0;
-                    for (
-                    ; (i < Count); 
-                    i = (i + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        // A received-message helper has a null error slot and is skipped here.
-                        if (((CE.m_OnErrorDelegate != null) 
-                                    && (CE.m_OnErrorDelegate == EventHandler)))
+                        this.Init();
+                    }
+                    Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = new Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper();
+                    int tempCookie;
+                    this.m_ConnectionPoint.Advise(CE, out tempCookie);
+                    CE.m_dwCookie = tempCookie;
+                    // Only the error slot is filled, so received messages pass this helper without
+                    // effect.
+                    CE.m_OnErrorDelegate = value;
+                    this.m_aEventSinkHelpers.Add(CE);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            // Removes the first helper whose error slot equals the handler; received-message helpers
+            // remain advised.
+            remove
+            {
+                // Monitor the following block of code. No other threads may access it at the same time as this thread.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int Count = this.m_aEventSinkHelpers.Count;
+                        int i = 0;
+                        for (
+                        ; (i < Count); 
+                        i = (i + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
-                            // Count is the size before removal, so 1 means this was the last
-                            // helper of either event.
-                            if ((Count == 1))
+                            Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            // A received-message helper has a null error slot and is skipped here.
+                            if (((CE.m_OnErrorDelegate != null) 
+                                        && (CE.m_OnErrorDelegate == value)))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                                // Count is the size before removal, so 1 means this was the last
+                                // helper of either event.
+                                if ((Count == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -1210,6 +1210,10 @@ namespace Nokia.ProductApi.Communication
         [System.Runtime.InteropServices.DispId(9)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern PhoNetMsg CreatePhoNetMsg();
+        
+        public virtual extern event Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnReceivedEventHandler OnReceived;
+        
+        public virtual extern event Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_OnErrorEventHandler OnError;
     }
 
 #pragma warning restore 1591
