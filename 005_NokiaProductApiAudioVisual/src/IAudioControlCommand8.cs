@@ -8,15 +8,15 @@ namespace Nokia.ProductApi.AudioVisual
     public interface IAudioControlCommand8
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-        void AddEarpieceSettings([In] AudioVisual.EnumEarpiece eEarpiece, [In] AudioVisual.EnumAudioDspAccessoryMode eAudioDspAccessoryMode, [In] AudioVisual.EnumAudioControlAccessoryId eAudioControlAccessoryId, [In] int lEarVolume, [In] AudioVisual.EnumEarChannel eEarChannel, [In] int lLeftEarGain, [In] int lRightEarGain, [In] AudioVisual.EnumDspOutputModes eMode, [In] AudioVisual.EnumDspOutputQualitys eQuality, [In] AudioVisual.EnumAudioDspControlOperatingMode eOPMode, [In] float fSideToneGain, [In] AudioVisual.EnumAudioDspI2s eAudioDspI2s, [In] AudioVisual.EnumAudioDspXearBypass eAudioDspBypass);
+        void AddEarpieceSettings([In] EnumEarpiece eEarpiece, [In] EnumAudioDspAccessoryMode eAudioDspAccessoryMode, [In] EnumAudioControlAccessoryId eAudioControlAccessoryId, [In] int lEarVolume, [In] EnumEarChannel eEarChannel, [In] int lLeftEarGain, [In] int lRightEarGain, [In] EnumDspOutputModes eMode, [In] EnumDspOutputQualitys eQuality, [In] EnumAudioDspControlOperatingMode eOPMode, [In] float fSideToneGain, [In] EnumAudioDspI2s eAudioDspI2s, [In] EnumAudioDspXearBypass eAudioDspBypass);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-        void AddMicrophoneSettings([In] AudioVisual.EnumMicrophoneIndex eMicroPhoneIndex, [In] AudioVisual.EnumMicrophone eMicrophone, [In] int lMicGainLeftChannel, [In] int lMicGainRightChannel, [In] AudioVisual.EnumAudioDspInputMode eInputMode, [In] AudioVisual.EnumAudioDspInputLevel eInputLevel, [In] AudioVisual.EnumAudioDspInputSubmode eInputSubmode);
+        void AddMicrophoneSettings([In] EnumMicrophoneIndex eMicroPhoneIndex, [In] EnumMicrophone eMicrophone, [In] int lMicGainLeftChannel, [In] int lMicGainRightChannel, [In] EnumAudioDspInputMode eInputMode, [In] EnumAudioDspInputLevel eInputLevel, [In] EnumAudioDspInputSubmode eInputSubmode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
-        void AddAudioLoopSettings([In] AudioVisual.EnumAudioLoop eAudioLoop);
+        void AddAudioLoopSettings([In] EnumAudioLoop eAudioLoop);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-        void AddAudioMuteSetting([In] AudioVisual.EnumAudioMuteSetting eAudioMuteSetting);
+        void AddAudioMuteSetting([In] EnumAudioMuteSetting eAudioMuteSetting);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
-        void AddMicrophoneBiasSetting([In] AudioVisual.EnumAudioMicrophoneBiasSetting eAudioBiasSetting);
+        void AddMicrophoneBiasSetting([In] EnumAudioMicrophoneBiasSetting eAudioBiasSetting);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         void AddCmtUplinkMixerGains([In] float fMicGain, [In] float fToneGain, [In] float fApeSpeechPlayGain, [In] float fApeAudioPlayGain);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
@@ -24,7 +24,7 @@ namespace Nokia.ProductApi.AudioVisual
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         void AddApeAudioRecordingSettings([In] float fMicGainLeft, [In] float fMicGainRight);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
-        void AddAlgorithmSwitches([In] AudioVisual.EnumAudioControlAlgorithmSwitch1 eSwitches1, [In] AudioVisual.EnumAudioControlAlgorithmSwitch2 eSwitches2, [In] AudioVisual.EnumAudioControlAlgorithmSwitch3 eSwitches3, [In] AudioVisual.EnumAudioControlAlgorithmSwitch4 eSwitches4, [In] AudioVisual.EnumAudioControlAlgorithmSwitch5 eSwitches5);
+        void AddAlgorithmSwitches([In] EnumAudioControlAlgorithmSwitch1 eSwitches1, [In] EnumAudioControlAlgorithmSwitch2 eSwitches2, [In] EnumAudioControlAlgorithmSwitch3 eSwitches3, [In] EnumAudioControlAlgorithmSwitch4 eSwitches4, [In] EnumAudioControlAlgorithmSwitch5 eSwitches5);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         void AddBtEscoSettings([In] int lLatency);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]

@@ -8,9 +8,9 @@ namespace Nokia.ProductApi.AudioVisual
     public interface IAudioLoopbackGainParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-        void AddInput([In] AudioVisual.EnumAudioLoopbackInput eInput, [In] double dGain);
+        void AddInput([In] EnumAudioLoopbackInput eInput, [In] double dGain);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-        void AddOutput([In] AudioVisual.EnumAudioLoopbackOutput eOutput, [In] double dGain);
+        void AddOutput([In] EnumAudioLoopbackOutput eOutput, [In] double dGain);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         void Clear();
     }

@@ -8,9 +8,9 @@ namespace Nokia.ProductApi.AudioVisual
     public interface IAudioLoopbackParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-        void AddInput([In] AudioVisual.EnumAudioLoopbackInput eInput, [In] AudioVisual.EnumAudioLoopbackMode eMode);
+        void AddInput([In] EnumAudioLoopbackInput eInput, [In] EnumAudioLoopbackMode eMode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-        void AddOutput([In] AudioVisual.EnumAudioLoopbackOutput eOutput, [In] AudioVisual.EnumAudioLoopbackMode eMode);
+        void AddOutput([In] EnumAudioLoopbackOutput eOutput, [In] EnumAudioLoopbackMode eMode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         void Clear();
     }

@@ -8,15 +8,15 @@ namespace Nokia.ProductApi.AudioVisual
     public interface IAudioLoopbackParams2
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-        void AddInput([In] AudioVisual.EnumAudioLoopbackInput eInput, [In] AudioVisual.EnumAudioLoopbackMode eMode);
+        void AddInput([In] EnumAudioLoopbackInput eInput, [In] EnumAudioLoopbackMode eMode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-        void AddOutput([In] AudioVisual.EnumAudioLoopbackOutput eOutput, [In] AudioVisual.EnumAudioLoopbackMode eMode);
+        void AddOutput([In] EnumAudioLoopbackOutput eOutput, [In] EnumAudioLoopbackMode eMode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         void Clear();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-        void AddInput2([In] AudioVisual.EnumAudioLoopbackInput eInput, [In] AudioVisual.EnumAudioLoopbackMode eMode, [In] double dGain);
+        void AddInput2([In] EnumAudioLoopbackInput eInput, [In] EnumAudioLoopbackMode eMode, [In] double dGain);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
-        void AddOutput2([In] AudioVisual.EnumAudioLoopbackOutput eOutput, [In] AudioVisual.EnumAudioLoopbackMode eMode, [In] double dGain);
+        void AddOutput2([In] EnumAudioLoopbackOutput eOutput, [In] EnumAudioLoopbackMode eMode, [In] double dGain);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         void AddToneGeneratorInput([In] int lFreq1, [In] int lFreq2, [In] double dGain);
     }

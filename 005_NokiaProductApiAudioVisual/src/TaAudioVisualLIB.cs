@@ -4,8 +4,9 @@
  * source object. A provider is built from the source object, which it casts to
  * IConnectionPointContainer. Init then asks that container for the connection point that matches a
  * fixed interface ID and creates an empty list for sink helpers. The container must therefore be
- * set before Init runs, and the connection point and list exist only after Init. Dispose calls
- * Finalize on the provider and then tells the garbage collector to skip its finalizer.
+ * set before Init runs, and the connection point and list exist only after Init. Dispose unadvises
+ * the sink helpers, releases the connection point and then tells the garbage collector to skip its
+ * finalizer.
  */
 namespace Nokia.ProductApi.AudioVisual
 {
@@ -82,14 +83,20 @@ namespace Nokia.ProductApi.AudioVisual
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
     }
     /// <summary>
-    /// Runs Finalize directly and then removes this object from finalization, so the garbage
-    /// collector does not run the finalizer again afterwards.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      // Finalize runs before SuppressFinalize. If it throws, the object stays registered for
-      // finalization.
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IVisualTestsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   };
@@ -164,12 +171,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Dispose order matters: Finalize first, then SuppressFinalize, so finalization is skipped
-    /// only once Finalize has returned.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IAudioTestsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IAudioTestsEvents_EventProvider
@@ -240,11 +255,20 @@ namespace Nokia.ProductApi.AudioVisual
           container;
     }
     /// <summary>
-    /// Calls Finalize, then stops the garbage collector from finalizing this provider later.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IPictureResultsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IPictureResultsEvents_EventProvider
@@ -315,12 +339,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Runs Finalize directly, then suppresses the finalizer so the same work is not repeated by
-    /// the garbage collector.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_ILightControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _ILightControlEvents_EventProvider
@@ -391,12 +423,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Finalize runs first. SuppressFinalize then keeps the garbage collector from finalizing this
-    /// provider again.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_ILedControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _ILedControlEvents_EventProvider
@@ -465,12 +505,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Dispose calls Finalize and then SuppressFinalize, so finalization is skipped only after
-    /// Finalize has returned without an exception.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IAudioServerEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IAudioServerEvents_EventProvider
@@ -540,11 +588,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Runs Finalize, then removes this provider from finalization.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_ICompositeVideoOutEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _ICompositeVideoOutEvents_EventProvider
@@ -613,12 +670,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Finalize is called explicitly, then SuppressFinalize keeps the garbage collector from
-    /// repeating it.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_ICameraTestsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _ICameraTestsEvents_EventProvider
@@ -689,12 +754,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Finalize runs before SuppressFinalize. An exception from Finalize leaves the finalizer
-    /// registered.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IAudioControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IAudioControlEvents_EventProvider
@@ -763,11 +836,20 @@ namespace Nokia.ProductApi.AudioVisual
           container;
     }
     /// <summary>
-    /// Calls Finalize and then suppresses the finalizer so it does not run again.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IDisplaySettingsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IDisplaySettingsEvents_EventProvider
@@ -838,11 +920,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Runs Finalize first and suppresses finalization afterwards.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IDisplayInformationEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IDisplayInformationEvents_EventProvider
@@ -911,11 +1002,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Finalize, then SuppressFinalize, so this provider is not finalized a second time.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IAudioVisualEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IAudioVisualEvents_EventProvider
@@ -986,11 +1086,20 @@ namespace Nokia.ProductApi.AudioVisual
           container;
     }
     /// <summary>
-    /// Calls Finalize directly, then tells the garbage collector to skip this provider's finalizer.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_ICameraSensorTestResultsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _ICameraSensorTestResultsEvents_EventProvider
@@ -1061,12 +1170,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Finalize runs before SuppressFinalize, so an exception in Finalize keeps finalization
-    /// registered.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IDisplayPatternsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IDisplayPatternsEvents_EventProvider
@@ -1136,11 +1253,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Runs Finalize, then removes this provider from finalization.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IMixerOutTonesEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IMixerOutTonesEvents_EventProvider
@@ -1210,12 +1336,20 @@ namespace Nokia.ProductApi.AudioVisual
         container;
     }
     /// <summary>
-    /// Calls Finalize, then suppresses the finalizer so the garbage collector does not repeat that
-    /// work.
+    /// Unadvises the sink helpers and releases the connection point when Init has looked one up,
+    /// then removes this provider from finalization.
     /// </summary>
     public void Dispose()
     {
-      this.Finalize();
+      if (m_ConnectionPoint != null)
+      {
+        foreach (_IReadDisplaySettingsEvents_SinkHelper helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }; // _IReadDisplaySettingsEvents_EventProvider

@@ -1,0 +1,7 @@
+namespace Nokia.ProductApi.AudioVisual
+{
+    // Named by the interop declarations beside it as a parameter or result type; its interface id is not in these files.
+    public interface EancMicLevelDatas
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Nokia.ProductApi.AudioVisual
+{
+    // The first version of ICameraSensorTestResults2; its class implements none of its members by name, and its interface id is not in these files.
+    public interface ICameraSensorTestResults
+    {
+    }
+}
