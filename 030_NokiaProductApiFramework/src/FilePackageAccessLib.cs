@@ -213,229 +213,226 @@ namespace Nokia.ProductApi.Framework
         /// <summary>
         /// Subscribe with OnDataPackageSelected events.
         /// </summary>
-        public void add_OnDataPackageSelected(
-            _ITaDataPackageEvents_OnDataPackageSelectedEventHandler a)
+        public event _ITaDataPackageEvents_OnDataPackageSelectedEventHandler OnDataPackageSelected
         {
-            // Locking on the instance serialises every add_ and remove_, so the lazy Init and list
-            // changes cannot interleave.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                // Taken on the first subscription ever, and again on the first one after the list
-                // was emptied.
-                if (null == m_ConnectionPoint)
+                // Locking on the instance serialises every add_ and remove_, so the lazy Init and list
+                // changes cannot interleave.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                // One helper per call, even for a delegate that is already subscribed. Each helper
-                // gets its own cookie, so a handler added twice runs twice per event.
-                _ITaDataPackageEvents_SinkHelper _sinkHelper = new _ITaDataPackageEvents_SinkHelper();
-                int dwCookie = 0;
-                // If Advise throws, nothing has been listed yet and the new helper is simply
-                // dropped.
-                m_ConnectionPoint.Advise(_sinkHelper, out dwCookie);
-                _sinkHelper.m_dwCookie = dwCookie;
-                // The delegate is set after Advise, so an event arriving in between finds a null
-                // delegate and is skipped.
-                _sinkHelper.m_OnDataPackageSelectedDelegate = a;
-                m_aEventSinkHelpers.Add(_sinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Unsubscribe from OnDataPackageSelected events.
-        /// </summary>
-        public void remove_OnDataPackageSelected(
-            _ITaDataPackageEvents_OnDataPackageSelectedEventHandler a)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                // A null list means nothing is subscribed, so removing is a no-op.
-                if (null != m_aEventSinkHelpers)
-                {
-                    // The count is read before any removal. The loop breaks right after the single
-                    // RemoveAt, so this stale count is never used as an index.
-                    int iCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < iCount; i++)
+                    // Taken on the first subscription ever, and again on the first one after the list
+                    // was emptied.
+                    if (null == m_ConnectionPoint)
                     {
-                        _ITaDataPackageEvents_SinkHelper _sinkHelper =
-                            ((_ITaDataPackageEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        // Matching uses delegate equality, so an equal delegate created elsewhere
-                        // also matches. Only the first match is removed, and later duplicates stay
-                        // advised.
-                        if (null != _sinkHelper.m_OnDataPackageSelectedDelegate &&
-                            _sinkHelper.m_OnDataPackageSelectedDelegate.Equals(a))
-                        {
-                            // The helper leaves the list before Unadvise, so it is already gone
-                            // from the list even if Unadvise throws.
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
-                            // iCount is the count before RemoveAt, so 1 means the list is now
-                            // empty. For example, with one subscriber iCount is 1, no helpers
-                            // remain, and the connection is torn down. With iCount 0 the loop
-                            // never runs.
-                            if (iCount <= 1)
-                            {
-                                // Both fields are cleared together, so the next add_ call
-                                // reconnects through Init with a fresh list.
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            }
+                        Init();
+                    }
 
-                            break;
+                    // One helper per call, even for a delegate that is already subscribed. Each helper
+                    // gets its own cookie, so a handler added twice runs twice per event.
+                    _ITaDataPackageEvents_SinkHelper _sinkHelper = new _ITaDataPackageEvents_SinkHelper();
+                    int dwCookie = 0;
+                    // If Advise throws, nothing has been listed yet and the new helper is simply
+                    // dropped.
+                    m_ConnectionPoint.Advise(_sinkHelper, out dwCookie);
+                    _sinkHelper.m_dwCookie = dwCookie;
+                    // The delegate is set after Advise, so an event arriving in between finds a null
+                    // delegate and is skipped.
+                    _sinkHelper.m_OnDataPackageSelectedDelegate = value;
+                    m_aEventSinkHelpers.Add(_sinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+
+            // Unsubscribe from OnDataPackageSelected events.
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // A null list means nothing is subscribed, so removing is a no-op.
+                    if (null != m_aEventSinkHelpers)
+                    {
+                        // The count is read before any removal. The loop breaks right after the single
+                        // RemoveAt, so this stale count is never used as an index.
+                        int iCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < iCount; i++)
+                        {
+                            _ITaDataPackageEvents_SinkHelper _sinkHelper =
+                                ((_ITaDataPackageEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            // Matching uses delegate equality, so an equal delegate created elsewhere
+                            // also matches. Only the first match is removed, and later duplicates stay
+                            // advised.
+                            if (null != _sinkHelper.m_OnDataPackageSelectedDelegate &&
+                                _sinkHelper.m_OnDataPackageSelectedDelegate.Equals(value))
+                            {
+                                // The helper leaves the list before Unadvise, so it is already gone
+                                // from the list even if Unadvise throws.
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
+                                // iCount is the count before RemoveAt, so 1 means the list is now
+                                // empty. For example, with one subscriber iCount is 1, no helpers
+                                // remain, and the connection is torn down. With iCount 0 the loop
+                                // never runs.
+                                if (iCount <= 1)
+                                {
+                                    // Both fields are cleared together, so the next add_ call
+                                    // reconnects through Init with a fresh list.
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+
+                                break;
+                            }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Subscribe with OnDataPackageSelectionAmbiguous events.
         /// </summary>
-        public void add_OnDataPackageSelectionAmbiguous(
-            _ITaDataPackageEvents_OnDataPackageSelectionAmbiguousEventHandler a)
+        public event _ITaDataPackageEvents_OnDataPackageSelectionAmbiguousEventHandler OnDataPackageSelectionAmbiguous
         {
-            // Same locking, lazy Init and one-helper-per-call steps as add_OnDataPackageSelected;
-            // only the delegate field that is set differs.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (null == m_ConnectionPoint)
+                // Same locking, lazy Init and one-helper-per-call steps as add_OnDataPackageSelected;
+                // only the delegate field that is set differs.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                _ITaDataPackageEvents_SinkHelper _sinkHelper = new _ITaDataPackageEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_sinkHelper, out dwCookie);
-                _sinkHelper.m_dwCookie = dwCookie;
-                _sinkHelper.m_OnDataPackageSelectionAmbiguousDelegate = a;
-                m_aEventSinkHelpers.Add(_sinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Unsubscribe from OnDataPackageSelectionAmbiguous events.
-        /// </summary>
-        public void remove_OnDataPackageSelectionAmbiguous(
-            _ITaDataPackageEvents_OnDataPackageSelectionAmbiguousEventHandler a)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (null != m_aEventSinkHelpers)
-                {
-                    int iCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < iCount; i++)
+                    if (null == m_ConnectionPoint)
                     {
-                        _ITaDataPackageEvents_SinkHelper _sinkHelper =
-                            ((_ITaDataPackageEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        // Only helpers carrying an ambiguous-selection delegate can match, so this
-                        // removal never unadvises a helper for another event.
-                        if (null != _sinkHelper.m_OnDataPackageSelectionAmbiguousDelegate &&
-                            _sinkHelper.m_OnDataPackageSelectionAmbiguousDelegate.Equals(a))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
-                            if (iCount <= 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            }
+                        Init();
+                    }
 
-                            break;
+                    _ITaDataPackageEvents_SinkHelper _sinkHelper = new _ITaDataPackageEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_sinkHelper, out dwCookie);
+                    _sinkHelper.m_dwCookie = dwCookie;
+                    _sinkHelper.m_OnDataPackageSelectionAmbiguousDelegate = value;
+                    m_aEventSinkHelpers.Add(_sinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+
+            // Unsubscribe from OnDataPackageSelectionAmbiguous events.
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (null != m_aEventSinkHelpers)
+                    {
+                        int iCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < iCount; i++)
+                        {
+                            _ITaDataPackageEvents_SinkHelper _sinkHelper =
+                                ((_ITaDataPackageEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            // Only helpers carrying an ambiguous-selection delegate can match, so this
+                            // removal never unadvises a helper for another event.
+                            if (null != _sinkHelper.m_OnDataPackageSelectionAmbiguousDelegate &&
+                                _sinkHelper.m_OnDataPackageSelectionAmbiguousDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
+                                if (iCount <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+
+                                break;
+                            }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Subscribe with OnDataPackageNotFound events.
         /// </summary>
-        public void add_OnDataPackageNotFound(
-            _ITaDataPackageEvents_OnDataPackageNotFoundEventHandler a)
+        public event _ITaDataPackageEvents_OnDataPackageNotFoundEventHandler OnDataPackageNotFound
         {
-            // Same steps as the other add_ methods, but stores the not-found delegate.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (null == m_ConnectionPoint)
+                // Same steps as the other add_ methods, but stores the not-found delegate.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-
-                _ITaDataPackageEvents_SinkHelper _sinkHelper = new _ITaDataPackageEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_sinkHelper, out dwCookie);
-                _sinkHelper.m_dwCookie = dwCookie;
-                _sinkHelper.m_OnDataPackageNotFoundDelegate = a;
-                m_aEventSinkHelpers.Add(_sinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Unsubscribe from OnDataPackageNotFound events.
-        /// </summary>
-        public void remove_OnDataPackageNotFound(
-            _ITaDataPackageEvents_OnDataPackageNotFoundEventHandler a)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (null != m_aEventSinkHelpers)
-                {
-                    int iCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < iCount; i++)
+                    if (null == m_ConnectionPoint)
                     {
-                        _ITaDataPackageEvents_SinkHelper _sinkHelper =
-                            ((_ITaDataPackageEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        // Matches only helpers holding a not-found delegate equal to a; the first
-                        // match is unadvised and the rest are kept.
-                        if (null != _sinkHelper.m_OnDataPackageNotFoundDelegate &&
-                            _sinkHelper.m_OnDataPackageNotFoundDelegate.Equals(a))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
-                            if (iCount <= 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            }
+                        Init();
+                    }
 
-                            break;
+                    _ITaDataPackageEvents_SinkHelper _sinkHelper = new _ITaDataPackageEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_sinkHelper, out dwCookie);
+                    _sinkHelper.m_dwCookie = dwCookie;
+                    _sinkHelper.m_OnDataPackageNotFoundDelegate = value;
+                    m_aEventSinkHelpers.Add(_sinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+
+            // Unsubscribe from OnDataPackageNotFound events.
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (null != m_aEventSinkHelpers)
+                    {
+                        int iCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < iCount; i++)
+                        {
+                            _ITaDataPackageEvents_SinkHelper _sinkHelper =
+                                ((_ITaDataPackageEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            // Matches only helpers holding a not-found delegate equal to a; the first
+                            // match is unadvised and the rest are kept.
+                            if (null != _sinkHelper.m_OnDataPackageNotFoundDelegate &&
+                                _sinkHelper.m_OnDataPackageNotFoundDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
+                                if (iCount <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+
+                                break;
+                            }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         #endregion
@@ -458,9 +455,23 @@ namespace Nokia.ProductApi.Framework
         /// </summary>
         public void Dispose()
         {
-            // Runs the class's Finalize cleanup now, then stops the garbage collector from running
-            // the finalizer a second time.
-            Finalize();
+            // Unadvises every helper and releases the connection point now, then stops the garbage
+            // collector from finalizing this object.
+            lock (this)
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (_ITaDataPackageEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -24,12 +24,12 @@ namespace Nokia.ProductApi.Framework
         /// <summary>
         /// With InterfaceIsIUnknown, declaration order fixes the vtable slots, so reordering or
         /// inserting members sends calls to the wrong method. rgelt is declared as a single
-        /// tagSTATSTG, and pceltFetched reports how many elements came back.
+        /// STATSTG, and pceltFetched reports how many elements came back.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoteNext(
             [In] uint celt,
-            [Out] out tagSTATSTG rgelt,
+            [Out] out System.Runtime.InteropServices.ComTypes.STATSTG rgelt,
             [Out] out uint pceltFetched);
 
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,6 +6,7 @@ namespace Nokia.ProductApi.Framework
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Represents the Nokia.ProductApi.Framework.IFilePackageFile interface.

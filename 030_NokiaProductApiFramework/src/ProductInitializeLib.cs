@@ -3,8 +3,8 @@
  * codes. The sink helper implements the configuration event interface and holds only an Advise
  * cookie, with no handler delegates. The event provider wraps a COM object that must implement
  * IConnectionPointContainer. Its Init finds the connection point for the configuration event
- * interface and starts an empty helper list, and Dispose runs Finalize and then suppresses the
- * finalizer. EnumConfigurationErrors gives twenty configuration failures as negative 32-bit
+ * interface and starts an empty helper list, and Dispose unadvises the helpers, releases the connection
+ * point and then suppresses the finalizer. EnumConfigurationErrors gives twenty configuration failures as negative 32-bit
  * values.
  */
 namespace Nokia.ProductApi.Framework
@@ -138,8 +138,23 @@ namespace Nokia.ProductApi.Framework
         /// </summary>
         public void Dispose()
         {
-            // Runs Finalize now and tells the garbage collector not to finalize this object again.
-            Finalize();
+            // Unadvises every helper and releases the connection point now, then tells the garbage
+            // collector not to finalize this object.
+            lock (this)
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (_ITaConfigurationEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -1,0 +1,16 @@
+/*
+ * Declares the data packages that OnDataPackageSelectionAmbiguous reports; no member of it is called.
+ * No file holds this interface's IID, so it is declared without [ComImport].
+ */
+namespace Nokia.ProductApi.Framework
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Represents the Nokia.ProductApi.Framework.TaDataPackages interface.
+    /// </summary>
+    public interface TaDataPackages
+    {
+    }
+}
