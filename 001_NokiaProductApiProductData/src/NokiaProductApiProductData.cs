@@ -325,11 +325,20 @@ namespace Nokia.ProductApi.ProductData {
         }
         
         /// <summary>
-        /// Runs the cleanup in Finalize directly, then SuppressFinalize stops the garbage collector
-        /// from running it a second time for this object.
+        /// Unadvises every sink and releases the connection point, then SuppressFinalize stops the
+        /// garbage collector from finalizing this object.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            lock (this) {
+                if (null != m_ConnectionPoint) {
+                    foreach (_IProductDataHandlerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -370,6 +379,22 @@ namespace Nokia.ProductApi.ProductData {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         public virtual extern void Abort();
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2SubBeginEventHandler OnDataItem2SubBegin;
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2SubStatusEventHandler OnDataItem2SubStatus;
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2SubProgressEventHandler OnDataItem2SubProgress;
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2SubEndEventHandler OnDataItem2SubEnd;
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2BeginEventHandler OnDataItem2Begin;
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2EndEventHandler OnDataItem2End;
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2ProgressEventHandler OnDataItem2Progress;
+        
+        public virtual extern event _IDataItem2Events_OnDataItem2StatusEventHandler OnDataItem2Status;
     }
     
     

@@ -216,75 +216,74 @@ namespace Nokia.ProductApi.ProductData {
         /// connections, the handler runs twice per event, and two removes are needed to detach it
         /// fully.
         /// </summary>
-        public void add_OnDataItem2SubBegin(_IDataItem2Events_OnDataItem2SubBeginEventHandler handler) {
-            // Locking on the provider instance makes add and remove calls on every event of this
-            // provider run one at a time. This keeps Init, the list and the connection point
-            // consistent with each other.
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2SubBeginEventHandler OnDataItem2SubBegin {
+            add {
+                // Locking on the provider instance makes add and remove calls on every event of this
+                // provider run one at a time. This keeps Init, the list and the connection point
+                // consistent with each other.
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    // If Advise throws, the helper is never stored and the finally block still
+                    // releases the lock. The cookie is only recorded after a successful Advise.
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    // Only this one delegate field is set. The helper's other event fields stay as its
+                    // constructor left them, which is why each remove method matches on its own field
+                    // only.
+                    eventSinkHelper.m_OnDataItem2SubBeginDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                // If Advise throws, the helper is never stored and the finally block still
-                // releases the lock. The cookie is only recorded after a successful Advise.
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                // Only this one delegate field is set. The helper's other event fields stay as its
-                // constructor left them, which is why each remove method matches on its own field
-                // only.
-                eventSinkHelper.m_OnDataItem2SubBeginDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Detaches exactly one registration of an equal handler, or nothing if none matches. The
-        /// list is null before the first add and after the last remove, so the null test turns
-        /// those cases into a no-op.
-        /// </summary>
-        public void remove_OnDataItem2SubBegin(_IDataItem2Events_OnDataItem2SubBeginEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    // The loop bound is the count read before any removal. The loop breaks right
-                    // after RemoveAt, so the shifted indexes are never read.
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        // Helpers registered for other events have a null field here and are
-                        // skipped. Delegate equality compares target and method, so an equivalent
-                        // new delegate for the same method and object matches. A null handler
-                        // never matches.
-                        if (((eventSinkHelper.m_OnDataItem2SubBeginDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2SubBeginDelegate.Equals(handler))) {
-                            // The helper leaves the list before its cookie is unadvised. If
-                            // Unadvise throws, the registration is already gone from the list and
-                            // will not be found again.
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            // The count is the value from before the removal, so 1 means the list
-                            // is now empty. For example, with three helpers and a match at index
-                            // 1, the connection is kept and two helpers remain.
-                            if ((eventSinkCount == 1)) {
-                                // Releasing the connection point and nulling both fields returns
-                                // the provider to its initial state. The next add then calls Init
-                                // and gets a fresh connection point.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+            // Detaches exactly one registration of an equal handler, or nothing if none matches. The
+            // list is null before the first add and after the last remove, so the null test turns
+            // those cases into a no-op.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        // The loop bound is the count read before any removal. The loop breaks right
+                        // after RemoveAt, so the shifted indexes are never read.
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            // Helpers registered for other events have a null field here and are
+                            // skipped. Delegate equality compares target and method, so an equivalent
+                            // new delegate for the same method and object matches. A null handler
+                            // never matches.
+                            if (((eventSinkHelper.m_OnDataItem2SubBeginDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2SubBeginDelegate.Equals(value))) {
+                                // The helper leaves the list before its cookie is unadvised. If
+                                // Unadvise throws, the registration is already gone from the list and
+                                // will not be found again.
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                // The count is the value from before the removal, so 1 means the list
+                                // is now empty. For example, with three helpers and a match at index
+                                // 1, the connection is kept and two helpers remain.
+                                if ((eventSinkCount == 1)) {
+                                    // Releasing the connection point and nulling both fields returns
+                                    // the provider to its initial state. The next add then calls Init
+                                    // and gets a fresh connection point.
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -292,51 +291,51 @@ namespace Nokia.ProductApi.ProductData {
         /// Follows the add pattern above but stores the handler in the sub-status field. A null
         /// handler still advises a sink, and that sink forwards nothing.
         /// </summary>
-        public void add_OnDataItem2SubStatus(_IDataItem2Events_OnDataItem2SubStatusEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2SubStatusEventHandler OnDataItem2SubStatus {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDataItem2SubStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDataItem2SubStatusDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Matches only helpers whose sub-status field equals the handler, so a handler also added
-        /// for other events stays attached to them.
-        /// </summary>
-        public void remove_OnDataItem2SubStatus(_IDataItem2Events_OnDataItem2SubStatusEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnDataItem2SubStatusDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2SubStatusDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((eventSinkCount == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+
+            // Matches only helpers whose sub-status field equals the handler, so a handler also added
+            // for other events stays attached to them.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((eventSinkHelper.m_OnDataItem2SubStatusDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2SubStatusDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if ((eventSinkCount == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -344,51 +343,51 @@ namespace Nokia.ProductApi.ProductData {
         /// Registers a sub-progress handler on a new sink of its own. Whether another sink already
         /// carries the same handler for this event is not checked.
         /// </summary>
-        public void add_OnDataItem2SubProgress(_IDataItem2Events_OnDataItem2SubProgressEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2SubProgressEventHandler OnDataItem2SubProgress {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDataItem2SubProgressDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDataItem2SubProgressDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// The first equal handler in list order is detached. With duplicate registrations, the one
-        /// added earliest goes first.
-        /// </summary>
-        public void remove_OnDataItem2SubProgress(_IDataItem2Events_OnDataItem2SubProgressEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnDataItem2SubProgressDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2SubProgressDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((eventSinkCount == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+
+            // The first equal handler in list order is detached. With duplicate registrations, the one
+            // added earliest goes first.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((eventSinkHelper.m_OnDataItem2SubProgressDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2SubProgressDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if ((eventSinkCount == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -396,51 +395,51 @@ namespace Nokia.ProductApi.ProductData {
         /// Advises a sink for sub-end notifications, calling Init first when no connection point is
         /// held.
         /// </summary>
-        public void add_OnDataItem2SubEnd(_IDataItem2Events_OnDataItem2SubEndEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2SubEndEventHandler OnDataItem2SubEnd {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDataItem2SubEndDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDataItem2SubEndDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removing the last helper of any kind releases the shared connection point, even if the
-        /// provider never held a sub-end handler before.
-        /// </summary>
-        public void remove_OnDataItem2SubEnd(_IDataItem2Events_OnDataItem2SubEndEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnDataItem2SubEndDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2SubEndDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((eventSinkCount == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+
+            // Removing the last helper of any kind releases the shared connection point, even if the
+            // provider never held a sub-end handler before.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((eventSinkHelper.m_OnDataItem2SubEndDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2SubEndDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if ((eventSinkCount == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -448,51 +447,51 @@ namespace Nokia.ProductApi.ProductData {
         /// Registers a handler for the begin event on a new sink, following the same lock, Init,
         /// advise and store order as the other add methods.
         /// </summary>
-        public void add_OnDataItem2Begin(_IDataItem2Events_OnDataItem2BeginEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2BeginEventHandler OnDataItem2Begin {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDataItem2BeginDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDataItem2BeginDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Matches only on the begin field, so a handler that was never added for this event is
-        /// ignored even if it is attached elsewhere.
-        /// </summary>
-        public void remove_OnDataItem2Begin(_IDataItem2Events_OnDataItem2BeginEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnDataItem2BeginDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2BeginDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((eventSinkCount == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+
+            // Matches only on the begin field, so a handler that was never added for this event is
+            // ignored even if it is attached elsewhere.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((eventSinkHelper.m_OnDataItem2BeginDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2BeginDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if ((eventSinkCount == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -500,51 +499,51 @@ namespace Nokia.ProductApi.ProductData {
         /// Stores the end handler after Advise has returned the cookie. The helper is added to the
         /// list only after both values are set.
         /// </summary>
-        public void add_OnDataItem2End(_IDataItem2Events_OnDataItem2EndEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2EndEventHandler OnDataItem2End {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDataItem2EndDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDataItem2EndDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// The end handler is removed under the same instance lock as every other add and remove,
-        /// so it cannot interleave with another thread's Init.
-        /// </summary>
-        public void remove_OnDataItem2End(_IDataItem2Events_OnDataItem2EndEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnDataItem2EndDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2EndDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((eventSinkCount == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+
+            // The end handler is removed under the same instance lock as every other add and remove,
+            // so it cannot interleave with another thread's Init.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((eventSinkHelper.m_OnDataItem2EndDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2EndDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if ((eventSinkCount == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -552,51 +551,51 @@ namespace Nokia.ProductApi.ProductData {
         /// Adds a progress handler. The shared connection point is created here only when no
         /// earlier add has created it, or when the last remove dropped it.
         /// </summary>
-        public void add_OnDataItem2Progress(_IDataItem2Events_OnDataItem2ProgressEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2ProgressEventHandler OnDataItem2Progress {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDataItem2ProgressDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDataItem2ProgressDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// A failed Unadvise propagates out of this method after the finally block has released the
-        /// lock.
-        /// </summary>
-        public void remove_OnDataItem2Progress(_IDataItem2Events_OnDataItem2ProgressEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnDataItem2ProgressDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2ProgressDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((eventSinkCount == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+
+            // A failed Unadvise propagates out of this method after the finally block has released the
+            // lock.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((eventSinkHelper.m_OnDataItem2ProgressDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2ProgressDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if ((eventSinkCount == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -604,51 +603,51 @@ namespace Nokia.ProductApi.ProductData {
         /// Status handlers, like all others, get one sink per add. Memory and connection count grow
         /// linearly with the number of additions.
         /// </summary>
-        public void add_OnDataItem2Status(_IDataItem2Events_OnDataItem2StatusEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_ConnectionPoint == null)) {
-                    this.Init();
+        public event _IDataItem2Events_OnDataItem2StatusEventHandler OnDataItem2Status {
+            add {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_ConnectionPoint == null)) {
+                        this.Init();
+                    }
+                    _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDataItem2StatusDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
                 }
-                _IDataItem2Events_SinkHelper eventSinkHelper = new _IDataItem2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDataItem2StatusDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// After this remove, the list may be empty and the connection released, in which case the
-        /// next add of any event reconnects.
-        /// </summary>
-        public void remove_OnDataItem2Status(_IDataItem2Events_OnDataItem2StatusEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if ((m_aEventSinkHelpers != null)) {
-                    int eventSinkCount = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
-                        _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnDataItem2StatusDelegate != null) 
-                                    && eventSinkHelper.m_OnDataItem2StatusDelegate.Equals(handler))) {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((eventSinkCount == 1)) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+
+            // After this remove, the list may be empty and the connection released, in which case the
+            // next add of any event reconnects.
+            remove {
+                System.Threading.Monitor.Enter(this);
+                try {
+                    if ((m_aEventSinkHelpers != null)) {
+                        int eventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
+                            _IDataItem2Events_SinkHelper eventSinkHelper = ((_IDataItem2Events_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((eventSinkHelper.m_OnDataItem2StatusDelegate != null) 
+                                        && eventSinkHelper.m_OnDataItem2StatusDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if ((eventSinkCount == 1)) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
+                finally {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -661,11 +660,21 @@ namespace Nokia.ProductApi.ProductData {
         }
         
         /// <summary>
-        /// Runs the class's finalization logic directly. SuppressFinalize then stops the garbage
-        /// collector from running it a second time.
+        /// Unadvises every sink and releases the connection point. SuppressFinalize then stops the
+        /// garbage collector from finalizing this object.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            lock (this) {
+                if (null != m_ConnectionPoint) {
+                    foreach (_IDataItem2Events_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+
             GC.SuppressFinalize(this);
         }
     }
