@@ -76,6 +76,10 @@ namespace Nokia.ProductApi.ProgrammingDevice
         extern void IProgrammingDeviceControl2.RunSelfTests([In] int lTestFlag);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IProgrammingDeviceControl2.PulseGenerate([In] bool bEnableEcho, [In] int lFrequency, [In] int lTimeToSend);
+        public virtual extern event _IProgrammingDeviceControlEvents_OnModeChangeEventHandler OnModeChange;
+        public virtual extern event _IProgrammingDeviceControlEvents_OnProgressEventHandler OnProgress;
+        public virtual extern event _IProgrammingDeviceControlEvents_OnUpdateFileProgressEventHandler OnUpdateFileProgress;
+        public virtual extern event _IProgrammingDeviceControlEvents_OnFileUploadStartedEventHandler OnFileUploadStarted;
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("83C2D4D9-379B-4DC9-AEB2-96CD4C0876D5"), ClassInterface(ClassInterfaceType.None)]

@@ -51,57 +51,55 @@ namespace Nokia.ProductApi.ProgrammingDevice
 		/// Every call makes its own helper and cookie, so adding the same handler twice registers
 		/// two helpers and the handler runs twice per event.
 		/// </summary>
-		public void add_OnModeChange(_IProgrammingDeviceControlEvents_OnModeChangeEventHandler h)
+		public event _IProgrammingDeviceControlEvents_OnModeChangeEventHandler OnModeChange
 		{
-			lock (this)
+			add
 			{
-				if (m_ConnectionPoint == null)
+				lock (this)
 				{
-					Init();
-				}
-				_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(wrapper, out tmp);
-				wrapper.m_dwCookie = tmp;
-				wrapper.m_OnModeChangeDelegate = h;
-				m_aEventSinkHelpers.Add(wrapper);
-			}
-		}
-		
-		
-		
-		
-		/// <summary>
-		/// Removes only the first helper whose delegate equals h, so a handler added twice needs
-		/// two removals; nothing happens if none matches or nothing was ever added.
-		/// </summary>
-		public void remove_OnModeChange(_IProgrammingDeviceControlEvents_OnModeChangeEventHandler h)
-		{
-			lock (this)
-			{
-				if (m_aEventSinkHelpers != null)
-				{
-					// length is the count before removal; the loop breaks right after RemoveAt, so
-					// the shifted indices are never read.
-					int length = m_aEventSinkHelpers.Count;
-					for (int i = 0;(i < length); i = (i + 1))
+					if (m_ConnectionPoint == null)
 					{
-						_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if ((wrapper.m_OnModeChangeDelegate != null))
+						Init();
+					}
+					_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
+					int tmp = 0;
+					m_ConnectionPoint.Advise(wrapper, out tmp);
+					wrapper.m_dwCookie = tmp;
+					wrapper.m_OnModeChangeDelegate = value;
+					m_aEventSinkHelpers.Add(wrapper);
+				}
+			}
+
+			// Removes only the first helper whose delegate equals the handler, so a handler added twice needs
+			// two removals; nothing happens if none matches or nothing was ever added.
+			remove
+			{
+				lock (this)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						// length is the count before removal; the loop breaks right after RemoveAt, so
+						// the shifted indices are never read.
+						int length = m_aEventSinkHelpers.Count;
+						for (int i = 0;(i < length); i = (i + 1))
 						{
-							if ((wrapper.m_OnModeChangeDelegate.Equals(h) == true))
+							_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if ((wrapper.m_OnModeChangeDelegate != null))
 							{
-								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
-								// A count of 1 before RemoveAt means the list is now empty, so the
-								// connection point is released and both fields return to null.
-								if ((length <= 1))
+								if ((wrapper.m_OnModeChangeDelegate.Equals(value) == true))
 								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
+									m_aEventSinkHelpers.RemoveAt(i);
+									m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
+									// A count of 1 before RemoveAt means the list is now empty, so the
+									// connection point is released and both fields return to null.
+									if ((length <= 1))
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
 							}
 						}
 					}
@@ -113,54 +111,52 @@ namespace Nokia.ProductApi.ProgrammingDevice
 		
 		
 		/// <summary>
-		/// Same steps as add_OnModeChange, storing h in the progress field.
+		/// Same steps as add_OnModeChange, storing the handler in the progress field.
 		/// </summary>
-		public void add_OnProgress(_IProgrammingDeviceControlEvents_OnProgressEventHandler h)
+		public event _IProgrammingDeviceControlEvents_OnProgressEventHandler OnProgress
 		{
-			lock (this)
+			add
 			{
-				if (m_ConnectionPoint == null)
+				lock (this)
 				{
-					Init();
-				}
-				_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(wrapper, out tmp);
-				wrapper.m_dwCookie = tmp;
-				wrapper.m_OnProgressDelegate = h;
-				m_aEventSinkHelpers.Add(wrapper);
-			}
-		}
-		
-		
-		
-		
-		/// <summary>
-		/// Same search as remove_OnModeChange, but matching only the progress field.
-		/// </summary>
-		public void remove_OnProgress(_IProgrammingDeviceControlEvents_OnProgressEventHandler h)
-		{
-			lock (this)
-			{
-				if (m_aEventSinkHelpers != null)
-				{
-					int length = m_aEventSinkHelpers.Count;
-					for (int i = 0;(i < length); i = (i + 1))
+					if (m_ConnectionPoint == null)
 					{
-						_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if ((wrapper.m_OnProgressDelegate != null))
+						Init();
+					}
+					_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
+					int tmp = 0;
+					m_ConnectionPoint.Advise(wrapper, out tmp);
+					wrapper.m_dwCookie = tmp;
+					wrapper.m_OnProgressDelegate = value;
+					m_aEventSinkHelpers.Add(wrapper);
+				}
+			}
+
+			// Same search as remove_OnModeChange, but matching only the progress field.
+			remove
+			{
+				lock (this)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						int length = m_aEventSinkHelpers.Count;
+						for (int i = 0;(i < length); i = (i + 1))
 						{
-							if ((wrapper.m_OnProgressDelegate.Equals(h) == true))
+							_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if ((wrapper.m_OnProgressDelegate != null))
 							{
-								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
-								if ((length <= 1))
+								if ((wrapper.m_OnProgressDelegate.Equals(value) == true))
 								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
+									m_aEventSinkHelpers.RemoveAt(i);
+									m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
+									if ((length <= 1))
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
 							}
 						}
 					}
@@ -172,54 +168,52 @@ namespace Nokia.ProductApi.ProgrammingDevice
 		
 		
 		/// <summary>
-		/// Same steps as add_OnModeChange, storing h in the file-progress field.
+		/// Same steps as add_OnModeChange, storing the handler in the file-progress field.
 		/// </summary>
-		public void add_OnUpdateFileProgress(_IProgrammingDeviceControlEvents_OnUpdateFileProgressEventHandler h)
+		public event _IProgrammingDeviceControlEvents_OnUpdateFileProgressEventHandler OnUpdateFileProgress
 		{
-			lock (this)
+			add
 			{
-				if (m_ConnectionPoint == null)
+				lock (this)
 				{
-					Init();
-				}
-				_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(wrapper, out tmp);
-				wrapper.m_dwCookie = tmp;
-				wrapper.m_OnUpdateFileProgressDelegate = h;
-				m_aEventSinkHelpers.Add(wrapper);
-			}
-		}
-		
-		
-		
-		
-		/// <summary>
-		/// Same search as remove_OnModeChange, matching only the file-progress field.
-		/// </summary>
-		public void remove_OnUpdateFileProgress(_IProgrammingDeviceControlEvents_OnUpdateFileProgressEventHandler h)
-		{
-			lock (this)
-			{
-				if (m_aEventSinkHelpers != null)
-				{
-					int length = m_aEventSinkHelpers.Count;
-					for (int i = 0;(i < length); i = (i + 1))
+					if (m_ConnectionPoint == null)
 					{
-						_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if ((wrapper.m_OnUpdateFileProgressDelegate != null))
+						Init();
+					}
+					_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
+					int tmp = 0;
+					m_ConnectionPoint.Advise(wrapper, out tmp);
+					wrapper.m_dwCookie = tmp;
+					wrapper.m_OnUpdateFileProgressDelegate = value;
+					m_aEventSinkHelpers.Add(wrapper);
+				}
+			}
+
+			// Same search as remove_OnModeChange, matching only the file-progress field.
+			remove
+			{
+				lock (this)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						int length = m_aEventSinkHelpers.Count;
+						for (int i = 0;(i < length); i = (i + 1))
 						{
-							if ((wrapper.m_OnUpdateFileProgressDelegate.Equals(h) == true))
+							_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if ((wrapper.m_OnUpdateFileProgressDelegate != null))
 							{
-								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
-								if ((length <= 1))
+								if ((wrapper.m_OnUpdateFileProgressDelegate.Equals(value) == true))
 								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
+									m_aEventSinkHelpers.RemoveAt(i);
+									m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
+									if ((length <= 1))
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
 							}
 						}
 					}
@@ -231,54 +225,52 @@ namespace Nokia.ProductApi.ProgrammingDevice
 		
 		
 		/// <summary>
-		/// Same steps as add_OnModeChange, storing h in the upload-started field.
+		/// Same steps as add_OnModeChange, storing the handler in the upload-started field.
 		/// </summary>
-		public void add_OnFileUploadStarted(_IProgrammingDeviceControlEvents_OnFileUploadStartedEventHandler h)
+		public event _IProgrammingDeviceControlEvents_OnFileUploadStartedEventHandler OnFileUploadStarted
 		{
-			lock (this)
+			add
 			{
-				if (m_ConnectionPoint == null)
+				lock (this)
 				{
-					Init();
-				}
-				_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(wrapper, out tmp);
-				wrapper.m_dwCookie = tmp;
-				wrapper.m_OnFileUploadStartedDelegate = h;
-				m_aEventSinkHelpers.Add(wrapper);
-			}
-		}
-		
-		
-		
-		
-		/// <summary>
-		/// Same search as remove_OnModeChange, matching only the upload-started field.
-		/// </summary>
-		public void remove_OnFileUploadStarted(_IProgrammingDeviceControlEvents_OnFileUploadStartedEventHandler h)
-		{
-			lock (this)
-			{
-				if (m_aEventSinkHelpers != null)
-				{
-					int length = m_aEventSinkHelpers.Count;
-					for (int i = 0;(i < length); i = (i + 1))
+					if (m_ConnectionPoint == null)
 					{
-						_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if ((wrapper.m_OnFileUploadStartedDelegate != null))
+						Init();
+					}
+					_IProgrammingDeviceControlEvents_SinkHelper wrapper = new _IProgrammingDeviceControlEvents_SinkHelper();
+					int tmp = 0;
+					m_ConnectionPoint.Advise(wrapper, out tmp);
+					wrapper.m_dwCookie = tmp;
+					wrapper.m_OnFileUploadStartedDelegate = value;
+					m_aEventSinkHelpers.Add(wrapper);
+				}
+			}
+
+			// Same search as remove_OnModeChange, matching only the upload-started field.
+			remove
+			{
+				lock (this)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						int length = m_aEventSinkHelpers.Count;
+						for (int i = 0;(i < length); i = (i + 1))
 						{
-							if ((wrapper.m_OnFileUploadStartedDelegate.Equals(h) == true))
+							_IProgrammingDeviceControlEvents_SinkHelper wrapper = (_IProgrammingDeviceControlEvents_SinkHelper) m_aEventSinkHelpers[i];
+							if ((wrapper.m_OnFileUploadStartedDelegate != null))
 							{
-								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
-								if ((length <= 1))
+								if ((wrapper.m_OnFileUploadStartedDelegate.Equals(value) == true))
 								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
+									m_aEventSinkHelpers.RemoveAt(i);
+									m_ConnectionPoint.Unadvise(wrapper.m_dwCookie);
+									if ((length <= 1))
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
 								}
-								break;
 							}
 						}
 					}
@@ -301,12 +293,26 @@ namespace Nokia.ProductApi.ProgrammingDevice
 		
 		
 		/// <summary>
-		/// Calls Finalize directly, then tells the garbage collector not to run it again for this
-		/// object.
+		/// Unadvises every helper and releases the connection point, then tells the garbage
+		/// collector not to finalize this object.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			lock (this)
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (_IProgrammingDeviceControlEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+
 			GC.SuppressFinalize(this);
 		}
 	}
