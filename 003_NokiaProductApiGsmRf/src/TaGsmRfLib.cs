@@ -942,14 +942,27 @@ namespace Nokia.ProductApi.GsmRf
 		}
 
 		/// <summary>
-		/// Calls Finalize directly and then removes the object from the finalization queue, so the
-		/// runtime will not run the finalizer again for this provider.
+		/// Unadvises every helper and releases the connection point, then removes the object from
+		/// the finalization queue.
 		/// </summary>
 		public void Dispose()
 		{
-			// Finalize runs before SuppressFinalize, so if it throws, the suppression is skipped
-			// and the finalizer can still run later.
-			this.Finalize();
+			// The cleanup runs before SuppressFinalize, so if it throws, the suppression is skipped.
+			lock (this)
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (_IGsmRfInfoEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -1016,12 +1029,26 @@ namespace Nokia.ProductApi.GsmRf
 		}
 
 		/// <summary>
-		/// Calls Finalize directly, as the info provider does, and then stops the runtime from
-		/// running the finalizer a second time.
+		/// Unadvises every helper and releases the connection point, as the info provider does, and
+		/// then stops the runtime from finalizing this provider.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			lock (this)
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (_IGsmRfEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+
 			System.GC.SuppressFinalize(this);
 		}
 	}
