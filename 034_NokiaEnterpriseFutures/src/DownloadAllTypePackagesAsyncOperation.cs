@@ -100,7 +100,7 @@ namespace Nokia.Enterprise.Futures
 
         protected override void RunCore(object[] arguments)
         {
-            this.Target.DownloadAllTypePackagesAsync((int)arguments[0], arguments[1].ToString(), this.UserState);
+            this.Target.DownloadAllTypePackagesAsync((int)arguments[0], arguments[1].ToString(), this);
         }
 
         protected override void AddAsyncCompletedEventHandler(EventHandler<AsyncCompletedEventArgs<object>> asyncCompletedEventHandler)

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 
-using Nokia.DotNet.Utilities.System;
 using Nokia.Enterprise.Futures.Primitives;
 using Nokia.Enterprise.Repository;
 using Nokia.Enterprise.Repository.Firmware;

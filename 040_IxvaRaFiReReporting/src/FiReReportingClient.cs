@@ -226,13 +226,13 @@ namespace IxvaRa.FiReReporting
                         throw new AuthenticationException("Could not authenticate with the provided credentials.", ex);
                     }
 
-                    if (nolWebClient.Response.StatusCode != HttpStatusCode.Found)
+                    if (ssoWebClient.Response.StatusCode != HttpStatusCode.Found)
                     {
                         throw new WebException(
-                            string.Format("NOL returned wrong status code ({0:D} {0}).", nolWebClient.Response.StatusCode),
+                            string.Format("NOL returned wrong status code ({0:D} {0}).", ssoWebClient.Response.StatusCode),
                             null,
                             WebExceptionStatus.UnknownError,
-                            nolWebClient.Response
+                            ssoWebClient.Response
                             );
                     }
 

@@ -12,7 +12,6 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Net;
-using Nokia.TeltaLor.FiRe.FiReManager;
 using Nokia.TeltaLor.FiRe.Integration.Enterprise;
 using Nokia.TeltaLor.Reporting;
 using Nokia.TeltaLor.Reporting.FiReReporting.Properties;
