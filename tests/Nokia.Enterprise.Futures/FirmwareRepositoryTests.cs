@@ -75,6 +75,23 @@ namespace IxvaRa.Tests
             Assert.True(File.Exists(Path.Combine(target, "RM-2", "RM-2.xml")));
         }
 
+        [Fact]
+        public void AReportIsSentAndAnUnreachableRepositoryReportedAsAnError()
+        {
+            IFirmwareRepository repository = FirmwareRepositoryFactory.Default.CreateFirmwareRepository(this.configuration);
+            var sent = Wait<AsyncCompletedEventArgs<int>>(h => repository.SendReportCompleted += h, () => repository.SendReportAsync(new ReportDefinition { ProductType = "RM-1", Uri = 7 }, "caller"));
+            Assert.Null(sent.Error);
+            Assert.Equal("caller", sent.UserState);
+            string report = File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(this.root, "Reports"))));
+            Assert.Contains("ProductType=RM-1", report);
+            Assert.Contains("Uri=7", report);
+
+            this.configuration.ServerAccessProperties.ServerConfiguration.RepositoryUrl = "https://repository.invalid/";
+            repository = FirmwareRepositoryFactory.Default.CreateFirmwareRepository(this.configuration);
+            var failed = Wait<AsyncCompletedEventArgs<int>>(h => repository.SendReportCompleted += h, () => repository.SendReportAsync(new ReportDefinition(), null));
+            Assert.IsType<System.Net.WebException>(failed.Error);
+        }
+
         private static T Wait<T>(Action<EventHandler<T>> subscribe, Action start)
         {
             T result = default(T);
