@@ -145,6 +145,8 @@ namespace Nokia.ProductApi.EnergyManagement
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int StopMeasurements();
+        public virtual extern event _IEnergyManagementMeasurementsEvents_OnCurrentMeasurementReceivedEventHandler OnCurrentMeasurementReceived;
+        public virtual extern event _IEnergyManagementMeasurementsEvents_OnVoltageMeasurementReceivedEventHandler OnVoltageMeasurementReceived;
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -340,6 +342,7 @@ namespace Nokia.ProductApi.EnergyManagement
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetChargeSwitch([System.Runtime.InteropServices.InAttribute()] EnumEnergyManagementChargeSwitch eChargeSwitch);
+        public virtual extern event _IEnergyManagementTuningEvents_OnActivateEventHandler OnActivate;
     }
 }
 

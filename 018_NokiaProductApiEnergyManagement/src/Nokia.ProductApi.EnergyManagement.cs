@@ -190,7 +190,7 @@ namespace Nokia.ProductApi.EnergyManagement
     public sealed class _IEnergyManagementTuningEvents_SinkHelper : _IEnergyManagementTuningEvents
     {
         /// <summary>
-        /// Cookie returned by Advise for this sink. remove_OnActivate passes it to Unadvise, so it
+        /// Cookie returned by Advise for this sink. The OnActivate remove accessor passes it to Unadvise, so it
         /// must stay the value from the registration that created this sink.
         /// </summary>
         public int m_dwCookie;
@@ -269,88 +269,91 @@ namespace Nokia.ProductApi.EnergyManagement
         /// twice therefore creates two sinks and two native registrations, and the handler runs
         /// twice per event until it is removed twice.
         /// </summary>
-        public void add_OnActivate(_IEnergyManagementTuningEvents_OnActivateEventHandler h)
+        public event _IEnergyManagementTuningEvents_OnActivateEventHandler OnActivate
         {
-            // Locking on this serializes add and remove, so Init runs only while the connection
-            // point is null, and the list and the connection point change together.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                // Locking on this serializes add and remove, so Init runs only while the connection
+                // point is null, and the list and the connection point change together.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IEnergyManagementTuningEvents_SinkHelper eventSink = new _IEnergyManagementTuningEvents_SinkHelper();
-                int cookie = 0;
-                // Advise runs before the sink is stored. If registration throws, nothing is added
-                // to the list.
-                m_ConnectionPoint.Advise(eventSink, out cookie);
-                eventSink.m_dwCookie = cookie;
-                // The handler is attached after Advise. An event that arrives in between finds a
-                // null delegate and is ignored.
-                eventSink.m_OnActivateDelegate = h;
-                m_aEventSinkHelpers.Add(eventSink);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes only the first sink whose handler equals h. Delegate equality compares target
-        /// and method, so a new delegate for the same method and object still matches. Passing a
-        /// handler that was never added changes nothing.
-        /// </summary>
-        public void remove_OnActivate(_IEnergyManagementTuningEvents_OnActivateEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                // The list is null before any add and after the last remove, so a remove at those
-                // times does nothing.
-                if (m_aEventSinkHelpers != null)
-                {
-                    int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
-                    // count is read once, before the loop. This is sufficient because the loop
-                    // breaks immediately after its only removal.
-                    if (0 < count)
+                    if (m_ConnectionPoint == null)
                     {
-                        do
+                        Init();
+                    }
+                    _IEnergyManagementTuningEvents_SinkHelper eventSink = new _IEnergyManagementTuningEvents_SinkHelper();
+                    int cookie = 0;
+                    // Advise runs before the sink is stored. If registration throws, nothing is added
+                    // to the list.
+                    m_ConnectionPoint.Advise(eventSink, out cookie);
+                    eventSink.m_dwCookie = cookie;
+                    // The handler is attached after Advise. An event that arrives in between finds a
+                    // null delegate and is ignored.
+                    eventSink.m_OnActivateDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+
+            /// <summary>
+            /// Removes only the first sink whose handler equals value. Delegate equality compares target
+            /// and method, so a new delegate for the same method and object still matches. Passing a
+            /// handler that was never added changes nothing.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // The list is null before any add and after the last remove, so a remove at those
+                    // times does nothing.
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int index = 0;
+                        int count = m_aEventSinkHelpers.Count;
+                        // count is read once, before the loop. This is sufficient because the loop
+                        // breaks immediately after its only removal.
+                        if (0 < count)
                         {
-                            _IEnergyManagementTuningEvents_SinkHelper eventSink = (_IEnergyManagementTuningEvents_SinkHelper)
-                                m_aEventSinkHelpers[index];
-                            // Sinks with a null handler never match.
-                            if (eventSink.m_OnActivateDelegate != null &&
-                                eventSink.m_OnActivateDelegate.Equals((_IEnergyManagementTuningEvents_OnActivateEventHandler)h))
+                            do
                             {
-                                // The sink leaves the list first, and then its native registration
-                                // is cancelled using the cookie stored at add time.
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                                // count is the list size before removal, so a count of 1 means the
-                                // list is now empty. In that case the connection point is released
-                                // and both fields are reset. Example: two adds give a count of 2.
-                                // The first remove keeps the connection point; the second sees a
-                                // count of 1 and releases it.
-                                if (count <= 1)
+                                _IEnergyManagementTuningEvents_SinkHelper eventSink = (_IEnergyManagementTuningEvents_SinkHelper)
+                                    m_aEventSinkHelpers[index];
+                                // Sinks with a null handler never match.
+                                if (eventSink.m_OnActivateDelegate != null &&
+                                    eventSink.m_OnActivateDelegate.Equals((_IEnergyManagementTuningEvents_OnActivateEventHandler)value))
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
+                                    // The sink leaves the list first, and then its native registration
+                                    // is cancelled using the cookie stored at add time.
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                                    // count is the list size before removal, so a count of 1 means the
+                                    // list is now empty. In that case the connection point is released
+                                    // and both fields are reset. Example: two adds give a count of 2.
+                                    // The first remove keeps the connection point; the second sees a
+                                    // count of 1 and releases it.
+                                    if (count <= 1)
+                                    {
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    // Stops after one match, so a handler added twice must also be
+                                    // removed twice.
+                                    break;
                                 }
-                                // Stops after one match, so a handler added twice must also be
-                                // removed twice.
-                                break;
-                            }
-                        } while (++index < count);
+                            } while (++index < count);
+                        }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -365,7 +368,24 @@ namespace Nokia.ProductApi.EnergyManagement
 
         public void Dispose()
         {
-            Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IEnergyManagementTuningEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -423,7 +443,24 @@ namespace Nokia.ProductApi.EnergyManagement
 
         public void Dispose()
         {
-            Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IEnergyManagementEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -474,7 +511,24 @@ namespace Nokia.ProductApi.EnergyManagement
 
         public void Dispose()
         {
-            Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IServiceAdapterEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -553,146 +607,146 @@ namespace Nokia.ProductApi.EnergyManagement
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_OnCurrentMeasurementReceived(
-            _IEnergyManagementMeasurementsEvents_OnCurrentMeasurementReceivedEventHandler h)
+        public event _IEnergyManagementMeasurementsEvents_OnCurrentMeasurementReceivedEventHandler OnCurrentMeasurementReceived
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                // A new sink is created for each handler, so every native registration maps to
-                // exactly one managed handler.
-                _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
-                    new _IEnergyManagementMeasurementsEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSink, out cookie);
-                eventSink.m_dwCookie = cookie;
-                // Only the current delegate is set. The voltage callback on this sink stays a
-                // no-op.
-                eventSink.m_OnCurrentMeasurementReceivedDelegate = h;
-                m_aEventSinkHelpers.Add(eventSink);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        public void remove_OnCurrentMeasurementReceived(
-            _IEnergyManagementMeasurementsEvents_OnCurrentMeasurementReceivedEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
-                    if (0 < count)
+                    if (m_ConnectionPoint == null)
                     {
-                        do
+                        Init();
+                    }
+                    // A new sink is created for each handler, so every native registration maps to
+                    // exactly one managed handler.
+                    _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
+                        new _IEnergyManagementMeasurementsEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSink, out cookie);
+                    eventSink.m_dwCookie = cookie;
+                    // Only the current delegate is set. The voltage callback on this sink stays a
+                    // no-op.
+                    eventSink.m_OnCurrentMeasurementReceivedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int index = 0;
+                        int count = m_aEventSinkHelpers.Count;
+                        if (0 < count)
                         {
-                            _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
-                                (_IEnergyManagementMeasurementsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            // The null test skips voltage-only sinks, whose current delegate was
-                            // never set, so this accessor never removes a voltage handler.
-                            if (eventSink.m_OnCurrentMeasurementReceivedDelegate != null &&
-                                eventSink.m_OnCurrentMeasurementReceivedDelegate.Equals(
-                                (_IEnergyManagementMeasurementsEvents_OnCurrentMeasurementReceivedEventHandler)h))
+                            do
                             {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                                // count includes sinks of both kinds, so the shared connection
-                                // point is released only when no voltage sink remains either.
-                                if (count <= 1)
+                                _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
+                                    (_IEnergyManagementMeasurementsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                                // The null test skips voltage-only sinks, whose current delegate was
+                                // never set, so this accessor never removes a voltage handler.
+                                if (eventSink.m_OnCurrentMeasurementReceivedDelegate != null &&
+                                    eventSink.m_OnCurrentMeasurementReceivedDelegate.Equals(
+                                    (_IEnergyManagementMeasurementsEvents_OnCurrentMeasurementReceivedEventHandler)value))
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                                    // count includes sinks of both kinds, so the shared connection
+                                    // point is released only when no voltage sink remains either.
+                                    if (count <= 1)
+                                    {
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
                                 }
-                                break;
-                            }
-                        } while (++index < count);
+                            } while (++index < count);
+                        }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        public void add_OnVoltageMeasurementReceived(
-            _IEnergyManagementMeasurementsEvents_OnVoltageMeasurementReceivedEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint == null)
+                finally
                 {
-                    Init();
+                    System.Threading.Monitor.Exit(this);
                 }
-                _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
-                    new _IEnergyManagementMeasurementsEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSink, out cookie);
-                eventSink.m_dwCookie = cookie;
-                // Only the voltage delegate is set, so this sink ignores current notifications.
-                eventSink.m_OnVoltageMeasurementReceivedDelegate = h;
-                m_aEventSinkHelpers.Add(eventSink);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
             }
         }
 
-        public void remove_OnVoltageMeasurementReceived(
-            _IEnergyManagementMeasurementsEvents_OnVoltageMeasurementReceivedEventHandler h)
+        public event _IEnergyManagementMeasurementsEvents_OnVoltageMeasurementReceivedEventHandler OnVoltageMeasurementReceived
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_aEventSinkHelpers != null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    int index = 0;
-                    int count = m_aEventSinkHelpers.Count;
-                    if (0 < count)
+                    if (m_ConnectionPoint == null)
                     {
-                        do
+                        Init();
+                    }
+                    _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
+                        new _IEnergyManagementMeasurementsEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSink, out cookie);
+                    eventSink.m_dwCookie = cookie;
+                    // Only the voltage delegate is set, so this sink ignores current notifications.
+                    eventSink.m_OnVoltageMeasurementReceivedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int index = 0;
+                        int count = m_aEventSinkHelpers.Count;
+                        if (0 < count)
                         {
-                            _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
-                                (_IEnergyManagementMeasurementsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            // The null test skips current-only sinks, so a current handler is
-                            // never removed here even if the same delegate object was also added
-                            // for voltage.
-                            if (eventSink.m_OnVoltageMeasurementReceivedDelegate != null &&
-                                eventSink.m_OnVoltageMeasurementReceivedDelegate.Equals(
-                                (_IEnergyManagementMeasurementsEvents_OnVoltageMeasurementReceivedEventHandler)h))
+                            do
                             {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                                // As in the current accessor, count covers both kinds of sink.
-                                // Removing the last voltage handler while current handlers remain
-                                // keeps the connection point.
-                                if (count <= 1)
+                                _IEnergyManagementMeasurementsEvents_SinkHelper eventSink =
+                                    (_IEnergyManagementMeasurementsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                                // The null test skips current-only sinks, so a current handler is
+                                // never removed here even if the same delegate object was also added
+                                // for voltage.
+                                if (eventSink.m_OnVoltageMeasurementReceivedDelegate != null &&
+                                    eventSink.m_OnVoltageMeasurementReceivedDelegate.Equals(
+                                    (_IEnergyManagementMeasurementsEvents_OnVoltageMeasurementReceivedEventHandler)value))
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                                    // As in the current accessor, count covers both kinds of sink.
+                                    // Removing the last voltage handler while current handlers remain
+                                    // keeps the connection point.
+                                    if (count <= 1)
+                                    {
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
                                 }
-                                break;
-                            }
-                        } while (++index < count);
+                            } while (++index < count);
+                        }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -707,7 +761,24 @@ namespace Nokia.ProductApi.EnergyManagement
 
         public void Dispose()
         {
-            Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IEnergyManagementMeasurementsEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

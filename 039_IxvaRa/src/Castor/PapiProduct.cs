@@ -38,7 +38,7 @@ namespace IxvaRa.Castor
 			try
 			{
 				IEnergyManagementCharging5 chargingManager = (IEnergyManagementCharging5)papi.GetProduct().EnergyManagement.EnergyManagementCharging;
-				var chargerConnected = chargingManager.GetChargerStatus() == EnumEnergyManagementChargerStatus.EnumEnergyManagementChargerStatusConnected;
+				var chargerConnected = chargingManager.GetChargerStatus() == EnumEnergyManagementChargerStatus.eEnergyManagementChargerConnected;
 				var bar = chargingManager.GetBatteryBar();
 				int max = bar.Maximum;
 				int remaining = bar.Remaining;

@@ -1,0 +1,12 @@
+// No file of the first commit holds this interface's IID; the Guid below was made for this
+// declaration and is not the server's.
+namespace Nokia.ProductApi.EnergyManagement
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("17A2DDD7-3CCF-4C95-BEB2-CA78216AB74C"), CoClass(typeof(EnergyManagementClass))]
+    public interface EnergyManagement : IEnergyManagement, _IEnergyManagementEvents_Event
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// No file of the first commit holds this interface's IID; the Guid below was made for this
+// declaration and is not the server's.
+namespace Nokia.ProductApi.EnergyManagement
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("C30D6887-D59F-4F59-93CD-ED106EB2920E"), CoClass(typeof(EnergyManagementAdcReadClass))]
+    public interface EnergyManagementAdcRead : IEnergyManagementAdcRead
+    {
+    }
+}

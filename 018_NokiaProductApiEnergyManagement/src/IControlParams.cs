@@ -1,0 +1,13 @@
+// No file of the first commit holds this interface's IID; the Guid below was made for this
+// declaration and is not the server's.
+namespace Nokia.ProductApi.EnergyManagement
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("1EA950C3-C390-4EFB-9687-7B445D811164"), TypeLibType((short)0x10c0)]
+    public interface IControlParams
+    {
+    }
+}

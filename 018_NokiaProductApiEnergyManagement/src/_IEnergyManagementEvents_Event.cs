@@ -1,0 +1,10 @@
+namespace Nokia.ProductApi.EnergyManagement
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(_IEnergyManagementEvents), typeof(_IEnergyManagementEvents_EventProvider)), ComVisible(false)]
+    public interface _IEnergyManagementEvents_Event
+    {
+    }
+}

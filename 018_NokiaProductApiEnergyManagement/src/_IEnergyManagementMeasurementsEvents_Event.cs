@@ -1,0 +1,12 @@
+namespace Nokia.ProductApi.EnergyManagement
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(_IEnergyManagementMeasurementsEvents), typeof(_IEnergyManagementMeasurementsEvents_EventProvider)), ComVisible(false)]
+    public interface _IEnergyManagementMeasurementsEvents_Event
+    {
+        event _IEnergyManagementMeasurementsEvents_OnCurrentMeasurementReceivedEventHandler OnCurrentMeasurementReceived;
+        event _IEnergyManagementMeasurementsEvents_OnVoltageMeasurementReceivedEventHandler OnVoltageMeasurementReceived;
+    }
+}

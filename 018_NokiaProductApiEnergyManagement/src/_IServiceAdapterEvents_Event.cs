@@ -1,0 +1,10 @@
+namespace Nokia.ProductApi.EnergyManagement
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(_IServiceAdapterEvents), typeof(_IServiceAdapterEvents_EventProvider)), ComVisible(false)]
+    public interface _IServiceAdapterEvents_Event
+    {
+    }
+}
