@@ -43,6 +43,27 @@ namespace Nokia.ProductApi.Cdma
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objSource;
 		}
 
-		public void Dispose() { this.Finalize(); GC.SuppressFinalize(this); }
+		public void Dispose()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ICdmaNamEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+			GC.SuppressFinalize(this);
+		}
 	}
 }

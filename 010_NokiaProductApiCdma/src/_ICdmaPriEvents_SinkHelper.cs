@@ -48,6 +48,27 @@ namespace Nokia.ProductApi.Cdma
 		/// Calls Finalize first, then GC.SuppressFinalize, so the garbage collector does not run
 		/// that same work a second time on this object.
 		/// </summary>
-		public void Dispose() { this.Finalize(); GC.SuppressFinalize(this); }
+		public void Dispose()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ICdmaPriEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+			GC.SuppressFinalize(this);
+		}
 	}
 }
