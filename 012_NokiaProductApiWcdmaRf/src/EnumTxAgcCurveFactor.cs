@@ -3,7 +3,6 @@
  */
 using System.Runtime.CompilerServices;
 
-using Nokia.ProductApi.MeasurementController;
 using Nokia.ProductApi.CommonRf;
 using System.ComponentModel.Design;
 using System.Drawing.Design;

@@ -7,7 +7,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-using Nokia.ProductApi.MeasurementController;
 using Nokia.ProductApi.CommonRf;
 using System.ComponentModel.Design;
 using System.Drawing.Design;

@@ -4,7 +4,8 @@
  * built around an object cast to IConnectionPointContainer. Its Init then turns a fixed 16-byte
  * interface ID into a Guid, asks the container for the matching IConnectionPoint and creates an
  * empty ArrayList for sinks. The constructor must run before Init, because Init reads the stored
- * container. Dispose runs Finalize and then calls GC.SuppressFinalize.
+ * container. Dispose unadvises the sinks, releases the connection point and then calls
+ * GC.SuppressFinalize.
  */
 namespace Nokia.ProductApi.WcdmaRf
 {
@@ -90,12 +91,29 @@ namespace Nokia.ProductApi.WcdmaRf
         }
 
         /// <summary>
-        /// Runs the Finalize cleanup directly. GC.SuppressFinalize then removes the object from
-        /// finalization, so the collector will not run that cleanup a second time.
+        /// Unadvises every sink and releases the connection point. GC.SuppressFinalize then removes
+        /// the object from finalization.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaLoLeakageDcOffsetResultEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -143,7 +161,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaLoLeakageSelfTuningEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -193,7 +228,24 @@ namespace Nokia.ProductApi.WcdmaRf
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaRfChannelFilterCalibrationEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -241,7 +293,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaRfChannelFilterResultEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -285,7 +354,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaRfControlEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -327,7 +413,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaRxAgcCalibrationEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -372,7 +475,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaRxAgcParamsEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -420,7 +540,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaRxAgcResultEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -465,7 +602,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaSnrMeasurementEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -512,7 +666,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaTemperatureSensorCalibrationEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -560,7 +731,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ITxAgcParametersEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -607,7 +795,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaTxAgcTuningEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -653,10 +858,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            // Finalize runs first and GC.SuppressFinalize second. The reverse order would still
-            // skip the collector's call, but the cleanup would then come after finalization was
-            // already turned off.
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaTxAgcVerificationEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -704,7 +923,24 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            this.Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaTxBandResponseCalibrationEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -750,9 +986,26 @@ namespace Nokia.ProductApi.WcdmaRf
 
         public void Dispose()
         {
-            // Dispose is the only public cleanup entry shown. It goes through Finalize and then
-            // suppresses the collector's own finalizer call for this object.
-            this.Finalize();
+            // Dispose is the only public cleanup entry shown. It unadvises the sinks and releases
+            // the connection point, then suppresses the collector's finalizer call for this object.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaTxPaBiasEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -2,8 +2,8 @@
  * Connects leakage-tuning event sinks to a COM object through the connection point protocol. The
  * constructor only casts the given wrapper to IConnectionPointContainer and keeps it. Init then
  * looks up the connection point for one event interface and creates the empty sink list, so
- * m_ConnectionPoint and m_aEventSinkHelpers stay null until Init has run. Dispose calls Finalize
- * itself and then suppresses finalization.
+ * m_ConnectionPoint and m_aEventSinkHelpers stay null until Init has run. Dispose unadvises the
+ * sinks, releases the connection point and then suppresses finalization.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -42,7 +42,24 @@ namespace Nokia.ProductApi.WcdmaRf
         
         public void Dispose()
         {
-            Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IWcdmaLoLeakageParamsEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             // Without this call the collector would run the same cleanup again after Dispose has
             // already done it.
             GC.SuppressFinalize(this);

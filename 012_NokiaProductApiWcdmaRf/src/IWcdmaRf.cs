@@ -1,0 +1,13 @@
+// No file of the first commit holds this interface's IID; the Guid below was made for this
+// declaration and is not the server's.
+namespace Nokia.ProductApi.WcdmaRf
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("1D6FA8B7-94C9-4621-B2C6-2A93FC3AAC60"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IWcdmaRf
+    {
+    }
+}

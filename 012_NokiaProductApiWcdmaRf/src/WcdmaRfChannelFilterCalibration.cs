@@ -1,0 +1,11 @@
+// No file of the first commit holds this interface's IID; the Guid below was made for this
+// declaration and is not the server's.
+namespace Nokia.ProductApi.WcdmaRf
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("4E15A49D-CB84-43BB-A556-D3B6BEB526A8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface WcdmaRfChannelFilterCalibration
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// No file of the first commit holds this interface's IID; the Guid below was made for this
+// declaration and is not the server's.
+namespace Nokia.ProductApi.WcdmaRf
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("E67EF4BB-1848-4595-A444-CCD73887D8B1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface WcdmaTxAgcPowerDetectorCalculationParameters
+    {
+    }
+}
