@@ -2,8 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.WcdmaRf
 {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("1D6FA8B7-94C9-4621-B2C6-2A93FC3AAC60"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

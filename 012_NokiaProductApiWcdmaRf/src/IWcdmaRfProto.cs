@@ -2,8 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.WcdmaRf
 {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("DB54E74F-DA78-422E-B01C-0B7851C4D09C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

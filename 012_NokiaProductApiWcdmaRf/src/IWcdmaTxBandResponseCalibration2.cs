@@ -1,6 +1,5 @@
 // No file of the first commit holds this interface's IID; the Guid below was made for this
 // declaration and is not the server's.
-using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Nokia.ProductApi.CommonRf;

@@ -2,7 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("C30D6887-D59F-4F59-93CD-ED106EB2920E"), CoClass(typeof(EnergyManagementAdcReadClass))]

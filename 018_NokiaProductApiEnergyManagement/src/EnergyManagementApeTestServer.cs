@@ -2,7 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("9FBAA194-212B-4454-8F00-2177934F29E8"), CoClass(typeof(EnergyManagementApeTestServerClass))]

@@ -2,8 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("3B7278A4-8470-4039-8D6C-E1346E94BDC4"), TypeLibType((short)0x10c0)]

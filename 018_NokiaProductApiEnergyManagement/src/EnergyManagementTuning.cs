@@ -1,6 +1,5 @@
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("9577DD12-4CDB-40D0-AE00-464C890B2540"), CoClass(typeof(EnergyManagementTuningClass))]

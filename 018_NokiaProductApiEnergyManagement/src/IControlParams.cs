@@ -2,8 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("1EA950C3-C390-4EFB-9687-7B445D811164"), TypeLibType((short)0x10c0)]

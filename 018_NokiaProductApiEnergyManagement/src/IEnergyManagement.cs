@@ -2,8 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("17A2DDD7-3CCF-4C95-BEB2-CA78216AB74C"), TypeLibType((short)0x10c0)]

@@ -2,7 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 

@@ -2,8 +2,6 @@
 // declaration and is not the server's.
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("9FBAA194-212B-4454-8F00-2177934F29E8"), TypeLibType((short)0x10c0)]

@@ -1,6 +1,5 @@
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("8990263D-19D9-4431-B4D8-5B56027CDECC"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

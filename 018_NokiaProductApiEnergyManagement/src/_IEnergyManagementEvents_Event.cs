@@ -1,6 +1,5 @@
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComEventInterface(typeof(_IEnergyManagementEvents), typeof(_IEnergyManagementEvents_EventProvider)), ComVisible(false)]

@@ -1,6 +1,5 @@
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComEventInterface(typeof(_IEnergyManagementMeasurementsEvents), typeof(_IEnergyManagementMeasurementsEvents_EventProvider)), ComVisible(false)]

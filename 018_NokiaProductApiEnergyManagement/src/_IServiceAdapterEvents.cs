@@ -1,6 +1,5 @@
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("DF740367-C52C-4530-BB15-264C3A04DD87"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

@@ -1,6 +1,5 @@
 namespace Nokia.ProductApi.EnergyManagement
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ComEventInterface(typeof(_IServiceAdapterEvents), typeof(_IServiceAdapterEvents_EventProvider)), ComVisible(false)]
