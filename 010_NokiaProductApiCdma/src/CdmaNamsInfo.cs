@@ -1,12 +1,9 @@
-// No file of the first commit holds this interface's IID; the Guid below was made for this
-// declaration and is not the server's.
+// No file of the first commit holds this interface's IID, so it is declared without ComImport.
 using System.Runtime.InteropServices;
 
 namespace Nokia.ProductApi.Cdma;
 
-[ComImport]
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-[Guid("BCAB9A4B-A360-48C2-B205-D2C8C7015115")]
 public interface CdmaNamsInfo
 {
 }

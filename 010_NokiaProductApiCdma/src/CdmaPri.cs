@@ -1,12 +1,9 @@
-// No file of the first commit holds this interface's IID; the Guid below was made for this
-// declaration and is not the server's.
+// No file of the first commit holds this interface's IID, so it is declared without ComImport.
 using System.Runtime.InteropServices;
 
 namespace Nokia.ProductApi.Cdma;
 
-[ComImport]
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-[Guid("20D6DC17-3F41-4F33-A9DD-B32FA6629FE0")]
 public interface CdmaPri
 {
 }

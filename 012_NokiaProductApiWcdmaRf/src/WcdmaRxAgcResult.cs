@@ -1,5 +1,4 @@
-// No file of the first commit holds this interface's IID; the Guid below was made for this
-// declaration and is not the server's.
+// No file of the first commit holds this interface's IID, so it is declared without ComImport.
 namespace Nokia.ProductApi.WcdmaRf
 {
     using System.Runtime.InteropServices;
