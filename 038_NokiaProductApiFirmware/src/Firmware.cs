@@ -119,144 +119,148 @@ namespace Nokia.ProductApi.Firmware
         /// gives the handler its own sink and advises it. Adding the same delegate twice yields two
         /// sinks and two cookies, so the handler runs twice per event until it is removed twice.
         /// </summary>
-        public void add_OnStatusChange(_IHwaProgrammerEvents_OnStatusChangeEventHandler newDelegate)
+        public event _IHwaProgrammerEvents_OnStatusChangeEventHandler OnStatusChange
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IHwaProgrammerEvents_SinkHelper _IHwaProgrammerEvents_SinkHelper = new _IHwaProgrammerEvents_SinkHelper();
-                int dwCookie = 0;
-                // Advise hands the sink to the native source and returns the cookie needed to
-                // disconnect it. If Advise throws, the sink never reaches the list and there is
-                // nothing to undo.
-                m_ConnectionPoint.Advise(_IHwaProgrammerEvents_SinkHelper, out dwCookie);
-                _IHwaProgrammerEvents_SinkHelper.m_dwCookie = dwCookie;
-                // The delegate is stored only after Advise returns, so an event fired in between
-                // finds a null delegate and is skipped.
-                _IHwaProgrammerEvents_SinkHelper.m_OnStatusChangeDelegate = newDelegate;
-                // Remove can only find sinks that are in this list, so this step is what makes the
-                // subscription removable later.
-                m_aEventSinkHelpers.Add(_IHwaProgrammerEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Unsubscribes by finding the first sink whose status delegate equals the given one.
-        /// Delegate.Equals compares target and method, so a newly built delegate for the same
-        /// method and object also matches. An unknown delegate, a null delegate, or a call before
-        /// any add does nothing.
-        /// </summary>
-        public void remove_OnStatusChange(_IHwaProgrammerEvents_OnStatusChangeEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                // The list is null before the first add and after the last removal, and in both
-                // states there is nothing to unadvise.
-                if (m_aEventSinkHelpers != null)
-                {
-                    // Count is read only once. The loop ends right after its single RemoveAt, so
-                    // this stale length is never used to index the shortened list.
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IHwaProgrammerEvents_SinkHelper sinkHelper = (_IHwaProgrammerEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        // The null check skips sinks made for progress. Example: with sinks [A
-                        // status, B progress, C status] and C's delegate passed, index 0 fails
-                        // Equals, index 1 is skipped because its status delegate is null, and
-                        // index 2 matches.
-                        if (sinkHelper.m_OnStatusChangeDelegate != null && sinkHelper.m_OnStatusChangeDelegate.Equals(oldDelegate))
-                        {
-                            // The sink leaves the list before Unadvise runs. If Unadvise throws,
-                            // the sink is already gone from the list and this method cannot
-                            // unadvise it again.
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            // eventArrayLength holds the count from before RemoveAt, so a value of
-                            // 1 means the list is now empty. With one sink, it is removed and
-                            // unadvised, the connection point's runtime wrapper is released, and
-                            // both fields are cleared, so the next add goes through Init again.
-                            // With three sinks the count is 3 and everything stays in place.
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            // Stops after the first match, so one call removes one subscription
-                            // even if the same delegate was added several times.
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IHwaProgrammerEvents_SinkHelper _IHwaProgrammerEvents_SinkHelper = new _IHwaProgrammerEvents_SinkHelper();
+                    int dwCookie = 0;
+                    // Advise hands the sink to the native source and returns the cookie needed to
+                    // disconnect it. If Advise throws, the sink never reaches the list and there is
+                    // nothing to undo.
+                    m_ConnectionPoint.Advise(_IHwaProgrammerEvents_SinkHelper, out dwCookie);
+                    _IHwaProgrammerEvents_SinkHelper.m_dwCookie = dwCookie;
+                    // The delegate is stored only after Advise returns, so an event fired in between
+                    // finds a null delegate and is skipped.
+                    _IHwaProgrammerEvents_SinkHelper.m_OnStatusChangeDelegate = value;
+                    // Remove can only find sinks that are in this list, so this step is what makes the
+                    // subscription removable later.
+                    m_aEventSinkHelpers.Add(_IHwaProgrammerEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Unsubscribes by finding the first sink whose status delegate equals the given one.
+            /// Delegate.Equals compares target and method, so a newly built delegate for the same
+            /// method and object also matches. An unknown delegate, a null delegate, or a call before
+            /// any add does nothing.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    // The list is null before the first add and after the last removal, and in both
+                    // states there is nothing to unadvise.
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        // Count is read only once. The loop ends right after its single RemoveAt, so
+                        // this stale length is never used to index the shortened list.
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IHwaProgrammerEvents_SinkHelper sinkHelper = (_IHwaProgrammerEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            // The null check skips sinks made for progress. Example: with sinks [A
+                            // status, B progress, C status] and C's delegate passed, index 0 fails
+                            // Equals, index 1 is skipped because its status delegate is null, and
+                            // index 2 matches.
+                            if (sinkHelper.m_OnStatusChangeDelegate != null && sinkHelper.m_OnStatusChangeDelegate.Equals(value))
+                            {
+                                // The sink leaves the list before Unadvise runs. If Unadvise throws,
+                                // the sink is already gone from the list and this method cannot
+                                // unadvise it again.
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // eventArrayLength holds the count from before RemoveAt, so a value of
+                                // 1 means the list is now empty. With one sink, it is removed and
+                                // unadvised, the connection point's runtime wrapper is released, and
+                                // both fields are cleared, so the next add goes through Init again.
+                                // With three sinks the count is 3 and everything stays in place.
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                // Stops after the first match, so one call removes one subscription
+                                // even if the same delegate was added several times.
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
         /// Follows the same pattern as the status subscription, but the new sink carries only the
         /// progress delegate. Both event kinds share one connection point and one list.
         /// </summary>
-        public void add_OnProgress(_IHwaProgrammerEvents_OnProgressEventHandler newDelegate)
+        public event _IHwaProgrammerEvents_OnProgressEventHandler OnProgress
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IHwaProgrammerEvents_SinkHelper _IHwaProgrammerEvents_SinkHelper = new _IHwaProgrammerEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IHwaProgrammerEvents_SinkHelper, out dwCookie);
-                _IHwaProgrammerEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IHwaProgrammerEvents_SinkHelper.m_OnProgressDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IHwaProgrammerEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Mirrors the status removal but compares progress delegates. Because the length check
-        /// counts sinks of both kinds, removing a progress handler releases the shared connection
-        /// point only when it was the last sink of either kind.
-        /// </summary>
-        public void remove_OnProgress(_IHwaProgrammerEvents_OnProgressEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IHwaProgrammerEvents_SinkHelper sinkHelper = (_IHwaProgrammerEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnProgressDelegate != null && sinkHelper.m_OnProgressDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IHwaProgrammerEvents_SinkHelper _IHwaProgrammerEvents_SinkHelper = new _IHwaProgrammerEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IHwaProgrammerEvents_SinkHelper, out dwCookie);
+                    _IHwaProgrammerEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IHwaProgrammerEvents_SinkHelper.m_OnProgressDelegate = value;
+                    m_aEventSinkHelpers.Add(_IHwaProgrammerEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Mirrors the status removal but compares progress delegates. Because the length check
+            /// counts sinks of both kinds, removing a progress handler releases the shared connection
+            /// point only when it was the last sink of either kind.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IHwaProgrammerEvents_SinkHelper sinkHelper = (_IHwaProgrammerEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnProgressDelegate != null && sinkHelper.m_OnProgressDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
@@ -281,12 +285,24 @@ namespace Nokia.ProductApi.Firmware
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// Runs the class's Finalize method directly, then tells the garbage collector not to run
-        /// the finalizer for this object again.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IHwaProgrammerEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     } 
@@ -445,405 +461,419 @@ namespace Nokia.ProductApi.Firmware
         /// connection point. A handler added for progress and another for sub-progress therefore
         /// mean two separate native connections.
         /// </summary>
-        public void add_OnProgress(_IFirmwareUpdateEvents_OnProgressEventHandler newDelegate)
+        public event _IFirmwareUpdateEvents_OnProgressEventHandler OnProgress
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
-                _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IFirmwareUpdateEvents_SinkHelper.m_OnProgressDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Finds and unadvises the first sink whose progress delegate equals the argument. Sinks
-        /// made for any of the other six events have a null progress delegate and are skipped.
-        /// </summary>
-        public void remove_OnProgress(_IFirmwareUpdateEvents_OnProgressEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnProgressDelegate != null && sinkHelper.m_OnProgressDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            // The count from before removal covers sinks of all seven event kinds,
-                            // so the connection point is released only when no handler of any kind
-                            // remains.
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
+                    _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IFirmwareUpdateEvents_SinkHelper.m_OnProgressDelegate = value;
+                    m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Finds and unadvises the first sink whose progress delegate equals the argument. Sinks
+            /// made for any of the other six events have a null progress delegate and are skipped.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnProgressDelegate != null && sinkHelper.m_OnProgressDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // The count from before removal covers sinks of all seven event kinds,
+                                // so the connection point is released only when no handler of any kind
+                                // remains.
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
         /// Same steps as add_OnProgress, but the sink carries only the sub-progress delegate.
         /// </summary>
-        public void add_OnSubProgress(_IFirmwareUpdateEvents_OnSubProgressEventHandler newDelegate)
+        public event _IFirmwareUpdateEvents_OnSubProgressEventHandler OnSubProgress
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
-                _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IFirmwareUpdateEvents_SinkHelper.m_OnSubProgressDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Matches on the sub-progress delegate. A handler subscribed to both progress events must
-        /// be removed from each separately.
-        /// </summary>
-        public void remove_OnSubProgress(_IFirmwareUpdateEvents_OnSubProgressEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnSubProgressDelegate != null && sinkHelper.m_OnSubProgressDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
+                    _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IFirmwareUpdateEvents_SinkHelper.m_OnSubProgressDelegate = value;
+                    m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Matches on the sub-progress delegate. A handler subscribed to both progress events must
+            /// be removed from each separately.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnSubProgressDelegate != null && sinkHelper.m_OnSubProgressDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
         /// Adds one licence count handler with its own sink and cookie.
         /// </summary>
-        public void add_OnLicenseCount(_IFirmwareUpdateEvents_OnLicenseCountEventHandler newDelegate)
+        public event _IFirmwareUpdateEvents_OnLicenseCountEventHandler OnLicenseCount
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
-                _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IFirmwareUpdateEvents_SinkHelper.m_OnLicenseCountDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Removes one licence count subscription. Calling it a second time for a delegate added
-        /// once does nothing, because no sink matches.
-        /// </summary>
-        public void remove_OnLicenseCount(_IFirmwareUpdateEvents_OnLicenseCountEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnLicenseCountDelegate != null && sinkHelper.m_OnLicenseCountDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
+                    _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IFirmwareUpdateEvents_SinkHelper.m_OnLicenseCountDelegate = value;
+                    m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Removes one licence count subscription. Calling it a second time for a delegate added
+            /// once does nothing, because no sink matches.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnLicenseCountDelegate != null && sinkHelper.m_OnLicenseCountDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
         /// Adds one user action handler. Like every add, it may trigger Init if the connection
         /// point was released earlier.
         /// </summary>
-        public void add_OnUserActionRequest(_IFirmwareUpdateEvents_OnUserActionRequestEventHandler newDelegate)
+        public event _IFirmwareUpdateEvents_OnUserActionRequestEventHandler OnUserActionRequest
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
-                _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IFirmwareUpdateEvents_SinkHelper.m_OnUserActionRequestDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Example: with one user action sink and one licence sink, removing the user action
-        /// handler sees a count of 2. It unadvises only that sink and keeps the connection point
-        /// for the licence handler.
-        /// </summary>
-        public void remove_OnUserActionRequest(_IFirmwareUpdateEvents_OnUserActionRequestEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnUserActionRequestDelegate != null && sinkHelper.m_OnUserActionRequestDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
+                    _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IFirmwareUpdateEvents_SinkHelper.m_OnUserActionRequestDelegate = value;
+                    m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Example: with one user action sink and one licence sink, removing the user action
+            /// handler sees a count of 2. It unadvises only that sink and keeps the connection point
+            /// for the licence handler.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnUserActionRequestDelegate != null && sinkHelper.m_OnUserActionRequestDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
         /// Subscribes a boot-ROM started handler. The delegate takes no arguments, matching the
         /// callback.
         /// </summary>
-        public void add_OnUsbBootRomWaitingStarted(_IFirmwareUpdateEvents_OnUsbBootRomWaitingStartedEventHandler newDelegate)
+        public event _IFirmwareUpdateEvents_OnUsbBootRomWaitingStartedEventHandler OnUsbBootRomWaitingStarted
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
-                _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IFirmwareUpdateEvents_SinkHelper.m_OnUsbBootRomWaitingStartedDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Removes the first boot-ROM started sink that holds this delegate.
-        /// </summary>
-        public void remove_OnUsbBootRomWaitingStarted(_IFirmwareUpdateEvents_OnUsbBootRomWaitingStartedEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnUsbBootRomWaitingStartedDelegate != null && sinkHelper.m_OnUsbBootRomWaitingStartedDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
+                    _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IFirmwareUpdateEvents_SinkHelper.m_OnUsbBootRomWaitingStartedDelegate = value;
+                    m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Removes the first boot-ROM started sink that holds this delegate.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnUsbBootRomWaitingStartedDelegate != null && sinkHelper.m_OnUsbBootRomWaitingStartedDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
         /// Subscribes a boot-ROM succeeded handler through a new sink and cookie.
         /// </summary>
-        public void add_OnUsbBootRomWaitingSucceeded(_IFirmwareUpdateEvents_OnUsbBootRomWaitingSucceededEventHandler newDelegate)
+        public event _IFirmwareUpdateEvents_OnUsbBootRomWaitingSucceededEventHandler OnUsbBootRomWaitingSucceeded
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
-                _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IFirmwareUpdateEvents_SinkHelper.m_OnUsbBootRomWaitingSucceededDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Removes the first boot-ROM succeeded sink that holds this delegate. If it was the only
-        /// sink left, the connection point is released and the list dropped.
-        /// </summary>
-        public void remove_OnUsbBootRomWaitingSucceeded(_IFirmwareUpdateEvents_OnUsbBootRomWaitingSucceededEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnUsbBootRomWaitingSucceededDelegate != null && sinkHelper.m_OnUsbBootRomWaitingSucceededDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
+                    _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IFirmwareUpdateEvents_SinkHelper.m_OnUsbBootRomWaitingSucceededDelegate = value;
+                    m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Removes the first boot-ROM succeeded sink that holds this delegate. If it was the only
+            /// sink left, the connection point is released and the list dropped.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnUsbBootRomWaitingSucceededDelegate != null && sinkHelper.m_OnUsbBootRomWaitingSucceededDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
         /// Subscribes a boot-ROM timed-out handler through a new sink and cookie.
         /// </summary>
-        public void add_OnUsbBootRomWaitingTimedOut(_IFirmwareUpdateEvents_OnUsbBootRomWaitingTimedOutEventHandler newDelegate)
+        public event _IFirmwareUpdateEvents_OnUsbBootRomWaitingTimedOutEventHandler OnUsbBootRomWaitingTimedOut
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
-                _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IFirmwareUpdateEvents_SinkHelper.m_OnUsbBootRomWaitingTimedOutDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Removes the first boot-ROM timed-out sink that holds this delegate. The break after a
-        /// match keeps the loop from indexing past the shortened list.
-        /// </summary>
-        public void remove_OnUsbBootRomWaitingTimedOut(_IFirmwareUpdateEvents_OnUsbBootRomWaitingTimedOutEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnUsbBootRomWaitingTimedOutDelegate != null && sinkHelper.m_OnUsbBootRomWaitingTimedOutDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IFirmwareUpdateEvents_SinkHelper _IFirmwareUpdateEvents_SinkHelper = new _IFirmwareUpdateEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IFirmwareUpdateEvents_SinkHelper, out dwCookie);
+                    _IFirmwareUpdateEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IFirmwareUpdateEvents_SinkHelper.m_OnUsbBootRomWaitingTimedOutDelegate = value;
+                    m_aEventSinkHelpers.Add(_IFirmwareUpdateEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Removes the first boot-ROM timed-out sink that holds this delegate. The break after a
+            /// match keeps the loop from indexing past the shortened list.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IFirmwareUpdateEvents_SinkHelper sinkHelper = (_IFirmwareUpdateEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnUsbBootRomWaitingTimedOutDelegate != null && sinkHelper.m_OnUsbBootRomWaitingTimedOutDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
@@ -862,12 +892,24 @@ namespace Nokia.ProductApi.Firmware
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// Calls Finalize directly, then suppresses the finalizer so the garbage collector does not
-        /// run it a second time.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IFirmwareUpdateEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     } 
@@ -945,58 +987,60 @@ namespace Nokia.ProductApi.Firmware
         /// This interface has one event, so every sink in the list carries a progress delegate, and
         /// each add opens one more native connection.
         /// </summary>
-        public void add_OnProgress(_IHwaFlashEvents_OnProgressEventHandler newDelegate)
+        public event _IHwaFlashEvents_OnProgressEventHandler OnProgress
         {
-            lock(this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock(this)
                 {
-                    Init();
-                } 
-                _IHwaFlashEvents_SinkHelper _IHwaFlashEvents_SinkHelper = new _IHwaFlashEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(_IHwaFlashEvents_SinkHelper, out dwCookie);
-                _IHwaFlashEvents_SinkHelper.m_dwCookie = dwCookie;
-                _IHwaFlashEvents_SinkHelper.m_OnProgressDelegate = newDelegate;
-                m_aEventSinkHelpers.Add(_IHwaFlashEvents_SinkHelper);
-            } 
-            
-        } 
-        
-        /// <summary>
-        /// Removing the only flash progress handler releases the connection point. Removing one of
-        /// several leaves the others advised and the connection point held.
-        /// </summary>
-        public void remove_OnProgress(_IHwaFlashEvents_OnProgressEventHandler oldDelegate)
-        {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int eventArrayLength = m_aEventSinkHelpers.Count;
-                    for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IHwaFlashEvents_SinkHelper sinkHelper = (_IHwaFlashEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
-                        if (sinkHelper.m_OnProgressDelegate != null && sinkHelper.m_OnProgressDelegate.Equals(oldDelegate))
-                        {
-                            m_aEventSinkHelpers.RemoveAt(eventIndex);
-                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                            if (eventArrayLength == 1)
-                            {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                            } 
-                            
-                            break;
-                        } 
-                        
+                        Init();
                     } 
-                    
+                    _IHwaFlashEvents_SinkHelper _IHwaFlashEvents_SinkHelper = new _IHwaFlashEvents_SinkHelper();
+                    int dwCookie = 0;
+                    m_ConnectionPoint.Advise(_IHwaFlashEvents_SinkHelper, out dwCookie);
+                    _IHwaFlashEvents_SinkHelper.m_dwCookie = dwCookie;
+                    _IHwaFlashEvents_SinkHelper.m_OnProgressDelegate = value;
+                    m_aEventSinkHelpers.Add(_IHwaFlashEvents_SinkHelper);
                 } 
-                
-            } 
-            
+
+            }
+            /// <summary>
+            /// Removing the only flash progress handler releases the connection point. Removing one of
+            /// several leaves the others advised and the connection point held.
+            /// </summary>
+            remove
+            {
+                lock(this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int eventArrayLength = m_aEventSinkHelpers.Count;
+                        for (int eventIndex = 0; eventIndex < eventArrayLength; eventIndex++)
+                        {
+                            _IHwaFlashEvents_SinkHelper sinkHelper = (_IHwaFlashEvents_SinkHelper) m_aEventSinkHelpers [eventIndex];
+                            if (sinkHelper.m_OnProgressDelegate != null && sinkHelper.m_OnProgressDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(eventIndex);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (eventArrayLength == 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                } 
+
+                                break;
+                            } 
+
+                        } 
+
+                    } 
+
+                } 
+
+            }
         } 
         
         /// <summary>
@@ -1011,11 +1055,24 @@ namespace Nokia.ProductApi.Firmware
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// Runs Finalize and then suppresses the finalizer for this object.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IHwaFlashEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     } 

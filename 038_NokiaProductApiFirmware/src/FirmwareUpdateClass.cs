@@ -294,5 +294,13 @@ namespace Nokia.ProductApi.Firmware
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void CreateFFC([In] string[] psabstrSourceFiles, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrDestFile);
+
+        public virtual extern event _IFirmwareUpdateEvents_OnProgressEventHandler OnProgress;
+        public virtual extern event _IFirmwareUpdateEvents_OnSubProgressEventHandler OnSubProgress;
+        public virtual extern event _IFirmwareUpdateEvents_OnLicenseCountEventHandler OnLicenseCount;
+        public virtual extern event _IFirmwareUpdateEvents_OnUserActionRequestEventHandler OnUserActionRequest;
+        public virtual extern event _IFirmwareUpdateEvents_OnUsbBootRomWaitingStartedEventHandler OnUsbBootRomWaitingStarted;
+        public virtual extern event _IFirmwareUpdateEvents_OnUsbBootRomWaitingSucceededEventHandler OnUsbBootRomWaitingSucceeded;
+        public virtual extern event _IFirmwareUpdateEvents_OnUsbBootRomWaitingTimedOutEventHandler OnUsbBootRomWaitingTimedOut;
     }
 }

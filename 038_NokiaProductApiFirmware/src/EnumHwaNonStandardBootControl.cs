@@ -1,0 +1,6 @@
+namespace Nokia.ProductApi.Firmware
+{
+    public enum EnumHwaNonStandardBootControl
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Nokia.ProductApi.Firmware
+{
+    public enum EnumSoftwareUpdateOptions
+    {
+        enumSWU_Repair_PhoneMemoryFormat
+    }
+}
