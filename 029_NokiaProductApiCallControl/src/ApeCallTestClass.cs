@@ -79,5 +79,7 @@ namespace Nokia.ProductApi.CallControl
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(9)]
         public virtual extern IApeCallInitParams CreateCallInitParams();
+
+        public virtual extern event _IApeCallTestEvents_OnApeCallStateChangedEventHandler OnApeCallStateChanged;
     }
 }

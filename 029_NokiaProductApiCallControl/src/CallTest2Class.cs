@@ -78,5 +78,9 @@ namespace Nokia.ProductApi.CallControl
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SendModemResourceConfReq([In] EnumCallModemResConfOperation eCallModemResConfOperation, [In] EnumCallModemResId eCallModemResIds, [In] EnumCallModemResId eCallModemResIdsMask);
+
+		public virtual extern event _ICallTest2Events_OnCallComingEventHandler OnCallComing;
+		public virtual extern event _ICallTest2Events_OnCallStatusChangedEventHandler OnCallStatusChanged;
+		public virtual extern event _ICallTest2Events_OnDtmfStatusIndEventHandler OnDtmfStatusInd;
 	}
 }

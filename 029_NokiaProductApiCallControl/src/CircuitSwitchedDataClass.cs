@@ -16,5 +16,8 @@ namespace Nokia.ProductApi.CallControl
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern PhoneSocket ReserveNewPhoneSocket([In] EnumPhoneSocketProtocol eProtocolType, [In] EnumPhoneSocketAddressFamily eAddressFamily);
+
+		public virtual extern event _ICircuitSwitchedDataEvents_OnCircuitSwitchedDataSocketStatusChangedEventHandler OnCircuitSwitchedDataSocketStatusChanged;
+		public virtual extern event _ICircuitSwitchedDataEvents_OnCircuitSwitchedDataCallStatusChangedEventHandler OnCircuitSwitchedDataCallStatusChanged;
 	}
 }

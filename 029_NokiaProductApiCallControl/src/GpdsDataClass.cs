@@ -67,5 +67,7 @@ namespace Nokia.ProductApi.CallControl
 		[DispId(1610743818)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern EnumGpdsDataTestAttachStatus AttachStatus();
+
+		public virtual extern event _IGpdsDataEvents_OnGpdsDataTestIndicationMessageEventHandler OnGpdsDataTestIndicationMessage;
 	}
 }

@@ -76,5 +76,10 @@ namespace Nokia.ProductApi.CallControl
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ResetSockets();
+
+		public virtual extern event _IGprsDataEvents_OnGprsDataSocketStatusChangedEventHandler OnGprsDataSocketStatusChanged;
+		public virtual extern event _IGprsDataEvents_OnPingStatusEventHandler OnPingStatus;
+		public virtual extern event _IGprsDataEvents_OnPingNotifyEventHandler OnPingNotify;
+		public virtual extern event _IGprsDataEvents_OnCloseNetworkLinkNotificationEventHandler OnCloseNetworkLinkNotification;
 	}
 }

@@ -61,193 +61,199 @@ namespace Nokia.ProductApi.CallControl
 		/// <summary>
 		/// Subscribes to event OnCircuitSwitchedDataSocketStatusChanged
 		/// </summary>
-		public void add_OnCircuitSwitchedDataSocketStatusChanged(_ICircuitSwitchedDataEvents_OnCircuitSwitchedDataSocketStatusChangedEventHandler m_delegate)
+		public event _ICircuitSwitchedDataEvents_OnCircuitSwitchedDataSocketStatusChangedEventHandler OnCircuitSwitchedDataSocketStatusChanged
 		{
-			// Monitor.Enter on this with Exit in finally works like lock(this). It serializes adds
-			// and removes on this provider, so Init runs once and the list is never changed by two
-			// callers at the same time.
-			Monitor.Enter(this);
-			try 
+			add
 			{
-				// Lazy setup: both the first subscription and the first one after every handler
-				// was removed look up the connection point here.
-				if (null == m_ConnectionPoint)
-					Init();
-                          
-				// Create an event sink & delegate !
-				_ICircuitSwitchedDataEvents_SinkHelper tmp = new _ICircuitSwitchedDataEvents_SinkHelper();
-				// Receives the registration cookie from Advise; the initial 0 is overwritten on
-				// success.
-				int cookie=0;
-
-				// set the event sink & delagate 
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				// The cookie is kept on the helper itself, so removal can unadvise exactly this
-				// one registration.
-				tmp.m_dwCookie = cookie;
-				// Only this event's delegate field is set. Other notifications the component sends
-				// to this helper find their delegate null and do nothing.
-				tmp.m_OnCircuitSwitchedDataSocketStatusChangedDelegate = m_delegate;
-
-				// add the object in the list
-				m_aEventSinkHelpers.Add(tmp);
-			} 
-			finally 
-			{
-				// Runs on every path, including exceptions from Init or Advise, so the provider is
-				// never left locked.
-				Monitor.Exit(this);
-			}
-		}
-		/// <summary>
-		/// Unsubscribes from event OnCircuitSwitchedDataSocketStatusChanged
-		/// </summary>
-		public void remove_OnCircuitSwitchedDataSocketStatusChanged(_ICircuitSwitchedDataEvents_OnCircuitSwitchedDataSocketStatusChangedEventHandler m_delegate)
-		{
-			// Takes the same lock as the add_ methods, so a removal cannot interleave with a
-			// registration.
-			Monitor.Enter(this);
-			try 
-			{
-				// A null list means nothing is subscribed, so the call does nothing. Removing a
-				// delegate that was never added also leaves everything unchanged, because the loop
-				// finds no match.
-				if (null != m_aEventSinkHelpers) 
+				// Monitor.Enter on this with Exit in finally works like lock(this). It serializes adds
+				// and removes on this provider, so Init runs once and the list is never changed by two
+				// callers at the same time.
+				Monitor.Enter(this);
+				try 
 				{
-					// the object is in the ArrayList
-					int cpt = m_aEventSinkHelpers.Count;
+					// Lazy setup: both the first subscription and the first one after every handler
+					// was removed look up the connection point here.
+					if (null == m_ConnectionPoint)
+						Init();
 
-					// get all objects, for finding the right one !
-					for (int i=0; i<cpt; i++) 
+					// Create an event sink & delegate !
+					_ICircuitSwitchedDataEvents_SinkHelper tmp = new _ICircuitSwitchedDataEvents_SinkHelper();
+					// Receives the registration cookie from Advise; the initial 0 is overwritten on
+					// success.
+					int cookie=0;
+
+					// set the event sink & delagate 
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					// The cookie is kept on the helper itself, so removal can unadvise exactly this
+					// one registration.
+					tmp.m_dwCookie = cookie;
+					// Only this event's delegate field is set. Other notifications the component sends
+					// to this helper find their delegate null and do nothing.
+					tmp.m_OnCircuitSwitchedDataSocketStatusChangedDelegate = value;
+
+					// add the object in the list
+					m_aEventSinkHelpers.Add(tmp);
+				} 
+				finally 
+				{
+					// Runs on every path, including exceptions from Init or Advise, so the provider is
+					// never left locked.
+					Monitor.Exit(this);
+				}
+			}
+			/// <summary>
+			/// Unsubscribes from event OnCircuitSwitchedDataSocketStatusChanged
+			/// </summary>
+			remove
+			{
+				// Takes the same lock as the add_ methods, so a removal cannot interleave with a
+				// registration.
+				Monitor.Enter(this);
+				try 
+				{
+					// A null list means nothing is subscribed, so the call does nothing. Removing a
+					// delegate that was never added also leaves everything unchanged, because the loop
+					// finds no match.
+					if (null != m_aEventSinkHelpers) 
 					{
-						// get the object info from the list
-						_ICircuitSwitchedDataEvents_SinkHelper tmp;
-						// The list holds only helpers created by this provider's add_ methods.
-						// Delegate Equals compares target and method, so a newly built delegate
-						// for the same method and object still matches.
-						tmp = (_ICircuitSwitchedDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						// the object is in the ArrayList
+						int cpt = m_aEventSinkHelpers.Count;
 
-						// is it the right object ?
-						if ((null != tmp.m_OnCircuitSwitchedDataSocketStatusChangedDelegate) && (tmp.m_OnCircuitSwitchedDataSocketStatusChangedDelegate.Equals(m_delegate))) 
+						// get all objects, for finding the right one !
+						for (int i=0; i<cpt; i++) 
 						{
-							// remove the item from the list
-							m_aEventSinkHelpers.RemoveAt(i);
-                        
-							// remove the sink binding
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							// get the object info from the list
+							_ICircuitSwitchedDataEvents_SinkHelper tmp;
+							// The list holds only helpers created by this provider's add_ methods.
+							// Delegate Equals compares target and method, so a newly built delegate
+							// for the same method and object still matches.
+							tmp = (_ICircuitSwitchedDataEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-							// (if there's no delegate renamins, release the connection point!)
-							if (cpt == 1) 
+							// is it the right object ?
+							if ((null != tmp.m_OnCircuitSwitchedDataSocketStatusChangedDelegate) && (tmp.m_OnCircuitSwitchedDataSocketStatusChangedDelegate.Equals(value))) 
 							{
-								// cpt was read before RemoveAt, so a value of 1 means the list is
-								// now empty across all of this provider's events. Example: add a
-								// socket-status handler and a call-status handler (count 2).
-								// Removing the first sees cpt 2 and keeps the connection point;
-								// removing the second sees cpt 1 and releases it.
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								// Nulling both fields returns the provider to its constructed
-								// state, so the next add_ call runs Init and gets a fresh
-								// connection point and list.
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
+								// remove the item from the list
+								m_aEventSinkHelpers.RemoveAt(i);
 
-							// all is OK -> break
-							break;
+								// remove the sink binding
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+
+								// (if there's no delegate renamins, release the connection point!)
+								if (cpt == 1) 
+								{
+									// cpt was read before RemoveAt, so a value of 1 means the list is
+									// now empty across all of this provider's events. Example: add a
+									// socket-status handler and a call-status handler (count 2).
+									// Removing the first sees cpt 2 and keeps the connection point;
+									// removing the second sees cpt 1 and releases it.
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									// Nulling both fields returns the provider to its constructed
+									// state, so the next add_ call runs Init and gets a fresh
+									// connection point and list.
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+
+								// all is OK -> break
+								break;
+							}
 						}
 					}
+				} 
+				finally 
+				{
+					// Because of the break, each call removes only the first matching helper; a
+					// delegate added twice needs two removes.
+					Monitor.Exit(this);
 				}
-			} 
-			finally 
-			{
-				// Because of the break, each call removes only the first matching helper; a
-				// delegate added twice needs two removes.
-				Monitor.Exit(this);
 			}
 		}
 		/// <summary>
 		/// Subscribes to event OnCircuitSwitchedDataCallStatusChanged
 		/// </summary>
-		public void add_OnCircuitSwitchedDataCallStatusChanged(_ICircuitSwitchedDataEvents_OnCircuitSwitchedDataCallStatusChangedEventHandler m_delegate)
+		public event _ICircuitSwitchedDataEvents_OnCircuitSwitchedDataCallStatusChangedEventHandler OnCircuitSwitchedDataCallStatusChanged
 		{
-			// Same locking and lazy setup as the socket-status subscription, but this helper
-			// carries the call-status delegate.
-			Monitor.Enter(this);
-			try 
+			add
 			{
-				if (null == m_ConnectionPoint)
-					Init();
-                          
-				// Create an event sink & delegate !
-				_ICircuitSwitchedDataEvents_SinkHelper tmp = new _ICircuitSwitchedDataEvents_SinkHelper();
-				int cookie=0;
-
-				// set the event sink & delagate 
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				// Storing the handler in the call-status field ties this helper to that one
-				// notification only.
-				tmp.m_OnCircuitSwitchedDataCallStatusChangedDelegate = m_delegate;
-
-				// add the object in the list
-				m_aEventSinkHelpers.Add(tmp);
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
-			}
-		}
-		/// <summary>
-		/// Unsubscribes from event OnCircuitSwitchedDataCallStatusChanged
-		/// </summary>
-		public void remove_OnCircuitSwitchedDataCallStatusChanged(_ICircuitSwitchedDataEvents_OnCircuitSwitchedDataCallStatusChangedEventHandler m_delegate)
-		{
-			Monitor.Enter(this);
-			try 
-			{
-				// The search below covers helpers of both events, but the test matches only the
-				// call-status field, so socket-status helpers are skipped.
-				if (null != m_aEventSinkHelpers) 
+				// Same locking and lazy setup as the socket-status subscription, but this helper
+				// carries the call-status delegate.
+				Monitor.Enter(this);
+				try 
 				{
-					// the object is in the ArrayList
-					int cpt = m_aEventSinkHelpers.Count;
+					if (null == m_ConnectionPoint)
+						Init();
 
-					// get all objects, for finding the right one !
-					for (int i=0; i<cpt; i++) 
+					// Create an event sink & delegate !
+					_ICircuitSwitchedDataEvents_SinkHelper tmp = new _ICircuitSwitchedDataEvents_SinkHelper();
+					int cookie=0;
+
+					// set the event sink & delagate 
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					tmp.m_dwCookie = cookie;
+					// Storing the handler in the call-status field ties this helper to that one
+					// notification only.
+					tmp.m_OnCircuitSwitchedDataCallStatusChangedDelegate = value;
+
+					// add the object in the list
+					m_aEventSinkHelpers.Add(tmp);
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
+				}
+			}
+			/// <summary>
+			/// Unsubscribes from event OnCircuitSwitchedDataCallStatusChanged
+			/// </summary>
+			remove
+			{
+				Monitor.Enter(this);
+				try 
+				{
+					// The search below covers helpers of both events, but the test matches only the
+					// call-status field, so socket-status helpers are skipped.
+					if (null != m_aEventSinkHelpers) 
 					{
-						// get the object info from the list
-						_ICircuitSwitchedDataEvents_SinkHelper tmp;
-						tmp = (_ICircuitSwitchedDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						// the object is in the ArrayList
+						int cpt = m_aEventSinkHelpers.Count;
 
-						// is it the right object ?
-						if ((null != tmp.m_OnCircuitSwitchedDataCallStatusChangedDelegate) && (tmp.m_OnCircuitSwitchedDataCallStatusChangedDelegate.Equals(m_delegate))) 
+						// get all objects, for finding the right one !
+						for (int i=0; i<cpt; i++) 
 						{
-							// remove the item from the list
-							m_aEventSinkHelpers.RemoveAt(i);
-                        
-							// remove the sink binding
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							// get the object info from the list
+							_ICircuitSwitchedDataEvents_SinkHelper tmp;
+							tmp = (_ICircuitSwitchedDataEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-							// (if there's no delegate renamins, release the connection point!)
-							if (cpt == 1) 
+							// is it the right object ?
+							if ((null != tmp.m_OnCircuitSwitchedDataCallStatusChangedDelegate) && (tmp.m_OnCircuitSwitchedDataCallStatusChangedDelegate.Equals(value))) 
 							{
-								// This runs only if this removal empties the shared list; while
-								// any socket-status helper remains, the connection point stays
-								// advised.
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
+								// remove the item from the list
+								m_aEventSinkHelpers.RemoveAt(i);
 
-							// all is OK -> break
-							break;
+								// remove the sink binding
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+
+								// (if there's no delegate renamins, release the connection point!)
+								if (cpt == 1) 
+								{
+									// This runs only if this removal empties the shared list; while
+									// any socket-status helper remains, the connection point stays
+									// advised.
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+
+								// all is OK -> break
+								break;
+							}
 						}
 					}
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
 				}
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
 			}
 		}
 
@@ -377,246 +383,255 @@ namespace Nokia.ProductApi.CallControl
 		/// <summary>
 		/// Subscribes to event OnSmsMemoryFull
 		/// </summary>
-		public void add_OnSmsMemoryFull(_ISmsEvents_OnSmsMemoryFullEventHandler m_delegate)
+		public event _ISmsEvents_OnSmsMemoryFullEventHandler OnSmsMemoryFull
 		{
-			// The first SMS subscription of any of the three kinds triggers Init.
-			Monitor.Enter(this);
-			try 
+			add
 			{
-				if (null == m_ConnectionPoint)
-					Init();
-                          
-				// Create an event sink & delegate !
-				_ISmsEvents_SinkHelper tmp = new _ISmsEvents_SinkHelper();
-				int cookie=0;
-
-				// set the event sink & delagate 
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				// Only the memory-full field is set, so this helper ignores received-message and
-				// send-status callbacks.
-				tmp.m_OnSmsMemoryFullDelegate = m_delegate;
-
-				// add the object in the list
-				m_aEventSinkHelpers.Add(tmp);
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
-			}
-		}
-		/// <summary>
-		/// Unsubscribes from event OnSmsMemoryFull
-		/// </summary>
-		public void remove_OnSmsMemoryFull(_ISmsEvents_OnSmsMemoryFullEventHandler m_delegate)
-		{
-			Monitor.Enter(this);
-			try 
-			{
-				// No-op when no SMS handler is registered.
-				if (null != m_aEventSinkHelpers) 
+				// The first SMS subscription of any of the three kinds triggers Init.
+				Monitor.Enter(this);
+				try 
 				{
-					// the object is in the ArrayList
-					int cpt = m_aEventSinkHelpers.Count;
+					if (null == m_ConnectionPoint)
+						Init();
 
-					// get all objects, for finding the right one !
-					for (int i=0; i<cpt; i++) 
+					// Create an event sink & delegate !
+					_ISmsEvents_SinkHelper tmp = new _ISmsEvents_SinkHelper();
+					int cookie=0;
+
+					// set the event sink & delagate 
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					tmp.m_dwCookie = cookie;
+					// Only the memory-full field is set, so this helper ignores received-message and
+					// send-status callbacks.
+					tmp.m_OnSmsMemoryFullDelegate = value;
+
+					// add the object in the list
+					m_aEventSinkHelpers.Add(tmp);
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
+				}
+			}
+			/// <summary>
+			/// Unsubscribes from event OnSmsMemoryFull
+			/// </summary>
+			remove
+			{
+				Monitor.Enter(this);
+				try 
+				{
+					// No-op when no SMS handler is registered.
+					if (null != m_aEventSinkHelpers) 
 					{
-						// get the object info from the list
-						_ISmsEvents_SinkHelper tmp;
-						tmp = (_ISmsEvents_SinkHelper) m_aEventSinkHelpers[i];
+						// the object is in the ArrayList
+						int cpt = m_aEventSinkHelpers.Count;
 
-						// is it the right object ?
-						if ((null != tmp.m_OnSmsMemoryFullDelegate) && (tmp.m_OnSmsMemoryFullDelegate.Equals(m_delegate))) 
+						// get all objects, for finding the right one !
+						for (int i=0; i<cpt; i++) 
 						{
-							// remove the item from the list
-							m_aEventSinkHelpers.RemoveAt(i);
-                        
-							// remove the sink binding
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							// get the object info from the list
+							_ISmsEvents_SinkHelper tmp;
+							tmp = (_ISmsEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-							// (if there's no delegate renamins, release the connection point!)
-							if (cpt == 1) 
+							// is it the right object ?
+							if ((null != tmp.m_OnSmsMemoryFullDelegate) && (tmp.m_OnSmsMemoryFullDelegate.Equals(value))) 
 							{
-								// Reached only when this was the last SMS helper of any kind.
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
+								// remove the item from the list
+								m_aEventSinkHelpers.RemoveAt(i);
 
-							// all is OK -> break
-							break;
+								// remove the sink binding
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+
+								// (if there's no delegate renamins, release the connection point!)
+								if (cpt == 1) 
+								{
+									// Reached only when this was the last SMS helper of any kind.
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+
+								// all is OK -> break
+								break;
+							}
 						}
 					}
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
 				}
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
 			}
 		}
 		/// <summary>
 		/// Subscribes to event OnSmsMessageReceived
 		/// </summary>
-		public void add_OnSmsMessageReceived(_ISmsEvents_OnSmsMessageReceivedEventHandler m_delegate)
+		public event _ISmsEvents_OnSmsMessageReceivedEventHandler OnSmsMessageReceived
 		{
-			Monitor.Enter(this);
-			try 
+			add
 			{
-				// Same lazy lookup, so the order in which the three SMS events are subscribed does
-				// not matter.
-				if (null == m_ConnectionPoint)
-					Init();
-                          
-				// Create an event sink & delegate !
-				_ISmsEvents_SinkHelper tmp = new _ISmsEvents_SinkHelper();
-				int cookie=0;
-
-				// set the event sink & delagate 
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				// This helper forwards the location string it receives; the other two callbacks do
-				// nothing on it.
-				tmp.m_OnSmsMessageReceivedDelegate = m_delegate;
-
-				// add the object in the list
-				m_aEventSinkHelpers.Add(tmp);
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
-			}
-		}
-		/// <summary>
-		/// Unsubscribes from event OnSmsMessageReceived
-		/// </summary>
-		public void remove_OnSmsMessageReceived(_ISmsEvents_OnSmsMessageReceivedEventHandler m_delegate)
-		{
-			Monitor.Enter(this);
-			try 
-			{
-				// Matching uses only the received-message field, so helpers for the other SMS
-				// events are never removed here.
-				if (null != m_aEventSinkHelpers) 
+				Monitor.Enter(this);
+				try 
 				{
-					// the object is in the ArrayList
-					int cpt = m_aEventSinkHelpers.Count;
+					// Same lazy lookup, so the order in which the three SMS events are subscribed does
+					// not matter.
+					if (null == m_ConnectionPoint)
+						Init();
 
-					// get all objects, for finding the right one !
-					for (int i=0; i<cpt; i++) 
+					// Create an event sink & delegate !
+					_ISmsEvents_SinkHelper tmp = new _ISmsEvents_SinkHelper();
+					int cookie=0;
+
+					// set the event sink & delagate 
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					tmp.m_dwCookie = cookie;
+					// This helper forwards the location string it receives; the other two callbacks do
+					// nothing on it.
+					tmp.m_OnSmsMessageReceivedDelegate = value;
+
+					// add the object in the list
+					m_aEventSinkHelpers.Add(tmp);
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
+				}
+			}
+			/// <summary>
+			/// Unsubscribes from event OnSmsMessageReceived
+			/// </summary>
+			remove
+			{
+				Monitor.Enter(this);
+				try 
+				{
+					// Matching uses only the received-message field, so helpers for the other SMS
+					// events are never removed here.
+					if (null != m_aEventSinkHelpers) 
 					{
-						// get the object info from the list
-						_ISmsEvents_SinkHelper tmp;
-						tmp = (_ISmsEvents_SinkHelper) m_aEventSinkHelpers[i];
+						// the object is in the ArrayList
+						int cpt = m_aEventSinkHelpers.Count;
 
-						// is it the right object ?
-						if ((null != tmp.m_OnSmsMessageReceivedDelegate) && (tmp.m_OnSmsMessageReceivedDelegate.Equals(m_delegate))) 
+						// get all objects, for finding the right one !
+						for (int i=0; i<cpt; i++) 
 						{
-							// remove the item from the list
-							m_aEventSinkHelpers.RemoveAt(i);
-                        
-							// remove the sink binding
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							// get the object info from the list
+							_ISmsEvents_SinkHelper tmp;
+							tmp = (_ISmsEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-							// (if there's no delegate renamins, release the connection point!)
-							if (cpt == 1) 
+							// is it the right object ?
+							if ((null != tmp.m_OnSmsMessageReceivedDelegate) && (tmp.m_OnSmsMessageReceivedDelegate.Equals(value))) 
 							{
-								// Releasing the connection point here requires that no SMS helper
-								// of any kind remains.
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
+								// remove the item from the list
+								m_aEventSinkHelpers.RemoveAt(i);
 
-							// all is OK -> break
-							break;
+								// remove the sink binding
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+
+								// (if there's no delegate renamins, release the connection point!)
+								if (cpt == 1) 
+								{
+									// Releasing the connection point here requires that no SMS helper
+									// of any kind remains.
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+
+								// all is OK -> break
+								break;
+							}
 						}
 					}
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
 				}
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
 			}
 		}
 		/// <summary>
 		/// Subscribes to event OnSmsSendStatus
 		/// </summary>
-		public void add_OnSmsSendStatus(_ISmsEvents_OnSmsSendStatusEventHandler m_delegate)
+		public event _ISmsEvents_OnSmsSendStatusEventHandler OnSmsSendStatus
 		{
-			// Same pattern as the other SMS subscriptions; only the delegate field differs.
-			Monitor.Enter(this);
-			try 
+			add
 			{
-				if (null == m_ConnectionPoint)
-					Init();
-                          
-				// Create an event sink & delegate !
-				_ISmsEvents_SinkHelper tmp = new _ISmsEvents_SinkHelper();
-				int cookie=0;
-
-				// set the event sink & delagate 
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				// Routes send-status callbacks on this helper to the given handler.
-				tmp.m_OnSmsSendStatusDelegate = m_delegate;
-
-				// add the object in the list
-				m_aEventSinkHelpers.Add(tmp);
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
-			}
-		}
-		/// <summary>
-		/// Unsubscribes from event OnSmsSendStatus
-		/// </summary>
-		public void remove_OnSmsSendStatus(_ISmsEvents_OnSmsSendStatusEventHandler m_delegate)
-		{
-			Monitor.Enter(this);
-			try 
-			{
-				// A handler that was already removed finds nothing and leaves the list untouched.
-				if (null != m_aEventSinkHelpers) 
+				// Same pattern as the other SMS subscriptions; only the delegate field differs.
+				Monitor.Enter(this);
+				try 
 				{
-					// the object is in the ArrayList
-					int cpt = m_aEventSinkHelpers.Count;
+					if (null == m_ConnectionPoint)
+						Init();
 
-					// get all objects, for finding the right one !
-					for (int i=0; i<cpt; i++) 
+					// Create an event sink & delegate !
+					_ISmsEvents_SinkHelper tmp = new _ISmsEvents_SinkHelper();
+					int cookie=0;
+
+					// set the event sink & delagate 
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					tmp.m_dwCookie = cookie;
+					// Routes send-status callbacks on this helper to the given handler.
+					tmp.m_OnSmsSendStatusDelegate = value;
+
+					// add the object in the list
+					m_aEventSinkHelpers.Add(tmp);
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
+				}
+			}
+			/// <summary>
+			/// Unsubscribes from event OnSmsSendStatus
+			/// </summary>
+			remove
+			{
+				Monitor.Enter(this);
+				try 
+				{
+					// A handler that was already removed finds nothing and leaves the list untouched.
+					if (null != m_aEventSinkHelpers) 
 					{
-						// get the object info from the list
-						_ISmsEvents_SinkHelper tmp;
-						tmp = (_ISmsEvents_SinkHelper) m_aEventSinkHelpers[i];
+						// the object is in the ArrayList
+						int cpt = m_aEventSinkHelpers.Count;
 
-						// is it the right object ?
-						if ((null != tmp.m_OnSmsSendStatusDelegate) && (tmp.m_OnSmsSendStatusDelegate.Equals(m_delegate))) 
+						// get all objects, for finding the right one !
+						for (int i=0; i<cpt; i++) 
 						{
-							// remove the item from the list
-							m_aEventSinkHelpers.RemoveAt(i);
-                        
-							// remove the sink binding
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							// get the object info from the list
+							_ISmsEvents_SinkHelper tmp;
+							tmp = (_ISmsEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-							// (if there's no delegate renamins, release the connection point!)
-							if (cpt == 1) 
+							// is it the right object ?
+							if ((null != tmp.m_OnSmsSendStatusDelegate) && (tmp.m_OnSmsSendStatusDelegate.Equals(value))) 
 							{
-								// The next SMS subscription after this point must run Init again.
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
+								// remove the item from the list
+								m_aEventSinkHelpers.RemoveAt(i);
 
-							// all is OK -> break
-							break;
+								// remove the sink binding
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+
+								// (if there's no delegate renamins, release the connection point!)
+								if (cpt == 1) 
+								{
+									// The next SMS subscription after this point must run Init again.
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+
+								// all is OK -> break
+								break;
+							}
 						}
 					}
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
 				}
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
 			}
 		}
 
@@ -716,84 +731,87 @@ namespace Nokia.ProductApi.CallControl
 		/// <summary>
 		/// Subscribes to event OnGpdsDataTestIndicationMessage
 		/// </summary>
-		public void add_OnGpdsDataTestIndicationMessage(_IGpdsDataEvents_OnGpdsDataTestIndicationMessageEventHandler m_delegate)
+		public event _IGpdsDataEvents_OnGpdsDataTestIndicationMessageEventHandler OnGpdsDataTestIndicationMessage
 		{
-			// Serializes this provider's add and remove calls with its own lock.
-			Monitor.Enter(this);
-			try 
+			add
 			{
-				// The first subscription finds the connection point.
-				if (null == m_ConnectionPoint)
-					Init();
-                          
-				// Create an event sink & delegate !
-				_IGpdsDataEvents_SinkHelper tmp = new _IGpdsDataEvents_SinkHelper();
-				int cookie=0;
-
-				// set the event sink & delagate 
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				// The helper forwards the indication type, value and message text unchanged.
-				tmp.m_OnGpdsDataTestIndicationMessageDelegate = m_delegate;
-
-				// add the object in the list
-				m_aEventSinkHelpers.Add(tmp);
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
-			}
-		}
-		/// <summary>
-		/// Unsubscribes from event OnGpdsDataTestIndicationMessage
-		/// </summary>
-		public void remove_OnGpdsDataTestIndicationMessage(_IGpdsDataEvents_OnGpdsDataTestIndicationMessageEventHandler m_delegate)
-		{
-			Monitor.Enter(this);
-			try 
-			{
-				// Nothing to remove while no handler is registered.
-				if (null != m_aEventSinkHelpers) 
+				// Serializes this provider's add and remove calls with its own lock.
+				Monitor.Enter(this);
+				try 
 				{
-					// the object is in the ArrayList
-					int cpt = m_aEventSinkHelpers.Count;
+					// The first subscription finds the connection point.
+					if (null == m_ConnectionPoint)
+						Init();
 
-					// get all objects, for finding the right one !
-					for (int i=0; i<cpt; i++) 
+					// Create an event sink & delegate !
+					_IGpdsDataEvents_SinkHelper tmp = new _IGpdsDataEvents_SinkHelper();
+					int cookie=0;
+
+					// set the event sink & delagate 
+					m_ConnectionPoint.Advise(tmp, out cookie);
+					tmp.m_dwCookie = cookie;
+					// The helper forwards the indication type, value and message text unchanged.
+					tmp.m_OnGpdsDataTestIndicationMessageDelegate = value;
+
+					// add the object in the list
+					m_aEventSinkHelpers.Add(tmp);
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
+				}
+			}
+			/// <summary>
+			/// Unsubscribes from event OnGpdsDataTestIndicationMessage
+			/// </summary>
+			remove
+			{
+				Monitor.Enter(this);
+				try 
+				{
+					// Nothing to remove while no handler is registered.
+					if (null != m_aEventSinkHelpers) 
 					{
-						// get the object info from the list
-						_IGpdsDataEvents_SinkHelper tmp;
-						// The first helper whose delegate equals the given one is removed.
-						tmp = (_IGpdsDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						// the object is in the ArrayList
+						int cpt = m_aEventSinkHelpers.Count;
 
-						// is it the right object ?
-						if ((null != tmp.m_OnGpdsDataTestIndicationMessageDelegate) && (tmp.m_OnGpdsDataTestIndicationMessageDelegate.Equals(m_delegate))) 
+						// get all objects, for finding the right one !
+						for (int i=0; i<cpt; i++) 
 						{
-							// remove the item from the list
-							m_aEventSinkHelpers.RemoveAt(i);
-                        
-							// remove the sink binding
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							// get the object info from the list
+							_IGpdsDataEvents_SinkHelper tmp;
+							// The first helper whose delegate equals the given one is removed.
+							tmp = (_IGpdsDataEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-							// (if there's no delegate renamins, release the connection point!)
-							if (cpt == 1) 
+							// is it the right object ?
+							if ((null != tmp.m_OnGpdsDataTestIndicationMessageDelegate) && (tmp.m_OnGpdsDataTestIndicationMessageDelegate.Equals(value))) 
 							{
-								// With one event, cpt 1 means the only remaining handler is being
-								// removed, so the connection point is released.
-								Marshal.ReleaseComObject(m_ConnectionPoint);
-								m_ConnectionPoint = null;
-								m_aEventSinkHelpers = null;
-							}
+								// remove the item from the list
+								m_aEventSinkHelpers.RemoveAt(i);
 
-							// all is OK -> break
-							break;
+								// remove the sink binding
+								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+
+								// (if there's no delegate renamins, release the connection point!)
+								if (cpt == 1) 
+								{
+									// With one event, cpt 1 means the only remaining handler is being
+									// removed, so the connection point is released.
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+
+								// all is OK -> break
+								break;
+							}
 						}
 					}
+				} 
+				finally 
+				{
+					Monitor.Exit(this);
 				}
-			} 
-			finally 
-			{
-				Monitor.Exit(this);
 			}
 		}
 

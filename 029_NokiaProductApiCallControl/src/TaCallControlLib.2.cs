@@ -110,5 +110,12 @@ namespace Nokia.ProductApi.CallControl
         public virtual extern void SetSocketOption([In] EnumPhoneSocketOptionLevel eLevel, [In] EnumPhoneSocketOptionName eOptionName, [In] int lValue);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int GetSocketOption([In] EnumPhoneSocketOptionLevel eLevel, [In] EnumPhoneSocketOptionName eOptionName);
+
+        public virtual extern event _IPhoneSocketEvents_OnPhoneSocketStatusChangedEventHandler OnPhoneSocketStatusChanged;
+        public virtual extern event _IPhoneSocketEvents_OnPhoneSocketDataTransferStartedEventHandler OnPhoneSocketDataTransferStarted;
+        public virtual extern event _IPhoneSocketEvents_OnPhoneSocketDataReceivedEventHandler OnPhoneSocketDataReceived;
+        public virtual extern event _IPhoneSocketEvents_OnPhoneSocketDataSentEventHandler OnPhoneSocketDataSent;
+        public virtual extern event _IPhoneSocketEvents_OnPhoneSocketDataTransferCompletedEventHandler OnPhoneSocketDataTransferCompleted;
+        public virtual extern event _IPhoneSocketEvents_OnPhoneSocketFlowControlNotificationEventHandler OnPhoneSocketFlowControlNotification;
     }
 }

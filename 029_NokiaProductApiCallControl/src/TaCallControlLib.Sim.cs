@@ -103,5 +103,11 @@ namespace Nokia.ProductApi.CallControl {
         public virtual extern void StartRegistration();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void WaitForRegistrationDone([In] int lTimeout);
+
+        public virtual extern event _ISimEvents_OnCardStateChangedEventHandler OnCardStateChanged;
+        public virtual extern event _ISimEvents_OnTerminalProfileStatusChangedEventHandler OnTerminalProfileStatusChanged;
+        public virtual extern event _ISimEvents_OnApplPinCodeVerificationChangedEventHandler OnApplPinCodeVerificationChanged;
+        public virtual extern event _ISimEvents_OnApplicationActivatedEventHandler OnApplicationActivated;
+        public virtual extern event _ISimEvents_OnUiccStartupCompletedEventHandler OnUiccStartupCompleted;
     }
 }

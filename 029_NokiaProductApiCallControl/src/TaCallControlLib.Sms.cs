@@ -28,5 +28,9 @@ namespace Nokia.ProductApi.CallControl {
         [DispId(1610743809)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void DeleteMessage([In] EnumSmsMessageServerType eSmsMessageServerType);
+
+        public virtual extern event _ISmsEvents_OnSmsMemoryFullEventHandler OnSmsMemoryFull;
+        public virtual extern event _ISmsEvents_OnSmsMessageReceivedEventHandler OnSmsMessageReceived;
+        public virtual extern event _ISmsEvents_OnSmsSendStatusEventHandler OnSmsSendStatus;
     }
 }

@@ -124,98 +124,100 @@ namespace Nokia.ProductApi.CallControl
         /// Event add accessor: each call advises a separate sink, so adding the same delegate twice
         /// yields two sinks and two calls per event.
         /// </summary>
-        public void add_OnApeCallStateChanged(_IApeCallTestEvents_OnApeCallStateChangedEventHandler D)
+        public event _IApeCallTestEvents_OnApeCallStateChangedEventHandler OnApeCallStateChanged
         {
-            // Locks on the provider itself so an add cannot interleave with a remove that is
-            // releasing the connection point; the finally block always releases it, even if Advise
-            // throws.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                // Lazy connect: the first add after construction, or after the last handler was
-                // removed, performs the lookup.
-                if ((m_ConnectionPoint == null))
+                // Locks on the provider itself so an add cannot interleave with a remove that is
+                // releasing the connection point; the finally block always releases it, even if Advise
+                // throws.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IApeCallTestEvents_SinkHelper tmp;
-                tmp = new _IApeCallTestEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                // Advise registers the sink with the COM source and yields its cookie; if it
-                // throws, the sink never reaches the list, so a later remove will not try to
-                // unadvise it.
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnApeCallStateChangedDelegate = D;
-                // Only sinks that were advised successfully are kept, which lets remove unadvise
-                // every entry it finds.
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Event remove accessor: unadvises and drops only the first sink whose delegate equals D,
-        /// so a handler added twice must be removed twice; an unknown or null D leaves everything
-        /// as it was.
-        /// </summary>
-        public void remove_OnApeCallStateChanged(_IApeCallTestEvents_OnApeCallStateChangedEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                // Null list means nothing is connected, so removing before any add, or after the
-                // last handler left, does nothing.
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    // Count is read before any removal; the loop stops right after the first
-                    // match, so the list shifting under RemoveAt never affects a later index.
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    // Lazy connect: the first add after construction, or after the last handler was
+                    // removed, performs the lookup.
+                    if ((m_ConnectionPoint == null))
                     {
-                        _IApeCallTestEvents_SinkHelper tmp3;
-                        tmp3 = ((_IApeCallTestEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        // Delegate Equals compares target and method, so a new delegate built from
-                        // the same instance method matches the one that was added.
-                        if (((tmp3.m_OnApeCallStateChangedDelegate != null)
-                                    && tmp3.m_OnApeCallStateChangedDelegate.Equals(D)))
+                        Init();
+                    }
+                    _IApeCallTestEvents_SinkHelper tmp;
+                    tmp = new _IApeCallTestEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    // Advise registers the sink with the COM source and yields its cookie; if it
+                    // throws, the sink never reaches the list, so a later remove will not try to
+                    // unadvise it.
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnApeCallStateChangedDelegate = value;
+                    // Only sinks that were advised successfully are kept, which lets remove unadvise
+                    // every entry it finds.
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Event remove accessor: unadvises and drops only the first sink whose delegate equals D,
+            /// so a handler added twice must be removed twice; an unknown or null D leaves everything
+            /// as it was.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // Null list means nothing is connected, so removing before any add, or after the
+                    // last handler left, does nothing.
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        // Count is read before any removal; the loop stops right after the first
+                        // match, so the list shifting under RemoveAt never affects a later index.
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            // The sink leaves the list before Unadvise, and the cookie is read
-                            // from the sink object, which is still held in tmp3.
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // tmp is the count before removal: with 3 sinks, tmp is 3 and the
-                            // connection stays open for the other 2; with 1 sink, tmp is 1, the
-                            // list is now empty, and the connection is torn down.
-                            if ((tmp > 1))
+                            _IApeCallTestEvents_SinkHelper tmp3;
+                            tmp3 = ((_IApeCallTestEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            // Delegate Equals compares target and method, so a new delegate built from
+                            // the same instance method matches the one that was added.
+                            if (((tmp3.m_OnApeCallStateChangedDelegate != null)
+                                        && tmp3.m_OnApeCallStateChangedDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                // Releases the runtime callable wrapper for the connection point
-                                // once no sink uses it; the field is cleared next so the following
-                                // add runs Init again.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                // Dropping the list marks the provider as disconnected; Init
-                                // builds a new one on the next add.
-                                m_aEventSinkHelpers = null;
-                                break;
+                                // The sink leaves the list before Unadvise, and the cookie is read
+                                // from the sink object, which is still held in tmp3.
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // tmp is the count before removal: with 3 sinks, tmp is 3 and the
+                                // connection stays open for the other 2; with 1 sink, tmp is 1, the
+                                // list is now empty, and the connection is torn down.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    // Releases the runtime callable wrapper for the connection point
+                                    // once no sink uses it; the field is cleared next so the following
+                                    // add runs Init again.
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    // Dropping the list marks the provider as disconnected; Init
+                                    // builds a new one on the next add.
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -230,12 +232,24 @@ namespace Nokia.ProductApi.CallControl
         }
 
         /// <summary>
-        /// Calls Finalize directly and then GC.SuppressFinalize so the runtime does not call the
-        /// finalizer again for this object.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IApeCallTestEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -400,149 +414,153 @@ namespace Nokia.ProductApi.CallControl
         /// <summary>
         /// Advises a new SIM sink carrying only the card state handler.
         /// </summary>
-        public void add_OnCardStateChanged(_ISimEvents_OnCardStateChangedEventHandler D)
+        public event _ISimEvents_OnCardStateChangedEventHandler OnCardStateChanged
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                // Whichever SIM event is added first performs the shared lookup.
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ISimEvents_SinkHelper tmp;
-                tmp = new _ISimEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnCardStateChangedDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Scans the shared list but matches only on the card state slot, so sinks added for other
-        /// SIM events are never removed here.
-        /// </summary>
-        public void remove_OnCardStateChanged(_ISimEvents_OnCardStateChangedEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    // Whichever SIM event is added first performs the shared lookup.
+                    if ((m_ConnectionPoint == null))
                     {
-                        _ISimEvents_SinkHelper tmp3;
-                        tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnCardStateChangedDelegate != null)
-                                    && tmp3.m_OnCardStateChangedDelegate.Equals(D)))
+                        Init();
+                    }
+                    _ISimEvents_SinkHelper tmp;
+                    tmp = new _ISimEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnCardStateChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Scans the shared list but matches only on the card state slot, so sinks added for other
+            /// SIM events are never removed here.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // The count covers all SIM events: with one card state handler and one
-                            // PIN handler, tmp is 2, so removing the card state handler keeps the
-                            // connection for the PIN handler.
-                            if ((tmp > 1))
+                            _ISimEvents_SinkHelper tmp3;
+                            tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnCardStateChangedDelegate != null)
+                                        && tmp3.m_OnCardStateChangedDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                // Reached only when the removed sink was the last one of any SIM
-                                // event.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // The count covers all SIM events: with one card state handler and one
+                                // PIN handler, tmp is 2, so removing the card state handler keeps the
+                                // connection for the PIN handler.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    // Reached only when the removed sink was the last one of any SIM
+                                    // event.
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Same pattern as the card state add, filling the terminal profile slot instead.
         /// </summary>
-        public void add_OnTerminalProfileStatusChanged(_ISimEvents_OnTerminalProfileStatusChangedEventHandler D)
+        public event _ISimEvents_OnTerminalProfileStatusChangedEventHandler OnTerminalProfileStatusChanged
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ISimEvents_SinkHelper tmp;
-                tmp = new _ISimEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnTerminalProfileStatusChangedDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose terminal profile slot equals D.
-        /// </summary>
-        public void remove_OnTerminalProfileStatusChanged(_ISimEvents_OnTerminalProfileStatusChangedEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _ISimEvents_SinkHelper tmp3;
-                        tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnTerminalProfileStatusChangedDelegate != null)
-                                    && tmp3.m_OnTerminalProfileStatusChangedDelegate.Equals(D)))
+                        Init();
+                    }
+                    _ISimEvents_SinkHelper tmp;
+                    tmp = new _ISimEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnTerminalProfileStatusChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose terminal profile slot equals D.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // A count of 1 before removal means no SIM handler of any kind
-                            // remains.
-                            if ((tmp > 1))
+                            _ISimEvents_SinkHelper tmp3;
+                            tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnTerminalProfileStatusChangedDelegate != null)
+                                        && tmp3.m_OnTerminalProfileStatusChangedDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // A count of 1 before removal means no SIM handler of any kind
+                                // remains.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -550,215 +568,221 @@ namespace Nokia.ProductApi.CallControl
         /// Adds a sink for PIN verification changes; the lock and the lazy Init are shared with the
         /// other SIM events.
         /// </summary>
-        public void add_OnApplPinCodeVerificationChanged(_ISimEvents_OnApplPinCodeVerificationChangedEventHandler D)
+        public event _ISimEvents_OnApplPinCodeVerificationChangedEventHandler OnApplPinCodeVerificationChanged
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ISimEvents_SinkHelper tmp;
-                tmp = new _ISimEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnApplPinCodeVerificationChangedDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose PIN verification slot equals D.
-        /// </summary>
-        public void remove_OnApplPinCodeVerificationChanged(_ISimEvents_OnApplPinCodeVerificationChangedEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _ISimEvents_SinkHelper tmp3;
-                        tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnApplPinCodeVerificationChangedDelegate != null)
-                                    && tmp3.m_OnApplPinCodeVerificationChangedDelegate.Equals(D)))
+                        Init();
+                    }
+                    _ISimEvents_SinkHelper tmp;
+                    tmp = new _ISimEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnApplPinCodeVerificationChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose PIN verification slot equals D.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // Same last-sink check over the shared list: tmp of 1 leads to the
-                            // release below.
-                            if ((tmp > 1))
+                            _ISimEvents_SinkHelper tmp3;
+                            tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnApplPinCodeVerificationChangedDelegate != null)
+                                        && tmp3.m_OnApplPinCodeVerificationChangedDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // Same last-sink check over the shared list: tmp of 1 leads to the
+                                // release below.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Adds a sink for application activation events.
         /// </summary>
-        public void add_OnApplicationActivated(_ISimEvents_OnApplicationActivatedEventHandler D)
+        public event _ISimEvents_OnApplicationActivatedEventHandler OnApplicationActivated
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ISimEvents_SinkHelper tmp;
-                tmp = new _ISimEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnApplicationActivatedDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose activation slot equals D.
-        /// </summary>
-        public void remove_OnApplicationActivated(_ISimEvents_OnApplicationActivatedEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _ISimEvents_SinkHelper tmp3;
-                        tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnApplicationActivatedDelegate != null)
-                                    && tmp3.m_OnApplicationActivatedDelegate.Equals(D)))
+                        Init();
+                    }
+                    _ISimEvents_SinkHelper tmp;
+                    tmp = new _ISimEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnApplicationActivatedDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose activation slot equals D.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // Connection stays open while other sinks remain in the shared list.
-                            if ((tmp > 1))
+                            _ISimEvents_SinkHelper tmp3;
+                            tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnApplicationActivatedDelegate != null)
+                                        && tmp3.m_OnApplicationActivatedDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // Connection stays open while other sinks remain in the shared list.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Adds a sink for the startup completed event.
         /// </summary>
-        public void add_OnUiccStartupCompleted(_ISimEvents_OnUiccStartupCompletedEventHandler D)
+        public event _ISimEvents_OnUiccStartupCompletedEventHandler OnUiccStartupCompleted
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ISimEvents_SinkHelper tmp;
-                tmp = new _ISimEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnUiccStartupCompletedDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose startup completed slot equals D.
-        /// </summary>
-        public void remove_OnUiccStartupCompleted(_ISimEvents_OnUiccStartupCompletedEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _ISimEvents_SinkHelper tmp3;
-                        tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnUiccStartupCompletedDelegate != null)
-                                    && tmp3.m_OnUiccStartupCompletedDelegate.Equals(D)))
+                        Init();
+                    }
+                    _ISimEvents_SinkHelper tmp;
+                    tmp = new _ISimEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnUiccStartupCompletedDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose startup completed slot equals D.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // Last sink across all SIM events triggers the release and reset
-                            // below.
-                            if ((tmp > 1))
+                            _ISimEvents_SinkHelper tmp3;
+                            tmp3 = ((_ISimEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnUiccStartupCompletedDelegate != null)
+                                        && tmp3.m_OnUiccStartupCompletedDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // Last sink across all SIM events triggers the release and reset
+                                // below.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -772,11 +796,24 @@ namespace Nokia.ProductApi.CallControl
         }
 
         /// <summary>
-        /// Calls Finalize directly and then suppresses the finalizer for this object.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_ISimEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -928,289 +965,297 @@ namespace Nokia.ProductApi.CallControl
         /// <summary>
         /// Advises one new sink carrying the socket status handler.
         /// </summary>
-        public void add_OnGprsDataSocketStatusChanged(_IGprsDataEvents_OnGprsDataSocketStatusChangedEventHandler D)
+        public event _IGprsDataEvents_OnGprsDataSocketStatusChangedEventHandler OnGprsDataSocketStatusChanged
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IGprsDataEvents_SinkHelper tmp;
-                tmp = new _IGprsDataEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnGprsDataSocketStatusChangedDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Matches on the socket status slot only; handlers for the ping or link events are left in
-        /// place.
-        /// </summary>
-        public void remove_OnGprsDataSocketStatusChanged(_IGprsDataEvents_OnGprsDataSocketStatusChangedEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _IGprsDataEvents_SinkHelper tmp3;
-                        tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnGprsDataSocketStatusChangedDelegate != null)
-                                    && tmp3.m_OnGprsDataSocketStatusChangedDelegate.Equals(D)))
+                        Init();
+                    }
+                    _IGprsDataEvents_SinkHelper tmp;
+                    tmp = new _IGprsDataEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnGprsDataSocketStatusChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Matches on the socket status slot only; handlers for the ping or link events are left in
+            /// place.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // With tmp of 4, three sinks remain after removal and the loop just
-                            // stops.
-                            if ((tmp > 1))
+                            _IGprsDataEvents_SinkHelper tmp3;
+                            tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnGprsDataSocketStatusChangedDelegate != null)
+                                        && tmp3.m_OnGprsDataSocketStatusChangedDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // With tmp of 4, three sinks remain after removal and the loop just
+                                // stops.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Adds a sink for ping status events, connecting first if no GPRS handler is registered.
         /// </summary>
-        public void add_OnPingStatus(_IGprsDataEvents_OnPingStatusEventHandler D)
+        public event _IGprsDataEvents_OnPingStatusEventHandler OnPingStatus
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IGprsDataEvents_SinkHelper tmp;
-                tmp = new _IGprsDataEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnPingStatusDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose ping status slot equals D.
-        /// </summary>
-        public void remove_OnPingStatus(_IGprsDataEvents_OnPingStatusEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _IGprsDataEvents_SinkHelper tmp3;
-                        tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnPingStatusDelegate != null)
-                                    && tmp3.m_OnPingStatusDelegate.Equals(D)))
+                        Init();
+                    }
+                    _IGprsDataEvents_SinkHelper tmp;
+                    tmp = new _IGprsDataEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnPingStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose ping status slot equals D.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            if ((tmp > 1))
+                            _IGprsDataEvents_SinkHelper tmp3;
+                            tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnPingStatusDelegate != null)
+                                        && tmp3.m_OnPingStatusDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                // Runs only when this ping status sink was the last GPRS sink of
-                                // any kind.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    // Runs only when this ping status sink was the last GPRS sink of
+                                    // any kind.
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Adds a sink for ping notifications.
         /// </summary>
-        public void add_OnPingNotify(_IGprsDataEvents_OnPingNotifyEventHandler D)
+        public event _IGprsDataEvents_OnPingNotifyEventHandler OnPingNotify
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IGprsDataEvents_SinkHelper tmp;
-                tmp = new _IGprsDataEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnPingNotifyDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose ping notify slot equals D.
-        /// </summary>
-        public void remove_OnPingNotify(_IGprsDataEvents_OnPingNotifyEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _IGprsDataEvents_SinkHelper tmp3;
-                        tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnPingNotifyDelegate != null)
-                                    && tmp3.m_OnPingNotifyDelegate.Equals(D)))
+                        Init();
+                    }
+                    _IGprsDataEvents_SinkHelper tmp;
+                    tmp = new _IGprsDataEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnPingNotifyDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose ping notify slot equals D.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // The count was read before RemoveAt, so 1 means the list is now
-                            // empty.
-                            if ((tmp > 1))
+                            _IGprsDataEvents_SinkHelper tmp3;
+                            tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnPingNotifyDelegate != null)
+                                        && tmp3.m_OnPingNotifyDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // The count was read before RemoveAt, so 1 means the list is now
+                                // empty.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Adds a sink for close network link notifications.
         /// </summary>
-        public void add_OnCloseNetworkLinkNotification(_IGprsDataEvents_OnCloseNetworkLinkNotificationEventHandler D)
+        public event _IGprsDataEvents_OnCloseNetworkLinkNotificationEventHandler OnCloseNetworkLinkNotification
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IGprsDataEvents_SinkHelper tmp;
-                tmp = new _IGprsDataEvents_SinkHelper();
-                int tmp2;
-                tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnCloseNetworkLinkNotificationDelegate = D;
-                m_aEventSinkHelpers.Add(tmp);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose link closing slot equals D; a second registration of the
-        /// same delegate stays advised.
-        /// </summary>
-        public void remove_OnCloseNetworkLinkNotification(_IGprsDataEvents_OnCloseNetworkLinkNotificationEventHandler D)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((m_aEventSinkHelpers != null))
-                {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
-                    int tmp2;
-                    for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
+                    if ((m_ConnectionPoint == null))
                     {
-                        _IGprsDataEvents_SinkHelper tmp3;
-                        tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
-                        if (((tmp3.m_OnCloseNetworkLinkNotificationDelegate != null)
-                                    && tmp3.m_OnCloseNetworkLinkNotificationDelegate.Equals(D)))
+                        Init();
+                    }
+                    _IGprsDataEvents_SinkHelper tmp;
+                    tmp = new _IGprsDataEvents_SinkHelper();
+                    int tmp2;
+                    tmp2 = 0;
+                    m_ConnectionPoint.Advise(tmp, out tmp2);
+                    tmp.m_dwCookie = tmp2;
+                    tmp.m_OnCloseNetworkLinkNotificationDelegate = value;
+                    m_aEventSinkHelpers.Add(tmp);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose link closing slot equals D; a second registration of the
+            /// same delegate stays advised.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((m_aEventSinkHelpers != null))
+                    {
+                        int tmp;
+                        tmp = m_aEventSinkHelpers.Count;
+                        int tmp2;
+                        for (tmp2 = 0; (tmp2 < tmp); tmp2 = (tmp2 + 1))
                         {
-                            m_aEventSinkHelpers.RemoveAt(tmp2);
-                            m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
-                            // Keeps the connection while other GPRS sinks remain.
-                            if ((tmp > 1))
+                            _IGprsDataEvents_SinkHelper tmp3;
+                            tmp3 = ((_IGprsDataEvents_SinkHelper)(m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_OnCloseNetworkLinkNotificationDelegate != null)
+                                        && tmp3.m_OnCloseNetworkLinkNotificationDelegate.Equals(value)))
                             {
-                                break;
-                            }
-                            else
-                            {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
-                                break;
+                                m_aEventSinkHelpers.RemoveAt(tmp2);
+                                m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                // Keeps the connection while other GPRS sinks remain.
+                                if ((tmp > 1))
+                                {
+                                    break;
+                                }
+                                else
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -1223,11 +1268,24 @@ namespace Nokia.ProductApi.CallControl
         }
 
         /// <summary>
-        /// Calls Finalize directly and then suppresses the finalizer for this object.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IGprsDataEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -44,188 +44,194 @@ namespace Nokia.ProductApi.CallControl
         /// <summary>
         /// If Init or Advise throws, the lock is still released and no sink is listed.
         /// </summary>
-        public void add_OnCallComing(_ICallTest2Events_OnCallComingEventHandler handler)
+        public event _ICallTest2Events_OnCallComingEventHandler OnCallComing
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ICallTest2Events_SinkHelper eventSinkHelper = new _ICallTest2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                // Setting only this delegate lets remove_OnCallComing find this sink and lets the
-                // other remove_ methods skip it.
-                eventSinkHelper.m_OnCallComingDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Uses Delegate.Equals to find the first matching sink. A handler that is not registered,
-        /// or a call made while nothing is registered, leaves everything unchanged.
-        /// </summary>
-        public void remove_OnCallComing(_ICallTest2Events_OnCallComingEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _ICallTest2Events_SinkHelper eventSinkHelper = (_ICallTest2Events_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnCallComingDelegate != null) && (eventSinkHelper.m_OnCallComingDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _ICallTest2Events_SinkHelper eventSinkHelper = new _ICallTest2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    // Setting only this delegate lets remove_OnCallComing find this sink and lets the
+                    // other remove_ methods skip it.
+                    eventSinkHelper.m_OnCallComingDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Uses Delegate.Equals to find the first matching sink. A handler that is not registered,
+            /// or a call made while nothing is registered, leaves everything unchanged.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            // cnt was read before RemoveAt, so 1 means the last sink is gone.
-                            // Example: with one incoming-call and one status sink, removing the
-                            // status handler sees cnt 2 and keeps the point. Removing the
-                            // incoming-call handler then sees cnt 1 and releases it.
-                            if (cnt == 1)
+                            _ICallTest2Events_SinkHelper eventSinkHelper = (_ICallTest2Events_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnCallComingDelegate != null) && (eventSinkHelper.m_OnCallComingDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                // cnt was read before RemoveAt, so 1 means the last sink is gone.
+                                // Example: with one incoming-call and one status sink, removing the
+                                // status value sees cnt 2 and keeps the point. Removing the
+                                // incoming-call value then sees cnt 1 and releases it.
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Like add_OnCallComing, but the sink carries only the call-status delegate.
         /// </summary>
-        public void add_OnCallStatusChanged(_ICallTest2Events_OnCallStatusChangedEventHandler handler)
+        public event _ICallTest2Events_OnCallStatusChangedEventHandler OnCallStatusChanged
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ICallTest2Events_SinkHelper eventSinkHelper = new _ICallTest2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnCallStatusChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes at most one registration per call, since the loop breaks after the first match.
-        /// </summary>
-        public void remove_OnCallStatusChanged(_ICallTest2Events_OnCallStatusChangedEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _ICallTest2Events_SinkHelper eventSinkHelper = (_ICallTest2Events_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnCallStatusChangedDelegate != null) && (eventSinkHelper.m_OnCallStatusChangedDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _ICallTest2Events_SinkHelper eventSinkHelper = new _ICallTest2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnCallStatusChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes at most one registration per call, since the loop breaks after the first match.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if (cnt == 1)
+                            _ICallTest2Events_SinkHelper eventSinkHelper = (_ICallTest2Events_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnCallStatusChangedDelegate != null) && (eventSinkHelper.m_OnCallStatusChangedDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
         /// <summary>
         /// Registers a sink that carries only the touch-tone status delegate.
         /// </summary>
-        public void add_OnDtmfStatusInd(_ICallTest2Events_OnDtmfStatusIndEventHandler handler)
+        public event _ICallTest2Events_OnDtmfStatusIndEventHandler OnDtmfStatusInd
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _ICallTest2Events_SinkHelper eventSinkHelper = new _ICallTest2Events_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnDtmfStatusIndDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Matches only sinks whose touch-tone delegate equals handler, then unadvises that sink by
-        /// its own cookie.
-        /// </summary>
-        public void remove_OnDtmfStatusInd(_ICallTest2Events_OnDtmfStatusIndEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _ICallTest2Events_SinkHelper eventSinkHelper = (_ICallTest2Events_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnDtmfStatusIndDelegate != null) && (eventSinkHelper.m_OnDtmfStatusIndDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _ICallTest2Events_SinkHelper eventSinkHelper = new _ICallTest2Events_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnDtmfStatusIndDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Matches only sinks whose touch-tone delegate equals handler, then unadvises that sink by
+            /// its own cookie.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if (cnt == 1)
+                            _ICallTest2Events_SinkHelper eventSinkHelper = (_ICallTest2Events_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnDtmfStatusIndDelegate != null) && (eventSinkHelper.m_OnDtmfStatusIndDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -239,8 +245,21 @@ namespace Nokia.ProductApi.CallControl
 
         public void Dispose()
         {
-            // Calls Finalize directly, then keeps the collector from calling it a second time.
-            Finalize();
+            // Unadvises every sink still subscribed and releases the connection point, then keeps
+            // the collector from running a finalizer.
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_ICallTest2Events_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

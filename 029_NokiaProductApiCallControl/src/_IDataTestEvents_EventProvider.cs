@@ -1,8 +1,8 @@
 /*
  * Holds a connection-point container for the data-test event source and can look up its connection
  * point. Init finds that point by the interface ID built from the byte table and starts an empty
- * sink list. The constructor only casts and stores the source, and Dispose runs Finalize and then
- * suppresses the later finalizer call.
+ * sink list. The constructor only casts and stores the source, and Dispose unadvises what is still
+ * advised, releases the point and suppresses the later finalizer call.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -42,7 +42,19 @@ namespace Nokia.ProductApi.CallControl
 
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IDataTestEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

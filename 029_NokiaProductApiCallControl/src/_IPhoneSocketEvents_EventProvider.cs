@@ -63,81 +63,83 @@ namespace Nokia.ProductApi.CallControl
         /// twice therefore yields two sinks, and the handler is called twice per event until it has
         /// been removed twice.
         /// </summary>
-        public void add_OnPhoneSocketStatusChanged(_IPhoneSocketEvents_OnPhoneSocketStatusChangedEventHandler handler)
+        public event _IPhoneSocketEvents_OnPhoneSocketStatusChangedEventHandler OnPhoneSocketStatusChanged
         {
-            // Locks on this instance. The matching Exit in finally releases the lock even when
-            // Init or Advise throws.
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                // Locks on this instance. The matching Exit in finally releases the lock even when
+                // Init or Advise throws.
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
-                int cookie = 0;
-                // Advise hands back the cookie that Unadvise needs later. If Advise throws, the
-                // sink is never added to the list, so there is nothing left to remove.
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                // Only this event's delegate is set on the sink. That is how each remove_ method
-                // tells its own sinks apart from those of the other five events.
-                eventSinkHelper.m_OnPhoneSocketStatusChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes one registration of handler. Matching uses Delegate.Equals, so a delegate built
-        /// from the same method and target as the one added also matches. If no sink matches, or
-        /// nothing was ever added, the call does nothing.
-        /// </summary>
-        public void remove_OnPhoneSocketStatusChanged(_IPhoneSocketEvents_OnPhoneSocketStatusChangedEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    // The count is read once before the loop. This works only because the loop
-                    // breaks right after its single RemoveAt.
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        // Sinks made for the other events have this delegate null and are skipped.
-                        // A null handler never matches anything.
-                        if ((eventSinkHelper.m_OnPhoneSocketStatusChangedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketStatusChangedDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
+                    int cookie = 0;
+                    // Advise hands back the cookie that Unadvise needs later. If Advise throws, the
+                    // sink is never added to the list, so there is nothing left to remove.
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    // Only this event's delegate is set on the sink. That is how each remove_ method
+                    // tells its own sinks apart from those of the other five events.
+                    eventSinkHelper.m_OnPhoneSocketStatusChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes one registration of handler. Matching uses Delegate.Equals, so a delegate built
+            /// from the same method and target as the one added also matches. If no sink matches, or
+            /// nothing was ever added, the call does nothing.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        // The count is read once before the loop. This works only because the loop
+                        // breaks right after its single RemoveAt.
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            // Uses the cookie stored by the add_ call that created this sink, so
-                            // only that one registration is disconnected.
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            // cnt is the count before RemoveAt, so 1 means the list is now empty.
-                            // Example: after adding handlers A and B the list holds two sinks.
-                            // Removing A sees cnt 2 and keeps the connection point. Removing B
-                            // sees cnt 1, releases the connection point and nulls both fields, so
-                            // a later add_ runs Init again.
-                            if (cnt == 1)
+                            _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            // Sinks made for the other events have this delegate null and are skipped.
+                            // A null value never matches anything.
+                            if ((eventSinkHelper.m_OnPhoneSocketStatusChangedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketStatusChangedDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                // Uses the cookie stored by the add_ call that created this sink, so
+                                // only that one registration is disconnected.
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                // cnt is the count before RemoveAt, so 1 means the list is now empty.
+                                // Example: after adding handlers A and B the list holds two sinks.
+                                // Removing A sees cnt 2 and keeps the connection point. Removing B
+                                // sees cnt 1, releases the connection point and nulls both fields, so
+                                // a later add_ runs Init again.
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                // Stops after the first match, so a value added twice needs two
+                                // removals.
+                                break;
                             }
-                            // Stops after the first match, so a handler added twice needs two
-                            // removals.
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -145,61 +147,63 @@ namespace Nokia.ProductApi.CallControl
         /// Follows the same steps as add_OnPhoneSocketStatusChanged, but the new sink carries only
         /// the data-transfer-started delegate.
         /// </summary>
-        public void add_OnPhoneSocketDataTransferStarted(_IPhoneSocketEvents_OnPhoneSocketDataTransferStartedEventHandler handler)
+        public event _IPhoneSocketEvents_OnPhoneSocketDataTransferStartedEventHandler OnPhoneSocketDataTransferStarted
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnPhoneSocketDataTransferStartedDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Matches only sinks whose data-transfer-started delegate equals handler. The last removal
-        /// of a sink, whatever its event, still releases the shared connection point.
-        /// </summary>
-        public void remove_OnPhoneSocketDataTransferStarted(_IPhoneSocketEvents_OnPhoneSocketDataTransferStartedEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnPhoneSocketDataTransferStartedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataTransferStartedDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnPhoneSocketDataTransferStartedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Matches only sinks whose data-transfer-started delegate equals handler. The last removal
+            /// of a sink, whatever its event, still releases the shared connection point.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if (cnt == 1)
+                            _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnPhoneSocketDataTransferStartedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataTransferStartedDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -207,61 +211,63 @@ namespace Nokia.ProductApi.CallControl
         /// Registers a sink that carries only the data-received delegate. It shares the single
         /// connection point and list with the other five events.
         /// </summary>
-        public void add_OnPhoneSocketDataReceived(_IPhoneSocketEvents_OnPhoneSocketDataReceivedEventHandler handler)
+        public event _IPhoneSocketEvents_OnPhoneSocketDataReceivedEventHandler OnPhoneSocketDataReceived
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnPhoneSocketDataReceivedDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose data-received delegate equals handler and unadvises it by
-        /// that sink's own cookie.
-        /// </summary>
-        public void remove_OnPhoneSocketDataReceived(_IPhoneSocketEvents_OnPhoneSocketDataReceivedEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnPhoneSocketDataReceivedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataReceivedDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnPhoneSocketDataReceivedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose data-received delegate equals handler and unadvises it by
+            /// that sink's own cookie.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if (cnt == 1)
+                            _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnPhoneSocketDataReceivedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataReceivedDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -269,61 +275,63 @@ namespace Nokia.ProductApi.CallControl
         /// Registers a sink that carries only the data-sent delegate, calling Init first when no
         /// connection point is held.
         /// </summary>
-        public void add_OnPhoneSocketDataSent(_IPhoneSocketEvents_OnPhoneSocketDataSentEventHandler handler)
+        public event _IPhoneSocketEvents_OnPhoneSocketDataSentEventHandler OnPhoneSocketDataSent
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnPhoneSocketDataSentDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose data-sent delegate equals handler. Sinks for other events
-        /// keep the connection point alive.
-        /// </summary>
-        public void remove_OnPhoneSocketDataSent(_IPhoneSocketEvents_OnPhoneSocketDataSentEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnPhoneSocketDataSentDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataSentDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnPhoneSocketDataSentDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose data-sent delegate equals handler. Sinks for other events
+            /// keep the connection point alive.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if (cnt == 1)
+                            _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnPhoneSocketDataSentDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataSentDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -331,61 +339,63 @@ namespace Nokia.ProductApi.CallControl
         /// Registers a sink that carries only the transfer-completed delegate, with the same lock,
         /// lazy Init and Advise as the other add_ methods.
         /// </summary>
-        public void add_OnPhoneSocketDataTransferCompleted(_IPhoneSocketEvents_OnPhoneSocketDataTransferCompletedEventHandler handler)
+        public event _IPhoneSocketEvents_OnPhoneSocketDataTransferCompletedEventHandler OnPhoneSocketDataTransferCompleted
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnPhoneSocketDataTransferCompletedDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose transfer-completed delegate equals handler, releasing the
-        /// connection point only when the list empties.
-        /// </summary>
-        public void remove_OnPhoneSocketDataTransferCompleted(_IPhoneSocketEvents_OnPhoneSocketDataTransferCompletedEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnPhoneSocketDataTransferCompletedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataTransferCompletedDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnPhoneSocketDataTransferCompletedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose transfer-completed delegate equals handler, releasing the
+            /// connection point only when the list empties.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if (cnt == 1)
+                            _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnPhoneSocketDataTransferCompletedDelegate != null) && (eventSinkHelper.m_OnPhoneSocketDataTransferCompletedDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -393,61 +403,63 @@ namespace Nokia.ProductApi.CallControl
         /// Registers a sink that carries only the flow-control delegate, with its own Advise
         /// cookie.
         /// </summary>
-        public void add_OnPhoneSocketFlowControlNotification(_IPhoneSocketEvents_OnPhoneSocketFlowControlNotificationEventHandler handler)
+        public event _IPhoneSocketEvents_OnPhoneSocketFlowControlNotificationEventHandler OnPhoneSocketFlowControlNotification
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if (m_ConnectionPoint == null)
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    Init();
-                }
-                _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnPhoneSocketFlowControlNotificationDelegate = handler;
-                m_aEventSinkHelpers.Add(eventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-
-        /// <summary>
-        /// Removes the first sink whose flow-control delegate equals handler. As in the other
-        /// remove_ methods, one call removes at most one registration.
-        /// </summary>
-        public void remove_OnPhoneSocketFlowControlNotification(_IPhoneSocketEvents_OnPhoneSocketFlowControlNotificationEventHandler handler)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; index < cnt; ++index)
+                    if (m_ConnectionPoint == null)
                     {
-                        _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_OnPhoneSocketFlowControlNotificationDelegate != null) && (eventSinkHelper.m_OnPhoneSocketFlowControlNotificationDelegate.Equals(handler) == true))
+                        Init();
+                    }
+                    _IPhoneSocketEvents_SinkHelper eventSinkHelper = new _IPhoneSocketEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                    eventSinkHelper.m_dwCookie = cookie;
+                    eventSinkHelper.m_OnPhoneSocketFlowControlNotificationDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first sink whose flow-control delegate equals handler. As in the other
+            /// remove_ methods, one call removes at most one registration.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < cnt; ++index)
                         {
-                            m_aEventSinkHelpers.RemoveAt(index);
-                            m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if (cnt == 1)
+                            _IPhoneSocketEvents_SinkHelper eventSinkHelper = (_IPhoneSocketEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((eventSinkHelper.m_OnPhoneSocketFlowControlNotificationDelegate != null) && (eventSinkHelper.m_OnPhoneSocketFlowControlNotificationDelegate.Equals(value) == true))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                                if (cnt == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
 
@@ -462,9 +474,21 @@ namespace Nokia.ProductApi.CallControl
 
         public void Dispose()
         {
-            // Calls Finalize directly, then GC.SuppressFinalize, so the collector does not run the
-            // finalizer again for this instance.
-            Finalize();
+            // Unadvises every sink still subscribed and releases the connection point, then
+            // GC.SuppressFinalize, so the collector does not run a finalizer for this instance.
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IPhoneSocketEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
