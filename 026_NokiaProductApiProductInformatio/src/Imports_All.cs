@@ -35,12 +35,24 @@ namespace Nokia.ProductApi.ProductInformation
         private ArrayList m_aEventSinkHelpers;
 
         /// <summary>
-        /// Runs Finalize directly and then tells the garbage collector not to run it again for this
-        /// object.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IXFileEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 
@@ -187,11 +199,24 @@ namespace Nokia.ProductApi.ProductInformation
         private ArrayList m_aEventSinkHelpers;
 
         /// <summary>
-        /// Runs Finalize directly, then suppresses the finalizer so it cannot run a second time.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IProductInfoEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 
@@ -357,11 +382,24 @@ namespace Nokia.ProductApi.ProductInformation
         }
 
         /// <summary>
-        /// Calls Finalize itself, then calls GC.SuppressFinalize so the collector skips it.
+        /// Unadvises every sink still subscribed and releases the connection point, then tells the
+        /// garbage collector not to run a finalizer for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IIndicationEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 
@@ -747,6 +785,7 @@ namespace Nokia.ProductApi.ProductInformation
     /// </summary>
     public enum EnumInfoVersion2
     {
+        VERSION2_PRODUCT_SW_ENO,
         eInfoVer2ApeAdspSw = 0x80,
         eInfoVer2ApeBtVersion = 0x200,
         eInfoVer2ApeHw = 0x40,

@@ -108,68 +108,70 @@ namespace Nokia.ProductApi.ProductInformation
         /// the same delegate twice creates two sinks, so the handler runs twice per event until it
         /// has been removed twice.
         /// </summary>
-        public void add_OnMobileCrashFileRead(_IMobileCrashEvents_OnMobileCrashFileReadEventHandler h)
+        public event _IMobileCrashEvents_OnMobileCrashFileReadEventHandler OnMobileCrashFileRead
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IMobileCrashEvents_SinkHelper tmpEventSinkHelper = new _IMobileCrashEvents_SinkHelper();
-                int tmpCookie;
-                // If Advise throws, the finally block releases the lock and the new helper is
-                // never added to the list.
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnMobileCrashFileReadDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes only the first sink whose delegate equals h. Delegate equality compares target
-        /// and method. A handler that was never added, or a call made before any add, changes
-        /// nothing.
-        /// </summary>
-        public void remove_OnMobileCrashFileRead(_IMobileCrashEvents_OnMobileCrashFileReadEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IMobileCrashEvents_SinkHelper tmpEventSinkHelper = ((_IMobileCrashEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnMobileCrashFileReadDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnMobileCrashFileReadDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IMobileCrashEvents_SinkHelper tmpEventSinkHelper = new _IMobileCrashEvents_SinkHelper();
+                    int tmpCookie;
+                    // If Advise throws, the finally block releases the lock and the new helper is
+                    // never added to the list.
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnMobileCrashFileReadDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes only the first sink whose delegate equals h. Delegate equality compares target
+            /// and method. A handler that was never added, or a call made before any add, changes
+            /// nothing.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            // tmpCount was read before RemoveAt, so a value of 1 means the list is
-                            // now empty. Releasing the connection point and nulling both fields
-                            // makes the next add run Init again.
-                            if ((tmpCount == 1))
+                            _IMobileCrashEvents_SinkHelper tmpEventSinkHelper = ((_IMobileCrashEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnMobileCrashFileReadDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnMobileCrashFileReadDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                // tmpCount was read before RemoveAt, so a value of 1 means the list is
+                                // now empty. Releasing the connection point and nulling both fields
+                                // makes the next add run Init again.
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -180,7 +182,19 @@ namespace Nokia.ProductApi.ProductInformation
         
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IMobileCrashEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -114,67 +114,69 @@ namespace Nokia.ProductApi.ProductInformation
         /// Under the provider's lock: resolves the connection point if needed, advises a new sink,
         /// then records its cookie and delegate before adding it to the list.
         /// </summary>
-        public void add_OnProductDetectionProductInformationChangeStarted(_IProductDetectionEvents_OnProductDetectionProductInformationChangeStartedEventHandler h)
+        public event _IProductDetectionEvents_OnProductDetectionProductInformationChangeStartedEventHandler OnProductDetectionProductInformationChangeStarted
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionEvents_SinkHelper();
-                int tmpCookie;
-                // Between Advise and the delegate assignment, the sink is live but has no
-                // delegate, so an event arriving then is dropped by the null check.
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductDetectionProductInformationChangeStartedDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes the first helper whose change-started delegate equals h, then unadvises it with
-        /// its stored cookie.
-        /// </summary>
-        public void remove_OnProductDetectionProductInformationChangeStarted(_IProductDetectionEvents_OnProductDetectionProductInformationChangeStartedEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductDetectionProductInformationChangeStartedDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductDetectionProductInformationChangeStartedDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionEvents_SinkHelper();
+                    int tmpCookie;
+                    // Between Advise and the delegate assignment, the sink is live but has no
+                    // delegate, so an event arriving then is dropped by the null check.
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductDetectionProductInformationChangeStartedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first helper whose change-started delegate equals h, then unadvises it with
+            /// its stored cookie.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            // tmpCount is the count before RemoveAt. Example: three helpers give
-                            // 3, and the connection point stays until a remove finds exactly one
-                            // helper left.
-                            if ((tmpCount == 1))
+                            _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductDetectionProductInformationChangeStartedDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductDetectionProductInformationChangeStartedDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                // tmpCount is the count before RemoveAt. Example: three helpers give
+                                // 3, and the connection point stays until a remove finds exactly one
+                                // helper left.
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -182,64 +184,66 @@ namespace Nokia.ProductApi.ProductInformation
         /// Registers a handler for the completed change. It shares the connection point, list and
         /// lock with the started event.
         /// </summary>
-        public void add_OnProductDetectionProductInformationChanged(_IProductDetectionEvents_OnProductDetectionProductInformationChangedEventHandler h)
+        public event _IProductDetectionEvents_OnProductDetectionProductInformationChangedEventHandler OnProductDetectionProductInformationChanged
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionEvents_SinkHelper();
-                int tmpCookie;
-                // A failing Advise leaves the list untouched, and the finally block still releases
-                // the lock.
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductDetectionProductInformationChangedDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Matches only the changed delegate field and stops after the first match, so a handler
-        /// added twice needs two removes.
-        /// </summary>
-        public void remove_OnProductDetectionProductInformationChanged(_IProductDetectionEvents_OnProductDetectionProductInformationChangedEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductDetectionProductInformationChangedDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductDetectionProductInformationChangedDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionEvents_SinkHelper();
+                    int tmpCookie;
+                    // A failing Advise leaves the list untouched, and the finally block still releases
+                    // the lock.
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductDetectionProductInformationChangedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Matches only the changed delegate field and stops after the first match, so a handler
+            /// added twice needs two removes.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            if ((tmpCount == 1))
+                            _IProductDetectionEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductDetectionProductInformationChangedDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductDetectionProductInformationChangedDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -253,7 +257,19 @@ namespace Nokia.ProductApi.ProductInformation
         
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IProductDetectionEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -116,67 +116,69 @@ namespace Nokia.ProductApi.ProductInformation
         /// Runs under the provider's lock. The helper is added to the list only after Advise has
         /// returned a cookie.
         /// </summary>
-        public void add_OnProductDetectionOptionsChanged(_IProductDetectionControlEvents_OnProductDetectionOptionsChangedEventHandler h)
+        public event _IProductDetectionControlEvents_OnProductDetectionOptionsChangedEventHandler OnProductDetectionOptionsChanged
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionControlEvents_SinkHelper();
-                int tmpCookie;
-                // If this throws, the helper is discarded and the list is unchanged. Any
-                // connection point Init has just resolved stays stored.
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductDetectionOptionsChangedDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes the first helper whose options delegate equals h. Unknown handlers and calls
-        /// made before any add do nothing.
-        /// </summary>
-        public void remove_OnProductDetectionOptionsChanged(_IProductDetectionControlEvents_OnProductDetectionOptionsChangedEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductDetectionOptionsChangedDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductDetectionOptionsChangedDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionControlEvents_SinkHelper();
+                    int tmpCookie;
+                    // If this throws, the helper is discarded and the list is unchanged. Any
+                    // connection point Init has just resolved stays stored.
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductDetectionOptionsChangedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first helper whose options delegate equals h. Unknown handlers and calls
+            /// made before any add do nothing.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            // Example: with one options helper and one failure helper, tmpCount is
-                            // 2 and the connection point is kept. Only removing the last remaining
-                            // helper, which reads 1, releases it.
-                            if ((tmpCount == 1))
+                            _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductDetectionOptionsChangedDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductDetectionOptionsChangedDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                // Example: with one options helper and one failure helper, tmpCount is
+                                // 2 and the connection point is kept. Only removing the last remaining
+                                // helper, which reads 1, releases it.
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -184,65 +186,67 @@ namespace Nokia.ProductApi.ProductInformation
         /// Each call advises one more sink, so adding the same failure handler twice makes it run
         /// twice per failure.
         /// </summary>
-        public void add_OnProductDetectionFailed(_IProductDetectionControlEvents_OnProductDetectionFailedEventHandler h)
+        public event _IProductDetectionControlEvents_OnProductDetectionFailedEventHandler OnProductDetectionFailed
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionControlEvents_SinkHelper();
-                int tmpCookie;
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductDetectionFailedDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Matches only the failure delegate field. A handler registered for options changes is
-        /// never removed here, even if it wraps the same method.
-        /// </summary>
-        public void remove_OnProductDetectionFailed(_IProductDetectionControlEvents_OnProductDetectionFailedEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductDetectionFailedDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductDetectionFailedDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = new _IProductDetectionControlEvents_SinkHelper();
+                    int tmpCookie;
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductDetectionFailedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Matches only the failure delegate field. A handler registered for options changes is
+            /// never removed here, even if it wraps the same method.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            if ((tmpCount == 1))
+                            _IProductDetectionControlEvents_SinkHelper tmpEventSinkHelper = ((_IProductDetectionControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductDetectionFailedDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductDetectionFailedDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                // Ends the scan after one removal, so each call undoes one
+                                // registration. It also keeps the index from reaching past the list
+                                // shortened by RemoveAt.
+                                break;
                             }
-                            // Ends the scan after one removal, so each call undoes one
-                            // registration. It also keeps the index from reaching past the list
-                            // shortened by RemoveAt.
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -257,7 +261,19 @@ namespace Nokia.ProductApi.ProductInformation
         
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IProductDetectionControlEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -150,133 +150,137 @@ namespace Nokia.ProductApi.ProductInformation
         /// the same connection point. The native source calls every advised sink, so each event
         /// reaches both, but only the helper holding the matching delegate invokes anything.
         /// </summary>
-        public void add_OnProductStateOnline(_IProductStateEvents_OnProductStateOnlineEventHandler h)
+        public event _IProductStateEvents_OnProductStateOnlineEventHandler OnProductStateOnline
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
-                int tmpCookie;
-                // If Advise throws, the finally block still releases the lock and the helper is
-                // discarded. A connection point that Init has just resolved stays stored for the
-                // next attempt.
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductStateOnlineDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Matches only on m_OnProductStateOnlineDelegate. A delegate that was registered for
-        /// another event is never found here, even if it wraps the same method.
-        /// </summary>
-        public void remove_OnProductStateOnline(_IProductStateEvents_OnProductStateOnlineEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductStateOnlineDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductStateOnlineDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
+                    int tmpCookie;
+                    // If Advise throws, the finally block still releases the lock and the helper is
+                    // discarded. A connection point that Init has just resolved stays stored for the
+                    // next attempt.
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductStateOnlineDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Matches only on m_OnProductStateOnlineDelegate. A delegate that was registered for
+            /// another event is never found here, even if it wraps the same method.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            // Example: with one Online and one Offline helper, removing Online
-                            // reads tmpCount 2 and keeps the connection point. Removing Offline
-                            // afterwards reads 1 and releases it.
-                            if ((tmpCount == 1))
+                            _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductStateOnlineDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductStateOnlineDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                // Example: with one Online and one Offline helper, removing Online
+                                // reads tmpCount 2 and keeps the connection point. Removing Offline
+                                // afterwards reads 1 and releases it.
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                // Stopping at the first match removes one registration per call. It
+                                // also keeps the loop from indexing past the shortened list, because
+                                // tmpCount was read before RemoveAt.
+                                break;
                             }
-                            // Stopping at the first match removes one registration per call. It
-                            // also keeps the loop from indexing past the shortened list, because
-                            // tmpCount was read before RemoveAt.
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
         /// <summary>
         /// Creates and advises a dedicated helper whose only non-null delegate is the offline one.
         /// </summary>
-        public void add_OnProductStateOffline(_IProductStateEvents_OnProductStateOfflineEventHandler h)
+        public event _IProductStateEvents_OnProductStateOfflineEventHandler OnProductStateOffline
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
-                int tmpCookie;
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductStateOfflineDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Scans only the offline delegate field. The shared connection point is released only if
-        /// this helper was the last one of any kind.
-        /// </summary>
-        public void remove_OnProductStateOffline(_IProductStateEvents_OnProductStateOfflineEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductStateOfflineDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductStateOfflineDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
+                    int tmpCookie;
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductStateOfflineDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Scans only the offline delegate field. The shared connection point is released only if
+            /// this helper was the last one of any kind.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            if ((tmpCount == 1))
+                            _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductStateOfflineDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductStateOfflineDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -284,62 +288,64 @@ namespace Nokia.ProductApi.ProductInformation
         /// Registers a NosReady handler through its own sink and cookie. It shares the lazy Init
         /// with the other three add methods.
         /// </summary>
-        public void add_OnProductStateNosReady(_IProductStateEvents_OnProductStateNosReadyEventHandler h)
+        public event _IProductStateEvents_OnProductStateNosReadyEventHandler OnProductStateNosReady
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
-                int tmpCookie;
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductStateNosReadyDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes the first helper whose NosReady delegate equals h. Helpers for other events stay
-        /// advised.
-        /// </summary>
-        public void remove_OnProductStateNosReady(_IProductStateEvents_OnProductStateNosReadyEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductStateNosReadyDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductStateNosReadyDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
+                    int tmpCookie;
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductStateNosReadyDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first helper whose NosReady delegate equals h. Helpers for other events stay
+            /// advised.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            if ((tmpCount == 1))
+                            _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductStateNosReadyDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductStateNosReadyDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -347,62 +353,64 @@ namespace Nokia.ProductApi.ProductInformation
         /// Registers an SosReady handler through its own sink and cookie. Init runs only if no
         /// connection point is held yet.
         /// </summary>
-        public void add_OnProductStateSosReady(_IProductStateEvents_OnProductStateSosReadyEventHandler h)
+        public event _IProductStateEvents_OnProductStateSosReadyEventHandler OnProductStateSosReady
         {
-            System.Threading.Monitor.Enter(this);
-            try
+            add
             {
-                if ((this.m_ConnectionPoint == null))
+                System.Threading.Monitor.Enter(this);
+                try
                 {
-                    this.Init();
-                }
-                _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
-                int tmpCookie;
-                this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
-                tmpEventSinkHelper.m_dwCookie = tmpCookie;
-                tmpEventSinkHelper.m_OnProductStateSosReadyDelegate = h;
-                this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
-        
-        /// <summary>
-        /// Removes the first helper whose SosReady delegate equals h. If that empties the list, the
-        /// connection point is released and both fields are reset.
-        /// </summary>
-        public void remove_OnProductStateSosReady(_IProductStateEvents_OnProductStateSosReadyEventHandler h)
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_aEventSinkHelpers != null))
-                {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < tmpCount); index = (index + 1))
+                    if ((this.m_ConnectionPoint == null))
                     {
-                        _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                        if ((((tmpEventSinkHelper.m_OnProductStateSosReadyDelegate != null) 
-                                    && (true == tmpEventSinkHelper.m_OnProductStateSosReadyDelegate.Equals(h)))))
+                        this.Init();
+                    }
+                    _IProductStateEvents_SinkHelper tmpEventSinkHelper = new _IProductStateEvents_SinkHelper();
+                    int tmpCookie;
+                    this.m_ConnectionPoint.Advise(tmpEventSinkHelper, out (tmpCookie));
+                    tmpEventSinkHelper.m_dwCookie = tmpCookie;
+                    tmpEventSinkHelper.m_OnProductStateSosReadyDelegate = value;
+                    this.m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            /// <summary>
+            /// Removes the first helper whose SosReady delegate equals h. If that empties the list, the
+            /// connection point is released and both fields are reset.
+            /// </summary>
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if ((this.m_aEventSinkHelpers != null))
+                    {
+                        int tmpCount = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; (index < tmpCount); index = (index + 1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
-                            if ((tmpCount == 1))
+                            _IProductStateEvents_SinkHelper tmpEventSinkHelper = ((_IProductStateEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            if ((((tmpEventSinkHelper.m_OnProductStateSosReadyDelegate != null) 
+                                        && (true == tmpEventSinkHelper.m_OnProductStateSosReadyDelegate.Equals(value)))))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                                if ((tmpCount == 1))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
             }
         }
         
@@ -416,7 +424,19 @@ namespace Nokia.ProductApi.ProductInformation
         
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IProductStateEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

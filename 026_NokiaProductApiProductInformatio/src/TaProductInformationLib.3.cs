@@ -106,13 +106,15 @@ namespace Nokia.ProductApi.ProductInformation {
 
 
 
-	[ComImport, Guid("F74F9CF7-2770-4772-BC7A-5CDEB9A9FFB2"), ComSourceInterfaces(typeof(ProductInformation._IXFileEvents)), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport, Guid("F74F9CF7-2770-4772-BC7A-5CDEB9A9FFB2"), ComSourceInterfaces(typeof(_IXFileEvents)), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class XFileClass : IXFile, XFile, _IXFileEvents_Event {
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern XFileObjects ReadXFiles([In, MarshalAs(UnmanagedType.BStr)] string bstrDirectory);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
 		public virtual extern void EraseXFiles();
+
+		public virtual extern event _IXFileEvents_OnXFileReadEventHandler OnXFileRead;
 	}
 
 

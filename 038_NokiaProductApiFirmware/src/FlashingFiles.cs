@@ -2,8 +2,8 @@ namespace Nokia.ProductApi.Firmware
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("E07397FD-7172-4E49-9B56-A5B6FCD39EB8")]
-    public interface FlashingFiles : IFlashingFiles
+    [ComImport, Guid("0E441CFC-611A-4E84-A70C-0B3696633BB0")]
+    public interface FlashingFiles : IFlashingFiles4
     {
     }
 }

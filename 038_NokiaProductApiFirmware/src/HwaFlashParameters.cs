@@ -2,8 +2,8 @@ namespace Nokia.ProductApi.Firmware
 {
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10c0)]
-    public interface HwaFlashParameters
+    [ComImport, Guid("AAADBC99-8F73-4016-8872-E40DB3D7FAAB")]
+    public interface HwaFlashParameters : IHwaFlashParameters2
     {
     }
 }

@@ -2,8 +2,8 @@ namespace Nokia.ProductApi.Firmware
 {
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10c0)]
-    public interface HwaProgrammingParameters
+    [ComImport, Guid("186FD45E-615C-40A3-B994-E4C0BD742909")]
+    public interface HwaProgrammingParameters : IHwaProgrammingParameters2
     {
     }
 }

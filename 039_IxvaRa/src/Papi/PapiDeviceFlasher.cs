@@ -191,7 +191,7 @@ namespace IxvaRa.Papi
             try
             {
                 // Starts flashing with the repair option that formats phone memory.
-                firmwareUpdate.Start(Nokia.ProductApi.Firmware.EnumSoftwareUpdateMethod.enumSWUPD_tplFlashing,
+                firmwareUpdate.Start(Nokia.ProductApi.Firmware.EnumSoftwareUpdateMethod.eSoftwareUpdateMethodRefurbish,
                     (int) Nokia.ProductApi.Firmware.EnumSoftwareUpdateOptions.enumSWU_Repair_PhoneMemoryFormat);
             }
             catch (COMException)

@@ -30,7 +30,7 @@ namespace IxvaRa.Papi
         {
             try
             {
-                return productInformation.ProductInfo.ReadProductionInfo(EnumInfoProduction.INFO_PROD_PRODUCT_CODE);
+                return productInformation.ProductInfo.ReadProductionInfo(EnumInfoProduction.eInfoProductCode);
             }
             catch (COMException exception)
             {
@@ -44,7 +44,7 @@ namespace IxvaRa.Papi
             try
             {
                 IProductInfo15 productInfoInterface = (IProductInfo15)productInformation.ProductInfo;
-                return productInfoInterface.ReadProductInfo(EnumInfoProduct.INFO_PROD_MODEL);
+                return productInfoInterface.ReadProductInfo(EnumInfoProduct.eInfoProductName);
 
             }
             catch (COMException exception)
@@ -72,7 +72,7 @@ namespace IxvaRa.Papi
         {
             try
             {
-                return productInformation.ProductInfo.ReadSerialNumber(EnumInfoSerialNumber.INFO_SERIAL_IMEI);
+                return productInformation.ProductInfo.ReadSerialNumber(EnumInfoSerialNumber.eInfoSnImeiPlain);
 
             }
             catch (COMException exception)
@@ -100,7 +100,7 @@ namespace IxvaRa.Papi
         {
             try
             {
-                return productInformation.ProductInfo.ReadProductionInfo(EnumInfoProduction.INFO_PROD_BASIC_PRODUCT_CODE);
+                return productInformation.ProductInfo.ReadProductionInfo(EnumInfoProduction.eInfoBasicProductCode);
             }
             catch (COMException exception)
             {
@@ -127,7 +127,7 @@ namespace IxvaRa.Papi
         {
             try
             {
-                ICallControl2 callControlInterface = product.CallControl as ICallControl2;
+                ICallControl3 callControlInterface = product.CallControl as ICallControl3;
                 return callControlInterface!=null ? callControlInterface.Sim.ReadImsi() : string.Empty;
 
             }

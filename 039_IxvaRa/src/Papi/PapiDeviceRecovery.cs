@@ -219,7 +219,7 @@ namespace IxvaRa.Papi
         {
             try
             {
-                firmwareUpdate.Start(EnumSoftwareUpdateMethod.SUM_Recovery, 1092);
+                firmwareUpdate.Start(EnumSoftwareUpdateMethod.eSoftwareUpdateMethodRestoreUserProduct, 1092);
             }
             catch (COMException exception)
             {
