@@ -1,0 +1,9 @@
+namespace Nokia.ProductApi.NonCellularWireless
+{
+    using System.Runtime.InteropServices;
+
+    [TypeLibType((short) 0x10c0)]
+    public interface BtScanMode
+    {
+    }
+}

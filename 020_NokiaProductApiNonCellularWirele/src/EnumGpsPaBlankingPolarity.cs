@@ -1,0 +1,6 @@
+namespace Nokia.ProductApi.NonCellularWireless
+{
+    public enum EnumGpsPaBlankingPolarity
+    {
+    }
+}

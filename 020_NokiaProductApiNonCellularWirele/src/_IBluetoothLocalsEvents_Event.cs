@@ -1,0 +1,9 @@
+namespace Nokia.ProductApi.NonCellularWireless
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IBluetoothLocalsEvents_Event
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Nokia.ProductApi.NonCellularWireless
+{
+    using System.Runtime.InteropServices;
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IGpsEvents
+    {
+    }
+}

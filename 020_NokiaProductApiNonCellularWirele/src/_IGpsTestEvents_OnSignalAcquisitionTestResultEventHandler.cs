@@ -1,0 +1,7 @@
+namespace Nokia.ProductApi.NonCellularWireless
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _IGpsTestEvents_OnSignalAcquisitionTestResultEventHandler();
+}
