@@ -1,0 +1,51 @@
+namespace Nokia.ProductApi.Product
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [TypeLibType((short) 0x10c0)]
+    public interface IProduct
+    {
+        Nokia.ProductApi.ProductInformation.ProductInformation ProductInformation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        Nokia.ProductApi.CallControl.CallControl CallControl
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        object TaFramework
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        Nokia.ProductApi.Security.TaSecurity TaSecurity
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        Nokia.ProductApi.EnergyManagement.IEnergyManagement5 EnergyManagement
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        Nokia.ProductApi.Communication.ICommunication2 Communication
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+}
