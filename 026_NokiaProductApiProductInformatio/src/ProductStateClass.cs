@@ -575,8 +575,8 @@ public virtual extern void StartSetRat2([In] EnumRatMode2 newRat);
 [MethodImpl(MethodImplOptions.InternalCall)]
 public virtual extern void HiddenResetGenerate2([In] EnumMtcHiddenResetState eMtcHiddenResetState);
 
-    public virtual extern event _IProductStateEvents_OnProductStateOnlineEventHandler OnProductStateOnline;
-    public virtual extern event _IProductStateEvents_OnProductStateOfflineEventHandler OnProductStateOffline;
-    public virtual extern event _IProductStateEvents_OnProductStateNosReadyEventHandler OnProductStateNosReady;
-    public virtual extern event _IProductStateEvents_OnProductStateSosReadyEventHandler OnProductStateSosReady;
+public virtual extern event _IProductStateEvents_OnProductStateOnlineEventHandler OnProductStateOnline;
+public virtual extern event _IProductStateEvents_OnProductStateOfflineEventHandler OnProductStateOffline;
+public virtual extern event _IProductStateEvents_OnProductStateNosReadyEventHandler OnProductStateNosReady;
+public virtual extern event _IProductStateEvents_OnProductStateSosReadyEventHandler OnProductStateSosReady;
 }
