@@ -38,7 +38,7 @@ namespace Nokia.Murzim.EmergencyDownloader.CoreProgrammerAdaptation
         /// <summary>
         /// Original GPT is used.
         /// </summary>
-        UseOriginalGpt = 3,
+        UseOriginalGpt = 4,
     }
 
     /// <summary>
