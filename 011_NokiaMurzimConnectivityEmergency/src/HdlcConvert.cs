@@ -139,7 +139,7 @@ namespace Nokia.Murzim.Connectivity.EmergencyMessaging
             for (var counter = 0; counter < data.Length; counter++)
             {
                 // ref. http://www.embedded.com/print/4010183
-                crc = (short)((crc >> 8) ^ Crc16Table[(crc ^ data[counter]) & 0xff]);
+                crc = (short)(((ushort)crc >> 8) ^ Crc16Table[(crc ^ data[counter]) & 0xff]);
             }
 
             return (short)(crc ^ unchecked((short)0xffff));

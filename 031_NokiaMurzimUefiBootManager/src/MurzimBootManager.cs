@@ -434,6 +434,7 @@ namespace Nokia.Murzim.Uefi.BootManager
                             index++;
                             break;
                         default:
+                            index += 3 + ((responseMessage[index + 1] << 8) | responseMessage[index + 2]);
                             break;
                     }
                 }
