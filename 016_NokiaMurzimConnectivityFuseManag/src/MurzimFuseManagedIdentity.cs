@@ -38,7 +38,7 @@ namespace Nokia.Murzim.Connectivity.FuseManaged
         protected MurzimFuseManagedIdentity(Connection connection)
         {
             this.connection = connection;
-            this.connectionId = (string)connection.ConnectionIdentifier;
+            this.connectionId = connection.ConnectionIdentifier.Guid;
         }
 
         private int ReferenceCount { get; set; }

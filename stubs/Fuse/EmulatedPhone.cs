@@ -3,6 +3,7 @@
  */
 using System.Collections.Generic;
 using FuseLib;
+using IxvaRa.Stubs.Murzim;
 
 namespace IxvaRa.Stubs.Fuse
 {
@@ -18,6 +19,7 @@ namespace IxvaRa.Stubs.Fuse
                 { EnumProductIdentification.eProductIdentificationProductName, productName },
                 { EnumProductIdentification.eProductIdentificationProductId, productId },
             };
+            this.Messaging = new PhoneMessaging();
         }
 
         public ConnectionIdentifier Identifier { get; private set; }
@@ -25,6 +27,11 @@ namespace IxvaRa.Stubs.Fuse
         public string PortId { get; private set; }
 
         public IDictionary<EnumProductIdentification, string> Identity { get; private set; }
+
+        /// <summary>
+        /// The phone's side of the messages sent over its connection.
+        /// </summary>
+        public PhoneMessaging Messaging { get; private set; }
 
         /// <summary>
         /// The DTL configuration string of the phone's connection.

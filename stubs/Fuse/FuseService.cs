@@ -8,8 +8,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using FuseLib;
+using IxvaRa.Stubs.Murzim;
 using IxvaRa.Stubs.Ole32;
+
+[assembly: InternalsVisibleTo("Nokia.Fuse")]
 
 namespace IxvaRa.Stubs.Fuse
 {
@@ -24,6 +28,11 @@ namespace IxvaRa.Stubs.Fuse
         private readonly List<FuseProductIdentification> identifications = new List<FuseProductIdentification>();
 
         /// <summary>
+        /// Gets the service installed last, which the managed client (stubs/Nokia.Fuse) reaches.
+        /// </summary>
+        internal static FuseService Current { get; private set; }
+
+        /// <summary>
         /// Starts a new emulated service, with no phones, that `new FuseLoaderClass()` reaches from
         /// now on.
         /// </summary>
@@ -31,6 +40,7 @@ namespace IxvaRa.Stubs.Fuse
         {
             var service = new FuseService();
             ComClassFactory.Register(typeof(FuseLoaderClass), () => new FuseLoaderStandIn(service));
+            Current = service;
             return service;
         }
 
@@ -76,6 +86,17 @@ namespace IxvaRa.Stubs.Fuse
             foreach (var services in this.Snapshot(this.connectionServices))
             {
                 services.RaiseConnectionRemoved(phone.Identifier);
+            }
+        }
+
+        /// <summary>
+        /// Gets the phone-side messaging of the emulated phone on the given USB port.
+        /// </summary>
+        public PhoneMessaging GetPhoneMessaging(string portId)
+        {
+            lock (this.syncRoot)
+            {
+                return this.phones.First(p => p.PortId == portId).Messaging;
             }
         }
 
