@@ -664,7 +664,7 @@ namespace Nokia.Murzim.EmergencyDownloader.CoreProgrammerAdaptation
                         }
                         else
                         {
-                            tempProgress = new List<KeyValuePair<int, int>> { this.progressData[0] };
+                            tempProgress = new List<KeyValuePair<int, int>> { this.progressData[this.progressData.Count - 1] };
                             this.progressData.Clear();
                         }
                     }
