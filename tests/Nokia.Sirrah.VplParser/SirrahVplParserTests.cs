@@ -31,5 +31,21 @@ namespace IxvaRa.Tests
                 System.IO.File.Delete(path);
             }
         }
+
+        [Fact]
+        public void ParseVplRefusesAVplWithTwoVariants()
+        {
+            var path = Path.GetTempFileName();
+            const string variant = "<Variant><VariantIdentification><TypeDesignator>RM-1</TypeDesignator></VariantIdentification></Variant>";
+            System.IO.File.WriteAllText(path, "<VariantPackage>" + variant + variant + "</VariantPackage>");
+            try
+            {
+                Assert.Throws<VplDoesNotContainExactlyOneVariantNode>(() => SirrahVplParser.ParseVpl(path));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
     }
 }
