@@ -8,7 +8,7 @@ using System.Reflection;
 using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using System.Security;
-using Fuse;
+using FuseLib;
 using Microsoft.Win32;
 
 #endregion

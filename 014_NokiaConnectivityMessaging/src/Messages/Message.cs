@@ -253,7 +253,7 @@ namespace Nokia.Connectivity.Messaging.Messages
         {
             TimeSpan span = DateTime.Now.Subtract(datetime);
 
-            if (span.Minutes > 0)
+            if (span.TotalMinutes >= 1)
             {
                 throw new ArgumentOutOfRangeException("datetime");
             }

@@ -369,6 +369,15 @@ namespace Nokia.Connectivity.Messaging.Messages
             Length += (short)data.Length;
         }
 
+        /// <summary>
+        /// Adds a collection of bytes to the message, updating the length as <see cref="Add(byte[])"/> does.
+        /// </summary>
+        /// <param name="data">The bytes to add to the message.</param>
+        public sealed override void Add(System.Collections.Generic.ICollection<byte> data)
+        {
+            Add(data.ToArray());
+        }
+
         private void ValidateHeader()
         {
             if (Length != (DataLength + 2))
