@@ -91,13 +91,16 @@ namespace Nokia.Murzim.Connectivity.FuseAdaptation
         }
 
         /// <summary>
-        /// Not done here: a phone's messages over FuseLib go through its <see cref="DtlMessaging"/>,
-        /// which only registers with the native communication streams library (the CAPI message
-        /// stream of Nokia.Connectivity.Messaging) that sends and receives them.
+        /// Creates the messaging of the phone: raw messages over a DTL messaging of the Fuse loader
+        /// that is set to this connection.
         /// </summary>
         public IMurzimMessaging CreateMessaging()
         {
-            throw new System.NotImplementedException("Messaging over DtlMessaging is not available.");
+            DtlMessaging dtlMessaging = this.fuseLoader.CreateDtlMessaging();
+            dtlMessaging.SetDtlConnection(this.dtlConnection);
+            var messaging = new MurzimFuseMessaging(dtlMessaging);
+            messaging.Initialize();
+            return messaging;
         }
 
         public Detection GetDetection()

@@ -9,7 +9,7 @@ using FuseLib;
 
 namespace IxvaRa.Stubs.CommunicationStreams
 {
-    public sealed class PhoneLink : IDtlMessaging
+    public sealed class PhoneLink : DtlMessaging, IConnectionReservation
     {
         /// <summary>
         /// Starts a link to a phone that has no replies queued yet.
@@ -40,6 +40,21 @@ namespace IxvaRa.Stubs.CommunicationStreams
         public void UnregisterMessagingAttachment(uint dwCookie)
         {
             throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Gets the reservation state a messaging client set on the link.
+        /// </summary>
+        public EnumConnectionReservationState ReservationState { get; private set; }
+
+        public void SetReservationState(EnumConnectionReservationState eReservationState)
+        {
+            this.ReservationState = eReservationState;
+        }
+
+        public void GetReservationState(out EnumConnectionReservationState peReservationState)
+        {
+            peReservationState = this.ReservationState;
         }
 
         [DllImport("g_cs")]

@@ -4,6 +4,7 @@
  */
 using System;
 using FuseLib;
+using IxvaRa.Stubs.CommunicationStreams;
 
 namespace IxvaRa.Stubs.Fuse
 {
@@ -44,9 +45,12 @@ namespace IxvaRa.Stubs.Fuse
             return new FuseDetection(this.service);
         }
 
+        /// <summary>
+        /// The link to the phone that the Communication Streams stand-in carries messages over.
+        /// </summary>
         public DtlMessaging CreateDtlMessaging()
         {
-            throw new NotSupportedException();
+            return new PhoneLink();
         }
     }
 }

@@ -10,6 +10,7 @@ using Xunit;
 
 namespace IxvaRa.Tests
 {
+    [Collection("Fuse")]
     public class MessageStreamTests
     {
         private const int PhoNet = 3;
