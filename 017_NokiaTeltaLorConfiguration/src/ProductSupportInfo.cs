@@ -9,28 +9,26 @@ namespace Nokia.TeltaLor.Configuration
         private readonly string modelName;
         private readonly string nickname;
         private readonly string supportKind;
-        private readonly string featureSupportConfigurationPath;
         private readonly IFeatureSupportConfigurationProvider featureSupportConfigurationProvider;
         private readonly ExtensionProvider<object, Type> readExtension;
 
         internal ProductSupportInfo(string productType, string modelName, string nickname, IFeatureSupportConfigurationProvider featureSupportConfigurationProvider, ExtensionProvider<object, Type> extensionProvider)
-            : this(false, productType, modelName, nickname, String.Empty, String.Empty, featureSupportConfigurationProvider, extensionProvider)
+            : this(false, productType, modelName, nickname, String.Empty, featureSupportConfigurationProvider, extensionProvider)
         {
         }
 
         internal ProductSupportInfo(string productType, string modelName, string nickname, string supportKind, string featureSupportConfigurationPath, IFeatureSupportConfigurationProvider featureSupportConfigurationProvider, ExtensionProvider<object, Type> extensionProvider)
-            : this(true, productType, modelName, nickname, supportKind, featureSupportConfigurationPath, featureSupportConfigurationProvider, extensionProvider)
+            : this(true, productType, modelName, nickname, supportKind, featureSupportConfigurationProvider, extensionProvider)
         {
         }
 
-        private ProductSupportInfo(bool productSupported, string productType, string modelName, string nickname, string supportKind, string featureSupportConfigurationPath, IFeatureSupportConfigurationProvider featureSupportConfigurationProvider, ExtensionProvider<object, Type> extensionProvider)
+        private ProductSupportInfo(bool productSupported, string productType, string modelName, string nickname, string supportKind, IFeatureSupportConfigurationProvider featureSupportConfigurationProvider, ExtensionProvider<object, Type> extensionProvider)
         {
             this.productSupported = productSupported;
             this.productType = productType;
             this.modelName = modelName;
             this.nickname = nickname;
             this.supportKind = supportKind;
-            this.featureSupportConfigurationPath = featureSupportConfigurationPath;
             this.featureSupportConfigurationProvider = featureSupportConfigurationProvider;
             this.readExtension = extensionProvider;
         }
@@ -58,11 +56,6 @@ namespace Nokia.TeltaLor.Configuration
         public string SupportKind
         {
             get { return this.supportKind; }
-        }
-
-        public string FeatureSupportConfigurationPath
-        {
-            get { return this.featureSupportConfigurationPath; }
         }
 
         public IFeatureSupportConfiguration GetFeatureSupportConfiguration()
