@@ -45,8 +45,8 @@ namespace Nokia.ProductApi.Cdma
 		}
 
 		/// <summary>
-		/// Calls Finalize first, then GC.SuppressFinalize, so the garbage collector does not run
-		/// that same work a second time on this object.
+		/// Unadvises every sink and releases the connection point, then GC.SuppressFinalize, so the
+		/// garbage collector does not run that same work a second time on this object.
 		/// </summary>
 		public void Dispose()
 		{

@@ -238,6 +238,12 @@ namespace Nokia.Enterprise.Repository.Firmware
             ((AsyncOperationResult)asyncResult).Cancelled = true;
         }
 
+        /// <summary>
+        /// Orders version folders by VersionComparator, lowest first.
+        /// </summary>
+        private static readonly IComparer<string> VersionOrder = Comparer<string>.Create((a, b) =>
+            VersionComparator.Compare(a, b) == VersionComparisonResult.P1IsHigher ? 1 : VersionComparator.Compare(a, b) == VersionComparisonResult.P1IsLower ? -1 : 0);
+
         private static string[] GetFolders(string folder, string name)
         {
             return Directory.GetDirectories(folder, string.IsNullOrEmpty(name) ? "*" : name).OrderBy(f => f, StringComparer.Ordinal).ToArray();
@@ -265,7 +271,7 @@ namespace Nokia.Enterprise.Repository.Firmware
             {
                 foreach (string codeFolder in GetFolders(typeFolder, productCode))
                 {
-                    string[] versions = GetFolders(codeFolder, softwareVersion);
+                    string[] versions = GetFolders(codeFolder, softwareVersion).OrderBy(f => Path.GetFileName(f), VersionOrder).ToArray();
                     foreach (string versionFolder in latestOnly ? versions.Reverse().Take(1) : versions)
                     {
                         yield return new VariantPackageInfo(Path.GetFileName(typeFolder), Path.GetFileName(codeFolder), Path.GetFileName(versionFolder), GetFiles(versionFolder, true), versionFolder);
