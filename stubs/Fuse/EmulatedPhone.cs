@@ -20,6 +20,7 @@ namespace IxvaRa.Stubs.Fuse
                 { EnumProductIdentification.eProductIdentificationProductId, productId },
             };
             this.Messaging = new PhoneMessaging();
+            this.Details = new PhoneDetails();
         }
 
         public ConnectionIdentifier Identifier { get; private set; }
@@ -32,6 +33,8 @@ namespace IxvaRa.Stubs.Fuse
         /// The phone's side of the messages sent over its connection.
         /// </summary>
         public PhoneMessaging Messaging { get; private set; }
+
+        public PhoneDetails Details { get; private set; }
 
         /// <summary>
         /// The DTL configuration string of the phone's connection.

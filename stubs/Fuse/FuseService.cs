@@ -100,6 +100,17 @@ namespace IxvaRa.Stubs.Fuse
             }
         }
 
+        /// <summary>
+        /// Gets what the emulated phone on the given USB port tells about itself.
+        /// </summary>
+        public PhoneDetails GetDetails(string portId)
+        {
+            lock (this.syncRoot)
+            {
+                return this.phones.First(p => p.PortId == portId).Details;
+            }
+        }
+
         internal IList<DtlConnectionIdentifier> GetIdentifiers()
         {
             lock (this.syncRoot)
