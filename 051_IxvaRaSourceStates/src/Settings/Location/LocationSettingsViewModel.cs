@@ -313,7 +313,7 @@ namespace IxvaRa.Source.States.Settings.Location
                 this.CountriesEnabled = !this.countries.IsEmpty;
 
                 // update UI binding
-                this.OnPropertyChanged("Country");
+                this.OnPropertyChanged("Countries");
             }
         }
         
