@@ -1,5 +1,4 @@
 using Nokia.TeltaLor.Connectivity;
-using IxvaRa.Settings;
 
 namespace IxvaRa.Castor
 {

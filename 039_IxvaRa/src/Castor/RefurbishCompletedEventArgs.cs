@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using IxvaRa.Castor.FiReReport.DataProvider.FiReUriData;
+using static IxvaRa.Castor.FiReReport.DataProvider.FiReUriData;
 
 namespace IxvaRa.Castor
 {    

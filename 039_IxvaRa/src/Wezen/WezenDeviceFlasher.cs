@@ -5,7 +5,7 @@ using Nokia.Wezen.Product.OperatingMode;
 using Nokia.Wezen.Product.Programming.FirmwareUpdate;
 using Nokia.Wezen.VariantPackage.DataPackage20;
 using IxvaRa.Castor;
-using IxvaRa.Castor.FiReReport.DataProvider.FiReUriData;
+using static IxvaRa.Castor.FiReReport.DataProvider.FiReUriData;
 using IxvaRa.Castor.TplConfiguration;
 using IWezen = Nokia.TeltaLor.ProductAdaptation.IWezen;
 

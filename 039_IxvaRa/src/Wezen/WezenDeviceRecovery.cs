@@ -5,7 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using FuseLib;
 using IxvaRa.Castor;
-using IxvaRa.Castor.FiReReport.DataProvider.FiReUriData;
+using static IxvaRa.Castor.FiReReport.DataProvider.FiReUriData;
 using IxvaRa.Localization;
 using Nokia.TeltaLor.Connectivity;
 using Nokia.TeltaLor.Diagnostics;
