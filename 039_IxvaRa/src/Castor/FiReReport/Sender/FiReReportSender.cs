@@ -14,6 +14,8 @@ using IxvaRa.Info;
 
 namespace IxvaRa.Castor.FiReReport.Sender
 {
+    using FiReReport = Nokia.TeltaLor.Reporting.FiReReporting.FiReReport;
+
     public sealed class FiReReportSender : IDisposable
     {
         private readonly IFiReReporting fireReporting;

@@ -9,6 +9,8 @@ using Nokia.TeltaLor.Reporting.FiReReporting;
 
 namespace IxvaRa.Castor.FiReReport.Sender
 {
+    using FiReReport = Nokia.TeltaLor.Reporting.FiReReporting.FiReReport;
+
     class IOHelper
     {
         public void CreateDir(string directory)
