@@ -15,7 +15,7 @@ namespace IxvaRa.Castor.Proxy
 
         public ProxySettingsManager()
         {
-            filePath = AppInfo.LocalAppDataPath() + @"\Common\Proxy.xml";
+            filePath = Path.Combine(AppInfo.LocalAppDataPath(), "Common", "Proxy.xml");
         }
 
         /// <summary>

@@ -8,6 +8,7 @@
  */
 using System;
 using System.ComponentModel;
+using System.IO;
 using Nokia.TeltaLor.Diagnostics;
 using Nokia.TeltaLor.Reporting.FiReReporting;
 using IxvaRa.Info;
@@ -58,7 +59,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
         {
             get
             {
-                return AppInfo.AppDataPath() + "\\Fire Reports";
+                return Path.Combine(AppInfo.AppDataPath(), "Fire Reports");
             }
         }        
 
@@ -78,7 +79,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
         [System.Diagnostics.Conditional("DEBUG")]
         private void SaveInternalReport(FiReReport report, ref bool handled)
         {
-            string testReportDirectory = FireReportPath + @"\Internal\";
+            string testReportDirectory = Path.Combine(FireReportPath, "Internal") + Path.DirectorySeparatorChar;
             this.inputOutputHelper.CreateDir(testReportDirectory);
             DateTime now = DateTime.Now;
             string fileName = string.Format("{0:yyyyMMdd}_{1:HHmmss_ff}_{2}_{3}_{4}.xml", now, now, report.ProductType,
@@ -96,7 +97,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
         internal void SendOldReports(object sender, DoWorkEventArgs e)
         {
-            string notSentDirectory = FireReportPath + @"\Not sent\";
+            string notSentDirectory = Path.Combine(FireReportPath, "Not sent") + Path.DirectorySeparatorChar;
             // The folder is created first so GetFiles works on a first run with nothing stored.
             this.inputOutputHelper.CreateDir(notSentDirectory);
 
@@ -113,7 +114,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
         private void SaveNotSentReport(FiReReportSendCompletedEventArgs e)
         {
-            string notSentReportDirectory = this.FireReportPath + @"\Not sent\";
+            string notSentReportDirectory = Path.Combine(this.FireReportPath, "Not sent") + Path.DirectorySeparatorChar;
             this.inputOutputHelper.CreateDir(notSentReportDirectory);
 
             DateTime now = DateTime.Now;
@@ -127,7 +128,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
         private void SaveSentReport(FiReReportSendCompletedEventArgs e)
         {
-            string sentReportDirectory = this.FireReportPath + @"\Sent\";
+            string sentReportDirectory = Path.Combine(this.FireReportPath, "Sent") + Path.DirectorySeparatorChar;
             this.inputOutputHelper.CreateDir(sentReportDirectory);
             DateTime now = DateTime.Now;
             string fileName = string.Format("{0:yyyyMMdd}_{1:HHmmss_ff}_{2}_{3}_{4}.xml", now, now, e.Report.ProductType,
