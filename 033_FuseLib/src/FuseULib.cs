@@ -209,7 +209,8 @@ namespace FuseLib
     {
         eDtlProductStateNotPresent = 1,
         eDtlProductStatePresent = 2,
-        eDtlProductStateUnknown = 0
+        eDtlProductStateUnknown = 0,
+        PresenceState_ProductDead = 3
     }
 
     public enum EnumDtlSecondaryClientState

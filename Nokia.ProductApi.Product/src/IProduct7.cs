@@ -19,5 +19,19 @@ namespace Nokia.ProductApi.Product
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+
+        object TaFramework
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        object Firmware
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
     }
 }

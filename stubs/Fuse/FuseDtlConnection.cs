@@ -1,6 +1,6 @@
 /*
  * A DTL connection of the connectivity server stand-in (see FuseService): attached to a phone's
- * connection, it gives that connection's configuration string.
+ * connection, it gives that connection's configuration string and its USB media information.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -8,7 +8,7 @@ using FuseLib;
 
 namespace IxvaRa.Stubs.Fuse
 {
-    public sealed class FuseDtlConnection : DtlConnection
+    public sealed class FuseDtlConnection : DtlConnection, IDtlDcmInfo
     {
         private readonly FuseService service;
         private DtlConnectionIdentifier attached;
@@ -46,10 +46,21 @@ namespace IxvaRa.Stubs.Fuse
 
         public void ConnectToMedia()
         {
-            throw new NotSupportedException();
+            this.GetConfiguration();
         }
 
         public void DisconnectFromMedia()
+        {
+            throw new NotSupportedException();
+        }
+
+        public IDCMInfo GetCurrentDCMInfo()
+        {
+            this.GetConfiguration();
+            return new FuseDcmInfo(this.service.Find(this.attached));
+        }
+
+        public IEnumDCMInfo GetDcmInfoEnum()
         {
             throw new NotSupportedException();
         }

@@ -1,6 +1,6 @@
 /*
  * Product presence of the connectivity server stand-in (see FuseService): a phone is present while
- * it is plugged in; the event goes out for the connections registered here.
+ * it is plugged in (dead when its details say so); the event goes out for the connections registered here.
  */
 using System;
 using System.Collections.Generic;
@@ -38,9 +38,13 @@ namespace IxvaRa.Stubs.Fuse
 
         public EnumDtlProductPresenceState ReadProductPresence(DtlConnectionIdentifier pIDtlConnectionIdentifier)
         {
-            return this.service.Find(pIDtlConnectionIdentifier) != null
-                ? EnumDtlProductPresenceState.eDtlProductStatePresent
-                : EnumDtlProductPresenceState.eDtlProductStateNotPresent;
+            var phone = this.service.Find(pIDtlConnectionIdentifier);
+            if (phone == null)
+            {
+                return EnumDtlProductPresenceState.eDtlProductStateNotPresent;
+            }
+
+            return phone.Details.IsDead ? EnumDtlProductPresenceState.PresenceState_ProductDead : EnumDtlProductPresenceState.eDtlProductStatePresent;
         }
 
         public void ConnectToFuseService(string bstrFuseServiceUrl)

@@ -24,7 +24,7 @@ namespace IxvaRa.Papi
         private bool recoverWithProgramPhone;
         private bool userRequestAbort = false;
         private Exception error = null;
-        private FiReReport.DataProvider.FiReUriData.UriData uriData = null;
+        private FiReReport.DataProvider.FiReUriData.UriData uriData;
 
         public PapiDeviceRecovery(Nokia.ProductApi.Product.IProduct product, string adlSearchPath)
         {
