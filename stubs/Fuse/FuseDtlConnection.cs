@@ -46,12 +46,14 @@ namespace IxvaRa.Stubs.Fuse
 
         public void ConnectToMedia()
         {
-            throw new NotSupportedException();
+            if (this.service.Find(this.attached) == null)
+            {
+                throw new COMException("No phone is on the attached connection.", (int)EnumDtlConnectionErrors.DTLCONNECTION_E_CONNECT_TO_MEADIA_FAILED);
+            }
         }
 
         public void DisconnectFromMedia()
         {
-            throw new NotSupportedException();
         }
 
         public uint RegisterConnectionAttachment(IDtlConnectionAttachmentEvent pIDtlConnectionAttachmentEvent)

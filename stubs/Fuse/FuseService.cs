@@ -7,6 +7,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using FuseLib;
@@ -14,6 +15,8 @@ using IxvaRa.Stubs.Murzim;
 using IxvaRa.Stubs.Ole32;
 
 [assembly: InternalsVisibleTo("Nokia.Fuse")]
+[assembly: InternalsVisibleTo("Nokia.Wezen")]
+[assembly: InternalsVisibleTo("Nokia.Murzim.Ncsd")]
 
 namespace IxvaRa.Stubs.Fuse
 {
@@ -133,6 +136,21 @@ namespace IxvaRa.Stubs.Fuse
             {
                 return this.phones.FirstOrDefault(p => p.Identifier.Guid == connectionId);
             }
+        }
+
+        /// <summary>
+        /// Gets the phone on the connection with the given identifier (Guid) for the stand-ins of
+        /// the phone libraries; a phone pulled out or dead does not answer them.
+        /// </summary>
+        internal EmulatedPhone GetAnsweringPhone(string connectionId)
+        {
+            var phone = this.Find(connectionId);
+            if (phone == null || phone.Details.IsDead)
+            {
+                throw new IOException("The phone on connection " + connectionId + " does not answer.");
+            }
+
+            return phone;
         }
 
         internal FuseConnectionServices CreateConnectionServices()

@@ -1,6 +1,5 @@
 using System;
 using global::Nokia.Murzim.Ncsd;
-using global::Nokia.TeltaLor.FiRe.FiReManager.Information;
 using IxvaRa.Castor.Exceptions;
 using IxvaRa.Murzim;
 using IMurzimNcsd = Nokia.TeltaLor.ProductAdaptation.IMurzimNcsd;

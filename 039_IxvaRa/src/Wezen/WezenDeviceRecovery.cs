@@ -15,7 +15,6 @@ using Nokia.Wezen.Connectivity.FuseAdaptation;
 using Nokia.Wezen.Product.OperatingMode;
 using Nokia.Wezen.Product.Programming.FirmwareUpdate;
 using Nokia.Wezen.VariantPackage.DataPackage20;
-using Nokia.WindowsPhone7.Definitions.Firmware;
 using Nokia.WindowsPhone7.Definitions.OperatingMode;
 
 namespace IxvaRa.Wezen

@@ -22,11 +22,11 @@ namespace IxvaRa.Wezen
         public Exception BaseException { get; private set; }
 
         /// <summary>
-        /// Gets the HResult.
+        /// Gets the HResult of the base exception.
         /// </summary>
         public int GetHResult()
         {
-            return HResult;
+            return BaseException.HResult;
         }
     }
 }
