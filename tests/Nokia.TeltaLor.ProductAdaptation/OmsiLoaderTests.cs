@@ -29,6 +29,8 @@ namespace IxvaRa.Tests
                 Assert.NotNull(loader.OmsiModule);
                 Assert.Contains("Nokia.Murzim.IInitializable", loader.LoadSupportModule("RM-821"));
             }
+
+            Directory.Delete(modules, true);
         }
 
         [Fact]
