@@ -153,6 +153,8 @@ namespace IxvaRa.Castor
         public void Stop()
         {
             Tracer<CastorEngine>.WriteInformation("Stopping CastorEngine");
+            AppDomain.CurrentDomain.UnhandledException -= HandleCurrentDomainUnhandledException;
+            AppDomain.CurrentDomain.AssemblyLoad -= HandleCurrentDomainAssemblyLoad;
 
             if (ConnectionManager != null)
             {
@@ -388,7 +390,7 @@ namespace IxvaRa.Castor
             var papiConnection = new PapiConnection(this.SelectedConnection);
             papiConnection.Initialize();
 
-            var papi = new Papi(papiConnection, dataPackage);
+            var papi = new Nokia.TeltaLor.ProductAdaptation.Papi(papiConnection, dataPackage);
 
             var papiPath = SystemHelper.GetRegistryValue("Software\\Nokia\\IxvaRa", "PapiPath");
             Tracer<CastorEngine>.WriteInformation("Using PAPI from {0}", papiPath);

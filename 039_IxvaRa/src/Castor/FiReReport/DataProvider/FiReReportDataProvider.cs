@@ -259,18 +259,18 @@ var       serviceLayerInfo = string.Format(CultureInfo.CurrentCulture, "PAPI: {0
                 return FirmwareGrading.SameVersion;
 
             if (currentFwVersion == null || newFirmwareVersion == null)
-                return FirmwareGrading.NotAvailable;
+                return FirmwareGrading.None;
 
             var oldFw = Regex.Replace(currentFwVersion, @"[^\d\.]", string.Empty);
             var newFw = Regex.Replace(newFirmwareVersion, @"[^\d\.]", string.Empty);
             switch (VersionComparator.Compare(oldFw, newFw))
             {
                 case VersionComparisonResult.P1IsHigher:
-                    return FirmwareGrading.HigherVersion;
+                    return FirmwareGrading.Downgrade;
                 case VersionComparisonResult.P1IsLower:
-                    return FirmwareGrading.LowerVersion;
+                    return FirmwareGrading.Upgrade;
                 default:
-                    return FirmwareGrading.NotAvailable;
+                    return FirmwareGrading.None;
             }
         }
 
