@@ -107,6 +107,9 @@ namespace IxvaRa.Tests
             Assert.Throws<DeviceNotSelectedException>(() => this.engine.SelectedProduct.GetBattery());
             this.PlugInPapiPhone(PapiPort, "0105");
             this.PlugInWp7Phone();
+            this.fuse.PlugIn(Wp8Port, "0661", "RM-820", "Lumia 920");
+            this.fuse.GetDetails(Wp8Port).ProductCode = "059Q9V8";
+            this.fuse.GetDetails(Wp8Port).BatteryLevel = 77;
 
             this.Select("RM-356");
             var papiInfo = this.engine.SelectedProduct.GetInfo();
@@ -114,11 +117,16 @@ namespace IxvaRa.Tests
             this.Select("RM-801");
             var wp7Info = this.engine.SelectedProduct.GetInfo();
             var wp7Battery = this.engine.SelectedProduct.GetBattery();
+            this.Select("RM-820");
+            var wp8Info = this.engine.SelectedProduct.GetInfo();
+            var wp8Battery = this.engine.SelectedProduct.GetBattery();
 
             Assert.Equal(new[] { "059B123", "356938035643809", "V 21.0.025" }, new[] { papiInfo.ProductCode, papiInfo.Imei, papiInfo.SwVersion });
             Assert.Equal(0.8f, papiBattery.Level);
             Assert.Equal(new[] { "059J456", "351234056789012", "1.0.1600.1" }, new[] { wp7Info.ProductCode, wp7Info.Imei, wp7Info.SwVersion });
             Assert.Equal(0.5f, wp7Battery.Level);
+            Assert.Equal("059Q9V8", wp8Info.ProductCode);
+            Assert.Equal(0.77f, wp8Battery.Level, 3);
         }
 
         [Fact]
