@@ -210,9 +210,8 @@ namespace IxvaRa.Tests
             this.engine.FiReReportSender.SendReport(report);
 
             var reports = Path.Combine(this.folder, "Reports");
-            Assert.True(SpinWait.SpinUntil(() => Directory.Exists(reports) && Directory.GetFiles(reports).Length == 1, 10000));
-            var sent = File.ReadAllText(Directory.GetFiles(reports)[0]);
-            Assert.Contains("Imei=356938035643809", sent);
+            string sent = null;
+            Assert.True(SpinWait.SpinUntil(() => Directory.Exists(reports) && (sent = Directory.GetFiles(reports).Select(File.ReadAllText).FirstOrDefault(r => r.Contains("Imei=356938035643809") && r.Contains("FlashDeviceInfo="))) != null, 10000));
             Assert.Contains("FwGrading=1", sent);
             Assert.Contains("ServiceLayerInfo=PAPI: " + this.engine.PapiVersion + " | FUP: 2013.1 | FUSE: ", sent);
         }
@@ -245,6 +244,7 @@ namespace IxvaRa.Tests
             Directory.CreateDirectory(programFolder);
             assembly.Save(name.Name + ".exe");
             AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(programFolder, name.Name + ".exe"));
+            Directory.Delete(programFolder, true);
         }
 
         private static void SetRegistryValue(string keyName, string valueName, string value)
@@ -304,9 +304,12 @@ namespace IxvaRa.Tests
             var done = new ManualResetEventSlim();
             this.engine.DownloadManager.DownloadCompleted += (sender, e) => done.Set();
 
-            this.engine.DownloadManager.StartDownload(new DownloadTask(productType, productCode, softwareVersion, downloadFolder));
+            var task = new DownloadTask(productType, productCode, softwareVersion, downloadFolder);
+
+            this.engine.DownloadManager.StartDownload(task);
 
             Assert.True(done.Wait(10000));
+            Assert.Equal(DownloadTaskState.Completed, task.State);
             return Path.Combine(downloadFolder, "a.vpl");
         }
 
