@@ -26,15 +26,15 @@ namespace IxvaRa.Castor
         /// A Windows Phone 7 phone on USB.
         /// </summary>
         public static readonly Predicate<FuseConnectionInternal> IsWezenConnectivity =
-            connection => IsUsb(connection) && connection.ProductId.Contains(Wp7ProductId);
+            connection => IsIdentifiedOnUsb(connection) && connection.ProductId.Contains(Wp7ProductId);
 
         /// <summary>
         /// A Windows Phone 8 phone on USB, in one of its operating modes.
         /// </summary>
         public static readonly Predicate<FuseConnectionInternal> IsWp8Connectivity =
-            connection => IsUsb(connection) && WindowsPhone8ProductOperatingModeConverter.MapProductIdentificationPidToMode(connection.ProductId) != WindowsPhone8ProductOperatingMode.Undefined;
+            connection => IsIdentifiedOnUsb(connection) && WindowsPhone8ProductOperatingModeConverter.MapProductIdentificationPidToMode(connection.ProductId) != WindowsPhone8ProductOperatingMode.Undefined;
 
-        private static bool IsUsb(FuseConnectionInternal connection)
+        private static bool IsIdentifiedOnUsb(FuseConnectionInternal connection)
         {
             return UsbMediaType.Equals(connection.MediaType, StringComparison.OrdinalIgnoreCase) && !string.IsNullOrEmpty(connection.ProductId);
         }
