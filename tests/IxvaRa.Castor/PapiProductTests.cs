@@ -161,7 +161,7 @@ namespace IxvaRa.Tests
                 done.Set();
             };
 
-            refurbish.StartAsync(vplPath);
+            UiSynchronizationContext.Run(() => refurbish.StartAsync(vplPath));
             Assert.True(done.Wait(10000));
             return completed;
         }

@@ -110,7 +110,7 @@ namespace IxvaRa.Tests
                 done.Set();
             };
 
-            refurbish.StartAsync(vpl);
+            UiSynchronizationContext.Run(() => refurbish.StartAsync(vpl));
 
             Assert.True(done.Wait(10000));
             return completed;
