@@ -226,7 +226,7 @@ namespace IxvaRa.Tests
         /// <summary>
         /// Makes an empty program the entry assembly of the test domain, as the application is when it starts the engine.
         /// </summary>
-        private static void RunAsProgram()
+        internal static void RunAsProgram()
         {
             if (Assembly.GetEntryAssembly() != null)
             {
@@ -247,7 +247,7 @@ namespace IxvaRa.Tests
             Directory.Delete(programFolder, true);
         }
 
-        private static void SetRegistryValue(string keyName, string valueName, string value)
+        internal static void SetRegistryValue(string keyName, string valueName, string value)
         {
             using (var key = Registry.LocalMachine.CreateSubKey(keyName))
             {

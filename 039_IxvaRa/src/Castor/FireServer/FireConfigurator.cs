@@ -43,6 +43,14 @@ namespace IxvaRa.Castor.FireServer
         }
 
         /// <summary>
+        /// The user name of the credentials set for the server.
+        /// </summary>
+        public string UserName
+        {
+            get { return this.fireManager.Configuration.UserName; }
+        }
+
+        /// <summary>
         /// Loads the server channels, selects the first and applies the user's proxy.
         /// </summary>
         public void InitialConfigureFireConnection()

@@ -19,7 +19,9 @@ namespace IxvaRa.ErrorHandling
             FlashFilesNotFound,
             FlashFilesCorrupted,
             ForceUpdateExists,
-            ModeChangeFailed
+            ModeChangeFailed,
+            DownloadFailed,
+            RefurbishFailed
         }
 
         public Error(Codes code)
@@ -66,6 +68,14 @@ namespace IxvaRa.ErrorHandling
                 case Codes.ModeChangeFailed:
                     Title = "Restart failed";
                     Description = "The device could not be restarted in the right mode.";
+                    break;
+                case Codes.DownloadFailed:
+                    Title = "Download failed";
+                    Description = "The software could not be downloaded.";
+                    break;
+                case Codes.RefurbishFailed:
+                    Title = "Software update failed";
+                    Description = "The software of the device could not be updated. Try to recover the device.";
                     break;
             }
         }

@@ -1,6 +1,8 @@
 /*
- * Pairs a page with the frame it is shown in; Show navigates the frame to the page.
+ * Pairs a page with the frame it is shown in; Show navigates the frame to the page, and Invoke runs
+ * an action on the page's thread, for what the engine tells from its own threads.
  */
+using System;
 using System.Windows.Controls;
 
 namespace IxvaRa.Source.StateMachine.BaseTypes
@@ -20,6 +22,11 @@ namespace IxvaRa.Source.StateMachine.BaseTypes
         public void Show()
         {
             frame.Navigate(Page);
+        }
+
+        public void Invoke(Action action)
+        {
+            Page.Dispatcher.BeginInvoke(action);
         }
     }
 }
