@@ -35,8 +35,8 @@ namespace IxvaRa.Source
             interactiveHelpScreen = new InteractiveHelpScreen(rootPanel, this);
             InteractiveHelpElements = new Dictionary<FrameworkElement, InteractiveHelpControlProperties>
             {
-                { SettingsButton, new InteractiveHelpControlProperties { BasicDescription = "Proxy, location and preferences", ToolTipNumber = 1, ToolTipMaxWidth = 240, ToolTipPosition = InteractiveHelpControlProperties.HelpToolTipPosition.BottomLeft } },
-                { HelpButton, new InteractiveHelpControlProperties { BasicDescription = "Shows or hides this help", ToolTipNumber = 2, ToolTipMaxWidth = 240, ToolTipPosition = InteractiveHelpControlProperties.HelpToolTipPosition.BottomLeft } }
+                { SettingsButton, HelpProperties(1, "Proxy, location and preferences") },
+                { HelpButton, HelpProperties(2, "Shows or hides this help") }
             };
 
             HelpButton.Click += HelpButtonClicked;
@@ -64,6 +64,17 @@ namespace IxvaRa.Source
             retailLogic.Stop();
 
             base.OnClosed(e);
+        }
+
+        private static InteractiveHelpControlProperties HelpProperties(uint number, string description)
+        {
+            return new InteractiveHelpControlProperties
+            {
+                BasicDescription = description,
+                ToolTipNumber = number,
+                ToolTipMaxWidth = 240,
+                ToolTipPosition = InteractiveHelpControlProperties.HelpToolTipPosition.BottomLeft
+            };
         }
 
         private void MainWindowLoaded(object sender, RoutedEventArgs e)
