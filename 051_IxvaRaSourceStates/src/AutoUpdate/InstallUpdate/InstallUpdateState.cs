@@ -1,8 +1,8 @@
 /*
- * Starts the installer of the newer version that the update check found, and finishes; the
- * program then ends so that the installer can replace it.
+ * Opens the installation packet of the newer version that the update check found, through the
+ * engine's system helper, and finishes; the program then ends so that the packet can replace it.
  */
-using System.Diagnostics;
+using IxvaRa.Castor;
 using IxvaRa.Source.StateMachine.BaseTypes;
 using IxvaRa.Source.States.AutoUpdate.AutoUpdateCheck;
 
@@ -21,7 +21,7 @@ namespace IxvaRa.Source.States.AutoUpdate.InstallUpdate
         {
             base.Start();
 
-            Process.Start(autoUpdateCheckState.Packet.Path);
+            new SystemHelperNativeMethods().StartProcess(autoUpdateCheckState.Packet.Path);
             RaiseStateFinished(TransitionArgs.Empty);
         }
     }
