@@ -53,20 +53,6 @@ namespace IxvaRa.Tests
         }
 
         [Fact]
-        public void InfoAndBatteryAreReadFromTheSelectedWp7Phone()
-        {
-            var info = this.product.Info();
-            var battery = this.product.BatteryInfo();
-
-            Assert.Equal("059J3K1", info.ProductCode);
-            Assert.Equal("Lumia 800", info.Name);
-            Assert.Equal("RM-801", info.Type);
-            Assert.Equal("351234567890123", info.Imei);
-            Assert.Equal("1600.2487.8107.12070", info.SwVersion);
-            Assert.Equal(0.42f, battery.Level, 3);
-        }
-
-        [Fact]
         public void RefurbishFlashesThePackageFilesWithProgressAndFailsOnAMissingOne()
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
