@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -27,6 +28,8 @@ namespace IxvaRa.Tests
         private const string PapiPort = "1";
         private const string Wp7Port = "2";
         private const string Wp8Port = @"USB\VID_0421&PID_0661\6&1&0";
+
+        private static readonly SynchronizationContext ProgramThread = new OrderedSynchronizationContext();
 
         private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly string channelsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FireChannels.xml");
@@ -181,16 +184,7 @@ namespace IxvaRa.Tests
             };
 
             recovery.FindConnection(this.engine.ConnectionSelection.SelectedConnection());
-            var context = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
-            try
-            {
-                recovery.Start(package);
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(context);
-            }
+            StartOnProgramThread(() => recovery.Start(package));
 
             Assert.True(done.Wait(10000));
             Assert.Null(error);
@@ -245,6 +239,23 @@ namespace IxvaRa.Tests
             assembly.Save(name.Name + ".exe");
             AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(programFolder, name.Name + ".exe"));
             Directory.Delete(programFolder, true);
+        }
+
+        /// <summary>
+        /// Starts a job as the program's UI thread does, whose work posted back runs there in order.
+        /// </summary>
+        private static void StartOnProgramThread(Action start)
+        {
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(ProgramThread);
+            try
+            {
+                start();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
 
         private static void SetRegistryValue(string keyName, string valueName, string value)
@@ -333,9 +344,34 @@ namespace IxvaRa.Tests
                 done.Set();
             };
 
-            refurbish.StartAsync(vplPath);
+            StartOnProgramThread(() => refurbish.StartAsync(vplPath));
+
             Assert.True(done.Wait(10000));
             return completed;
+        }
+
+        /// <summary>
+        /// Runs the work posted to it one item after another on a thread of its own.
+        /// </summary>
+        private sealed class OrderedSynchronizationContext : SynchronizationContext
+        {
+            private readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+            public OrderedSynchronizationContext()
+            {
+                new Thread(() =>
+                {
+                    foreach (var action in this.work.GetConsumingEnumerable())
+                    {
+                        action();
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public override void Post(SendOrPostCallback callback, object state)
+            {
+                this.work.Add(() => callback(state));
+            }
         }
     }
 }
