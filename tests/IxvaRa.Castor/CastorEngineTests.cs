@@ -181,16 +181,7 @@ namespace IxvaRa.Tests
             };
 
             recovery.FindConnection(this.engine.ConnectionSelection.SelectedConnection());
-            var context = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
-            try
-            {
-                recovery.Start(package);
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(context);
-            }
+            UiSynchronizationContext.Run(() => recovery.Start(package));
 
             Assert.True(done.Wait(10000));
             Assert.Null(error);

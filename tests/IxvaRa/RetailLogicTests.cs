@@ -176,16 +176,7 @@ namespace IxvaRa.Tests
                 done.Set();
             };
 
-            var context = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
-            try
-            {
-                this.deviceLogic.StartRecovery();
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(context);
-            }
+            UiSynchronizationContext.Run(() => this.deviceLogic.StartRecovery());
 
             Assert.True(done.Wait(10000));
             Assert.Null(error);
