@@ -127,7 +127,7 @@ namespace IxvaRa.Tests
                 completed = e;
                 done.Set();
             };
-            this.deviceLogic.StartRefurbish();
+            CastorEngineTests.StartOnProgramThread(this.deviceLogic.StartRefurbish);
 
             Assert.True(done.Wait(10000));
             Assert.True(completed.Success, Convert.ToString(completed.Exception));
@@ -176,16 +176,7 @@ namespace IxvaRa.Tests
                 done.Set();
             };
 
-            var context = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
-            try
-            {
-                this.deviceLogic.StartRecovery();
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(context);
-            }
+            CastorEngineTests.StartOnProgramThread(this.deviceLogic.StartRecovery);
 
             Assert.True(done.Wait(10000));
             Assert.Null(error);
