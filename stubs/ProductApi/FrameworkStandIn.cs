@@ -1,8 +1,8 @@
 /*
  * The framework of the product object of the product API server stand-in (see ProductApiServer):
  * the variant configuration it loads and the product API configuration it answers XPath queries
- * from. Loading reads the variant package list (VPL) and takes the files it names, beside it, as
- * the files to flash; a missing or empty VPL fails as a COM call.
+ * from. Loading reads the variant package list (VPL) with 048's parser and takes the files it names,
+ * beside it, as the files to flash; a missing, empty or unreadable VPL fails as a COM call.
  */
 using System;
 using System.Collections.Generic;
@@ -13,6 +13,7 @@ using System.Xml;
 using System.Xml.Linq;
 using FuseLib;
 using Nokia.ProductApi.Framework;
+using Nokia.Sirrah.VplParser;
 
 namespace IxvaRa.Stubs.ProductApi
 {
@@ -38,23 +39,23 @@ namespace IxvaRa.Stubs.ProductApi
 
         public void LoadVariantConfiguration(string bstrVplPath)
         {
-            if (!File.Exists(bstrVplPath))
+            if (!System.IO.File.Exists(bstrVplPath))
             {
                 throw new COMException("The variant package list " + bstrVplPath + " is not found.", FileNotFound);
             }
 
-            XDocument vpl;
+            SirrahVplParser vpl;
             try
             {
-                vpl = XDocument.Load(bstrVplPath);
+                vpl = SirrahVplParser.ParseVpl(bstrVplPath);
             }
-            catch (XmlException exception)
+            catch (Exception exception) when (exception is XmlException || exception is VplDoesNotContainExactlyOneVariantNode || exception is VplVariantDoesNotContainVariantIdentificationNode)
             {
                 throw new COMException("The variant package list " + bstrVplPath + " cannot be read: " + exception.Message, InvalidData);
             }
 
             var folder = Path.GetDirectoryName(Path.GetFullPath(bstrVplPath));
-            this.VariantFiles = vpl.Descendants("FileList").Elements("File").Select(file => Path.Combine(folder, (string)file.Element("Name"))).ToList();
+            this.VariantFiles = vpl.Files.Select(file => Path.Combine(folder, file.Name)).ToList();
         }
     }
 
