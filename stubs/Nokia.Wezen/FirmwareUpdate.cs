@@ -8,7 +8,6 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Linq;
 using IxvaRa.Stubs.Fuse;
 using Nokia.Wezen.Connectivity;
 using Nokia.Wezen.Connectivity.FuseAdaptation;
@@ -35,8 +34,6 @@ namespace Nokia.Wezen.Product.Programming.FirmwareUpdate
 
     public sealed class WezenFirmwareUpdate : IWezenFirmwareUpdate
     {
-        private const int ChunkSize = 64 * 1024;
-
         private readonly IWezenConnection connection;
         private readonly WezenVariantConfiguration variantConfiguration;
         private readonly IWezenMode mode;
@@ -106,22 +103,11 @@ namespace Nokia.Wezen.Product.Programming.FirmwareUpdate
 
         private void Program()
         {
-            long total = this.variantConfiguration.Files.Sum(f => new FileInfo(f).Length);
-            long sent = 0;
-            var buffer = new byte[ChunkSize];
-            foreach (var file in this.variantConfiguration.Files)
+            FlashedFiles.Send(this.variantConfiguration.Files, (file, percentage) =>
             {
-                using (var stream = File.OpenRead(file))
-                {
-                    int read;
-                    while ((read = stream.Read(buffer, 0, buffer.Length)) > 0)
-                    {
-                        this.FindPhoneDetails();
-                        sent += read;
-                        this.OnProgressChanged((int)(sent * 100 / total));
-                    }
-                }
-            }
+                this.FindPhoneDetails();
+                this.OnProgressChanged(percentage);
+            });
 
             var phone = this.FindPhoneDetails();
             phone.IsDead = false;

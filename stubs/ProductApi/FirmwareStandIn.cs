@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
+using IxvaRa.Stubs.Fuse;
 using Nokia.ProductApi.Firmware;
 using Nokia.ProductApi.ProductData;
 
@@ -51,7 +52,6 @@ namespace IxvaRa.Stubs.ProductApi
         private const int EmptyFile = unchecked((int)0x80070026);
         private const int NotStarted = unchecked((int)0x8000000E);
         private const int AbortedByUser = unchecked((int)0x8401F138);
-        private const int ChunkSize = 64 * 1024;
 
         private readonly ProductStandIn product;
         private IList<string> files;
@@ -177,7 +177,6 @@ namespace IxvaRa.Stubs.ProductApi
 
         private void Send(IList<string> paths)
         {
-            long total = 0;
             foreach (var path in paths)
             {
                 if (!File.Exists(path))
@@ -185,33 +184,20 @@ namespace IxvaRa.Stubs.ProductApi
                     throw new COMException("The flash file " + path + " is not found.", FileNotFound);
                 }
 
-                var length = new FileInfo(path).Length;
-                if (length == 0)
+                if (new FileInfo(path).Length == 0)
                 {
                     throw new COMException("The flash file " + path + " is empty.", EmptyFile);
                 }
-
-                total += length;
             }
 
-            long sent = 0;
-            var buffer = new byte[ChunkSize];
-            foreach (var path in paths)
+            FlashedFiles.Send(paths, (path, percentage) =>
             {
-                using (var stream = File.OpenRead(path))
+                var handler = this.OnProgress;
+                if (handler != null)
                 {
-                    int read;
-                    while ((read = stream.Read(buffer, 0, buffer.Length)) > 0)
-                    {
-                        sent += read;
-                        var handler = this.OnProgress;
-                        if (handler != null)
-                        {
-                            handler(Path.GetFileName(path), (int)(sent * 100 / total), 100);
-                        }
-                    }
+                    handler(Path.GetFileName(path), percentage, 100);
                 }
-            }
+            });
         }
     }
 
