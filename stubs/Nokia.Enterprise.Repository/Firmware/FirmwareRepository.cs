@@ -242,7 +242,17 @@ namespace Nokia.Enterprise.Repository.Firmware
         /// Orders version folders by VersionComparator, lowest first.
         /// </summary>
         private static readonly IComparer<string> VersionOrder = Comparer<string>.Create((a, b) =>
-            VersionComparator.Compare(a, b) == VersionComparisonResult.P1IsHigher ? 1 : VersionComparator.Compare(a, b) == VersionComparisonResult.P1IsLower ? -1 : 0);
+        {
+            switch (VersionComparator.Compare(a, b))
+            {
+                case VersionComparisonResult.P1IsHigher:
+                    return 1;
+                case VersionComparisonResult.P1IsLower:
+                    return -1;
+                default:
+                    return 0;
+            }
+        });
 
         private static string[] GetFolders(string folder, string name)
         {
