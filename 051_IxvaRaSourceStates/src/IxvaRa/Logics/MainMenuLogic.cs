@@ -9,12 +9,8 @@ namespace IxvaRa.Logics
     {
         public event EventHandler MenuEnabled;
 
-        public bool IsMenuEnabled { get; private set; }
-
         public void EnableMenu()
         {
-            IsMenuEnabled = true;
-
             EventHandler handler = MenuEnabled;
             if (handler != null)
             {
