@@ -62,7 +62,7 @@ namespace IxvaRa.Source.States.Settings
             {
                 return preferencesAccessor.Read<string>(StylePreference);
             }
-            catch (InvalidOperationException)
+            catch (Exception e) when (e is InvalidOperationException || e is ArgumentNullException)
             {
                 return Styles[0];
             }
