@@ -1,8 +1,10 @@
 /*
  * Flashes the device with the downloaded package through the engine's refurbish interface of the
  * selected product, showing its progress. It finishes when the refurbish completes: without an
- * error when it succeeded, with RefurbishFailed otherwise.
+ * error when it succeeded, with RefurbishFailed otherwise, and with NotSupportedDevice at once when
+ * the product cannot be refurbished.
  */
+using System;
 using System.Windows.Controls;
 using IxvaRa.Castor;
 using IxvaRa.Castor.Exceptions;
@@ -41,6 +43,10 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Refurbish.Flash
             catch (DeviceNotSelectedException)
             {
                 RaiseStateFinished(new TransitionArgs(new Error(Error.Codes.RefurbishFailed)));
+            }
+            catch (NotSupportedException)
+            {
+                RaiseStateFinished(new TransitionArgs(new Error(Error.Codes.NotSupportedDevice)));
             }
         }
 

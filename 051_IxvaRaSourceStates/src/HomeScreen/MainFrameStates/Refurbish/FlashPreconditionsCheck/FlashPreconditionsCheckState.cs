@@ -1,11 +1,13 @@
 /*
  * Checks the downloaded package and the device before flashing: the package's VPL is there and
  * readable, every file it lists was downloaded, the device may be serviced with it and its battery
- * is charged enough. It finishes at once, with the error of the first check that fails.
+ * is charged enough. It finishes at once, with the error of the first check that fails, and with
+ * NotSupportedDevice when the device is gone or its battery cannot be read.
  */
 using System;
 using System.IO;
 using System.Windows.Controls;
+using IxvaRa.Castor.Exceptions;
 using IxvaRa.ErrorHandling;
 using IxvaRa.ErrorHandling.Exceptions;
 using IxvaRa.Logics;
@@ -41,6 +43,11 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Refurbish.FlashPrecond
 
         private Error.Codes? Check()
         {
+            if (!deviceLogic.IsDeviceSelected())
+            {
+                return Error.Codes.NotSupportedDevice;
+            }
+
             try
             {
                 deviceLogic.ReadVplInfo();
@@ -69,12 +76,14 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Refurbish.FlashPrecond
                 return Error.Codes.NotSupportedDevice;
             }
 
-            if (deviceLogic.GetBattery().Level < MinimumBatteryLevel)
+            try
             {
-                return Error.Codes.LowBattery;
+                return deviceLogic.GetBattery().Level < MinimumBatteryLevel ? Error.Codes.LowBattery : (Error.Codes?)null;
             }
-
-            return null;
+            catch (Exception e) when (e is DeviceNotSelectedException || e is ReadingBatteryInfoException)
+            {
+                return Error.Codes.NotSupportedDevice;
+            }
         }
     }
 }

@@ -2,7 +2,8 @@
  * Recovers the device with the downloaded package through the engine's recovery interface of the
  * selected product, showing its progress and asking the user to do what the recovery requests. It
  * finishes without an error when the recovery completes, with the status "Cancelled" when the user
- * declined a requested action, and with RefurbishFailed otherwise.
+ * declined a requested action, with NotSupportedDevice when the product cannot be recovered, and
+ * with RefurbishFailed otherwise.
  */
 using System;
 using System.ComponentModel;
@@ -48,6 +49,10 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Refurbish.Recovery
             catch (DeviceNotSelectedException)
             {
                 RaiseStateFinished(new TransitionArgs(new Error(Error.Codes.RefurbishFailed)));
+            }
+            catch (NotSupportedException)
+            {
+                RaiseStateFinished(new TransitionArgs(new Error(Error.Codes.NotSupportedDevice)));
             }
         }
 
