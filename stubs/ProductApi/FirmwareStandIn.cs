@@ -2,10 +2,10 @@
  * The firmware update of the product object of the product API server stand-in (see
  * ProductApiServer). Programming sends the files of the loaded variant configuration to the
  * emulated phone, reading each in chunks and reporting the share of all bytes sent through
- * OnProgress; a missing or empty file fails the programming as a COM call. A dead phone does not
- * answer programming; recovering it asks the user to reconnect the cable through
- * OnUserActionRequest, aborts when the answer given with SetUserResponse says so, and otherwise
- * sends the files, after which the phone is alive.
+ * OnProgress, after which the phone has the configuration's software version; a missing or empty
+ * file fails the programming as a COM call. A dead phone does not answer programming; recovering
+ * it asks the user to reconnect the cable through OnUserActionRequest, aborts when the answer given
+ * with SetUserResponse says so, and otherwise sends the files, after which the phone is alive.
  */
 using System;
 using System.Collections.Generic;
@@ -55,6 +55,7 @@ namespace IxvaRa.Stubs.ProductApi
 
         private readonly ProductStandIn product;
         private IList<string> files;
+        private string swVersion;
         private EnumFirmwareUpdateRecoveryUserResponse userResponse;
 
         internal FirmwareUpdateStandIn(ProductStandIn product)
@@ -89,6 +90,7 @@ namespace IxvaRa.Stubs.ProductApi
             }
 
             this.files = variantFiles;
+            this.swVersion = this.product.Framework.VariantSwVersion;
         }
 
         public void SetAdlLoaderSearchPath(string bstrPath)
@@ -198,6 +200,7 @@ namespace IxvaRa.Stubs.ProductApi
                     handler(Path.GetFileName(path), percentage, 100);
                 }
             });
+            this.product.Phone.Details.SoftwareVersion = this.swVersion;
         }
     }
 

@@ -2,7 +2,8 @@
  * The framework of the product object of the product API server stand-in (see ProductApiServer):
  * the variant configuration it loads and the product API configuration it answers XPath queries
  * from. Loading reads the variant package list (VPL) with 048's parser and takes the files it names,
- * beside it, as the files to flash; a missing, empty or unreadable VPL fails as a COM call.
+ * beside it, as the files to flash, and its software version; a missing, empty or unreadable VPL
+ * fails as a COM call.
  */
 using System;
 using System.Collections.Generic;
@@ -37,6 +38,11 @@ namespace IxvaRa.Stubs.ProductApi
         /// </summary>
         internal IList<string> VariantFiles { get; private set; }
 
+        /// <summary>
+        /// Gets the software version of the variant configuration loaded last.
+        /// </summary>
+        internal string VariantSwVersion { get; private set; }
+
         public void LoadVariantConfiguration(string bstrVplPath)
         {
             if (!System.IO.File.Exists(bstrVplPath))
@@ -56,6 +62,7 @@ namespace IxvaRa.Stubs.ProductApi
 
             var folder = Path.GetDirectoryName(Path.GetFullPath(bstrVplPath));
             this.VariantFiles = vpl.Files.Select(file => Path.Combine(folder, file.Name)).ToList();
+            this.VariantSwVersion = vpl.Info.SwVersion;
         }
     }
 

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using IxvaRa.Castor;
+using IxvaRa.Castor.Firmware;
 using IxvaRa.Castor.FireServer;
 using IxvaRa.ErrorHandling.Exceptions;
 using IxvaRa.Info;
@@ -12,6 +13,7 @@ using IxvaRa.Logics.DeviceConnection;
 using IxvaRa.Source.States.HomeScreen.MainFrameStates.Info.DeviceInfoReading.DeviceSupportedPreconditions;
 using IxvaRa.Stubs.Fuse;
 using IxvaRa.Stubs.ProductApi;
+using Nokia.TeltaLor.Applications;
 using Nokia.TeltaLor.DataPackages.DownloadManager;
 using Xunit;
 
@@ -135,6 +137,28 @@ namespace IxvaRa.Tests
             Assert.Contains("ActionDescription=Refurbish", report);
             Assert.Contains("Imei=356938035643809", report);
             Assert.Contains("FirmwareVersionNew=V 22.0", report);
+            Assert.Equal("V 22.0", this.deviceLogic.GetInfo().SwVersion);
+
+            // Another phone in its place has no package of its own and is not given this one.
+            this.fuse.PullOut(PapiPort);
+            this.fuse.PlugIn(PapiPort, "0105", "RM-357", "Nokia 5530");
+            this.SetDetails(PapiPort, "059C456", "356938035643817", "V 21.0.025");
+            Assert.Throws<FileNotFoundException>(() => this.deviceLogic.ReadVplInfo());
+        }
+
+        [Fact]
+        public void TheUpdateCheckOffersOnlyANewerInstallationPacket()
+        {
+            var application = ApplicationInfo.FromAssembly(typeof(RetailLogic).Assembly);
+            var check = new GetAutoUpdatePackage(this.retailLogic.CastorEngine.FirmwareRepositoryManager.InstallationPacketRepository, application);
+            var packets = Path.Combine(this.folder, "InstallationPackets", application.ApplicationId);
+            Directory.CreateDirectory(Path.Combine(packets, application.ApplicationVersion));
+            Assert.Null(check.GetAutoUpdatePackageCall());
+
+            var version = new Version(application.ApplicationVersion);
+            var newer = new Version(version.Major, version.Minor + 1, 0, 0).ToString();
+            Directory.CreateDirectory(Path.Combine(packets, newer));
+            Assert.Equal(newer, check.GetAutoUpdatePackageCall().Version);
         }
 
         [Fact]

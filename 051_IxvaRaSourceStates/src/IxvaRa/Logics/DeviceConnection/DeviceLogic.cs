@@ -88,6 +88,14 @@ namespace IxvaRa.Logics.DeviceConnection
         }
 
         /// <summary>
+        /// The information that the selected phone reports now.
+        /// </summary>
+        public ProductInfo GetInfo()
+        {
+            return castorEngine.SelectedProduct.GetInfo();
+        }
+
+        /// <summary>
         /// Downloads the latest variant package of the selected phone into its folder under the
         /// firmware folder.
         /// </summary>
@@ -95,7 +103,7 @@ namespace IxvaRa.Logics.DeviceConnection
         {
             servicedDevice = SelectedDevice;
             ProductInfo info = servicedDevice.Info;
-            downloadTask = new DownloadTask(info.Type, info.ProductCode, null, Path.Combine(FirmwareInfo.FirmwarePath, info.Type, info.ProductCode));
+            downloadTask = new DownloadTask(info.Type, info.ProductCode, null, GetPackageDirectory(info));
             downloadStopwatch = Stopwatch.StartNew();
             castorEngine.DownloadManager.StartDownload(downloadTask);
         }
@@ -109,12 +117,12 @@ namespace IxvaRa.Logics.DeviceConnection
         }
 
         /// <summary>
-        /// Reads the VPL of the downloaded package into the selected phone's VplInfo; throws
-        /// FileNotFoundException when no VPL was downloaded.
+        /// Reads the VPL of the selected phone's downloaded package into its VplInfo; throws
+        /// FileNotFoundException when no VPL was downloaded for it.
         /// </summary>
         public void ReadVplInfo()
         {
-            string directory = downloadTask.DownloadDirectory;
+            string directory = GetPackageDirectory(SelectedDevice.Info);
             string vplPath = Directory.Exists(directory)
                 ? Directory.GetFiles(directory, VplSearchPattern).OrderBy(File.GetLastWriteTimeUtc).LastOrDefault()
                 : null;
@@ -162,6 +170,11 @@ namespace IxvaRa.Logics.DeviceConnection
             updateStopwatch = Stopwatch.StartNew();
             recovery.FindConnection(castorEngine.ConnectionSelection.SelectedConnection());
             recovery.Start(servicedDevice.VplInfo.VplPath);
+        }
+
+        private static string GetPackageDirectory(ProductInfo info)
+        {
+            return Path.Combine(FirmwareInfo.FirmwarePath, info.Type, info.ProductCode);
         }
 
         private void HandleConnectionAdded(object sender, ConnectionSelectionEventArgs e)

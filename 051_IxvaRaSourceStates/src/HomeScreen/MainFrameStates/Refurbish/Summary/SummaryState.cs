@@ -26,7 +26,7 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Refurbish.Summary
         {
             base.Start();
 
-            page.summaryText.Text = deviceLogic.IsDeviceSelected() ? "Software version: " + deviceLogic.SelectedDevice.Info.SwVersion : string.Empty;
+            page.summaryText.Text = deviceLogic.IsDeviceSelected() ? "Software version: " + deviceLogic.GetInfo().SwVersion : string.Empty;
             page.DoneButton.Click += DoneButtonClicked;
         }
 
