@@ -116,14 +116,15 @@ namespace Nokia.Enterprise.Repository
     }
 
     /// <summary>
-    /// The local folder that a repository URL names.
+    /// The local folder that a repository URL names: a file URI, or a relative URL taken as a
+    /// folder under the program's folder.
     /// </summary>
     internal static class RepositoryFolder
     {
         public static string GetPath(string repositoryUrl)
         {
             Uri uri;
-            if (repositoryUrl == null || !System.Uri.TryCreate(repositoryUrl, UriKind.Absolute, out uri) || !uri.IsFile || !Directory.Exists(uri.LocalPath))
+            if (repositoryUrl == null || !System.Uri.TryCreate(new Uri(AppDomain.CurrentDomain.BaseDirectory), repositoryUrl, out uri) || !uri.IsFile || !Directory.Exists(uri.LocalPath))
             {
                 throw new WebException(string.Format("The repository '{0}' is not a local folder.", repositoryUrl), WebExceptionStatus.NameResolutionFailure);
             }

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the server settings of the vendor's repository web client. The repository URL of a
- * server configuration names the local folder (a path or a file: URI) that this stand-in serves.
+ * server configuration names the local folder (a path, a file: URI, or a URL relative to the
+ * program's folder) that this stand-in serves.
  */
 using System.Collections.Generic;
 using System.Net;
