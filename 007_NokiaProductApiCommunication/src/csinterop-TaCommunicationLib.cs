@@ -646,7 +646,27 @@ namespace Nokia.ProductApi.Communication
         // Dispose the instance that holds the event information
         public void Dispose()
         {
-            // Only suppresses finalization; handlers are detached through the remove_ methods.
+            // Unadvises every remaining sink and releases the connection point, then suppresses
+            // finalization.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1))
+                    {
+                        Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IConnectionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1033,8 +1053,27 @@ namespace Nokia.ProductApi.Communication
         // Dispose the instance that holds the event information
         public void Dispose()
         {
-            // Only suppresses finalization; subscriptions are undone only through
-            // remove_OnReceived and remove_OnError.
+            // Unadvises every remaining sink and releases the connection point, then suppresses
+            // finalization.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1))
+                    {
+                        Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper CE = ((Nokia.ProductApi.Communication._IAsynchronousMessageStreamEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(CE.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
