@@ -56,6 +56,24 @@ public class CdmaTuningClass : ICdmaTuning, CdmaTuning, _ICdmaTuningEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	extern void ICdmaTuning2.PowerUpRf();
 
+	extern int ICdmaTuning2.AutomaticRetryCount
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		get;
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[param: In]
+		set;
+	}
+
+	extern int ICdmaTuning2.MessageTimeout
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		get;
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[param: In]
+		set;
+	}
+
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	extern int ICdmaTuning3.ReadRssi();
 

@@ -64,6 +64,28 @@ namespace Nokia.ProductApi.Cdma {
         [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
         void SetUhfSynth([System.Runtime.InteropServices.InAttribute()] EnumCdmaTuningBand eTargetBand, [System.Runtime.InteropServices.InAttribute()] int lChannel, [System.Runtime.InteropServices.InAttribute()] EnumCdmaTuningRefDiv eTargetRefDiv);
         
+        [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
+        int AutomaticRetryCount {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743818)]
+        int MessageTimeout {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743818)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743818)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743820)]
         int[] ReadRfTuningValues([System.Runtime.InteropServices.InAttribute()] ref int[] psaTuningIds);
