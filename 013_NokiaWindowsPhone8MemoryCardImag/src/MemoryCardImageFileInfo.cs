@@ -34,7 +34,7 @@ namespace Nokia.WindowsPhone8.MemoryCardImageFile
 			byte[] bootSector = new byte[0x200];
 			try
 			{
-				fs = new FileStream(fileInfo.FullName, FileMode.Open);
+				fs = new FileStream(fileInfo.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				fs.Read(bootSector, 0, 0x200);
 			}
 			finally
