@@ -27,6 +27,8 @@ namespace Nokia.Connectivity.Messaging.CAPI
 
     private static CapiMessageStream capiMessageStream;
 
+    private static readonly object InstanceLock = new object();
+
     // g_cs.dll
     // (all native functions return uint as return value) 
     private TCSRegisterDelegate TCSRegister;
@@ -62,13 +64,17 @@ namespace Nokia.Connectivity.Messaging.CAPI
     {
       get
       {
-        if (capiMessageStream == null)
+        lock (InstanceLock)
         {
-          capiMessageStream = new CapiMessageStream();
-          capiMessageStream.Initalize();
-        }
+          if (capiMessageStream == null)
+          {
+            CapiMessageStream instance = new CapiMessageStream();
+            instance.Initalize();
+            capiMessageStream = instance;
+          }
 
-        return capiMessageStream;
+          return capiMessageStream;
+        }
       }
     }
 
