@@ -26,8 +26,8 @@ namespace Nokia.Connectivity.Messaging
         NoObjectId = First + 0x00000007,
         SendTimeout = First + 0x00000008,
         NoMessage = First + 0x00000009,
-        MemoryAllocationFailure = Ok + 0x900A,
-        BufferRealloc = Ok + 0x900B,
+        MemoryAllocationFailure = CommunicationFeature + 0x900A,
+        BufferRealloc = CommunicationFeature + 0x900B,
         WrongReservationKey = First + 0x000E
     }
 
