@@ -218,7 +218,7 @@ namespace Nokia.Connectivity.Messaging.Messages
                         "value");
                 }
 
-                MessageBufferRef.RemoveRange(0, HeaderLength);
+                MessageBufferRef.RemoveRange(0, value.Length);
                 MessageBufferRef.InsertRange(0, value);
             }
         }
