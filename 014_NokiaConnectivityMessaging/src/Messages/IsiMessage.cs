@@ -46,7 +46,7 @@ namespace Nokia.Connectivity.Messaging.Messages
         public IsiMessage(byte[] msg, bool calculatePhonetLength, bool timestampEnabled) : base(msg, calculatePhonetLength, timestampEnabled)
         {
             // Add padding to a message if PN length info is missing.
-            if (msg.Length < 10)
+            if (ContentsLength < 10)
             {
                 Add(new byte[2]);
             }
