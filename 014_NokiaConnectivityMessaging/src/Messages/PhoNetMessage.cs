@@ -356,10 +356,10 @@ namespace Nokia.Connectivity.Messaging.Messages
         /// <param name="data">The bytes to add to the message.</param>
         public sealed override void Add(params byte[] data)
         {
-            if ((DataLength + data.Length) >= 65537)
+            if ((DataLength + data.Length) > 65533)
             {
                 throw new ArgumentException(
-                    "The phonet message can contain at maximum 65534 bytes of data.",
+                    "The phonet message can contain at maximum 65533 bytes of data.",
                     "data");
             }
             //Base add
