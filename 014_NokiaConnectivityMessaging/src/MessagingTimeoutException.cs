@@ -78,6 +78,7 @@ namespace Nokia.Connectivity.Messaging
         protected MessagingTimeoutException(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
+            timeoutType = (Timeout)info.GetValue("TimeoutType", typeof(Timeout));
         }
         #endregion
 
@@ -113,6 +114,18 @@ namespace Nokia.Connectivity.Messaging
         public Timeout TimeoutType
         {
             get { return timeoutType; }
+        }
+
+        /// <summary>
+        /// Sets the <code>SerializationInfo</code> with information about the exception,
+        /// including the <code>Timeout</code> type.
+        /// </summary>
+        /// <param name="info">Object that holds the serialized object data.</param>
+        /// <param name="context">Streaming context for the serialized data.</param>
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("TimeoutType", timeoutType, typeof(Timeout));
         }
     }
 }
