@@ -69,11 +69,12 @@ namespace Nokia.Connectivity.Messaging
 
             // Only the exception message is included when the level is "warning";
             // the full exception text is included when the level is "verbose".
-            if (switchLevel == SourceLevels.Warning)
+            if ((switchLevel & SourceLevels.Verbose) != SourceLevels.Verbose
+                && (switchLevel & SourceLevels.Warning) == SourceLevels.Warning)
             {
                 TraceEvent(TraceEventType.Warning, id, ex.Message);
             }
-            else if (switchLevel == SourceLevels.Verbose)
+            else if ((switchLevel & SourceLevels.Verbose) == SourceLevels.Verbose)
             {
                 TraceEvent(TraceEventType.Verbose, id, ex.ToString());
             }
