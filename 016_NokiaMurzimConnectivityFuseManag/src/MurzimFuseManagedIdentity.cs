@@ -197,6 +197,8 @@ namespace Nokia.Murzim.Connectivity.FuseManaged
                             return productIdentity.ProductType ?? string.Empty;
                         case ProductIdentityPart.ProductName:
                             return productIdentity.ProductName ?? string.Empty;
+                        case ProductIdentityPart.VipPid:
+                            return productIdentity.VipPid ?? string.Empty;
                     }
 
                     return string.Empty;

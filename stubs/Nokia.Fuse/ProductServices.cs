@@ -24,6 +24,8 @@ namespace Nokia.Fuse
         public string ProductType { get; internal set; }
 
         public string ProductName { get; internal set; }
+
+        public string VipPid { get; internal set; }
     }
 
     public class ProductServices
@@ -46,7 +48,8 @@ namespace Nokia.Fuse
             return new ProductIdentity
             {
                 ProductType = identity[EnumProductIdentification.eProductIdentificationProductType],
-                ProductName = identity[EnumProductIdentification.eProductIdentificationProductName]
+                ProductName = identity[EnumProductIdentification.eProductIdentificationProductName],
+                VipPid = identity[EnumProductIdentification.eProductIdentificationProductId]
             };
         }
     }
