@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using Nokia.Fuse;
 using Nokia.Fuse.Messages;
@@ -227,6 +229,10 @@ namespace Nokia.Murzim.Connectivity.FuseManaged
                         {
                             returnValue = method.DynamicInvoke(args);
                         }
+                        catch (TargetInvocationException ex)
+                        {
+                            exception = ex.InnerException ?? ex;
+                        }
                         catch (Exception ex)
                         {
                             exception = ex;
@@ -238,10 +244,11 @@ namespace Nokia.Murzim.Connectivity.FuseManaged
                     });
 
             resetEvent.WaitOne();
+            resetEvent.Close();
 
             if (exception != null)
             {
-                throw exception;
+                ExceptionDispatchInfo.Capture(exception).Throw();
             }
 
             return returnValue;
