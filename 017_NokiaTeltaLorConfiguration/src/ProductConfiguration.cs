@@ -45,19 +45,21 @@ namespace Nokia.TeltaLor.Configuration
 
         public IProductSupportConfiguration GetProductSupportConfiguration()
         {
-            if (this.cachedProductSupportConfiguration == null)
+            IProductSupportConfiguration productSupportConfiguration = this.cachedProductSupportConfiguration;
+            if (productSupportConfiguration == null)
             {
                 lock (this.syncRoot)
                 {
-                    if (this.cachedProductSupportConfiguration == null)
+                    productSupportConfiguration = this.cachedProductSupportConfiguration;
+                    if (productSupportConfiguration == null)
                     {
-                        IProductSupportConfiguration productSupportConfiguration = this.productSupportConfigurationProvider.GetProductSupportConfiguration(this.configurationProperties);
+                        productSupportConfiguration = this.productSupportConfigurationProvider.GetProductSupportConfiguration(this.configurationProperties);
                         this.cachedProductSupportConfiguration = productSupportConfiguration;
                     }
                 }
             }
 
-            return this.cachedProductSupportConfiguration;
+            return productSupportConfiguration;
         }
 
         public IProductSupportInfo GetProductSupport(string productType, string modelName, string nickname)
