@@ -122,11 +122,13 @@ namespace Nokia.TeltaLor.Configuration
                                                         origin, ProductConfigurationExceptionReason.SignatureMissing, null);
             }
 
-            AsymmetricAlgorithm key = GetPublicKey();
-            if (!package.Signature.IsValid(key))
+            using (AsymmetricAlgorithm key = GetPublicKey())
             {
-                throw new ProductConfigurationException(Resources.ProductConfigurationException_ErrorMessage_ProductConfigurationSignatureInvalid,
-                                                        origin, ProductConfigurationExceptionReason.SignatureVerificationFailed, null);
+                if (!package.Signature.IsValid(key))
+                {
+                    throw new ProductConfigurationException(Resources.ProductConfigurationException_ErrorMessage_ProductConfigurationSignatureInvalid,
+                                                            origin, ProductConfigurationExceptionReason.SignatureVerificationFailed, null);
+                }
             }
         }
 
