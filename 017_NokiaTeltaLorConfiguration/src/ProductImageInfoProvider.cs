@@ -75,7 +75,10 @@ namespace Nokia.TeltaLor.Configuration
         {
             try
             {
-                return Image.FromStream(stream);
+                var memoryStream = new MemoryStream();
+                stream.CopyTo(memoryStream);
+                memoryStream.Position = 0;
+                return Image.FromStream(memoryStream);
             }
             catch (InvalidDataException e)
             {
