@@ -23,6 +23,7 @@ namespace Nokia.Murzim.Uefi.PhoneInfoApp
         private string connectionId;
         private bool released;
         private bool initialized;
+        private readonly object initializeLock = new object();
 
         static MurzimPhoneInfoApp()
         {
@@ -98,19 +99,32 @@ namespace Nokia.Murzim.Uefi.PhoneInfoApp
         /// </summary>
         public void Initialize()
         {
-            if (released)
+            lock (initializeLock)
             {
-                throw new ObjectDisposedException(ToString());
-            }
+                if (released)
+                {
+                    throw new ObjectDisposedException(ToString());
+                }
 
-            if (initialized)
-            {
-                return;
-            }
+                if (initialized)
+                {
+                    return;
+                }
 
-            murzimRawMessaging = MurzimRawMessaging.CreateInstance(murzimConnection);
-            murzimRawMessaging.Initialize();
-            initialized = true;
+                murzimRawMessaging = MurzimRawMessaging.CreateInstance(murzimConnection);
+                try
+                {
+                    murzimRawMessaging.Initialize();
+                }
+                catch
+                {
+                    murzimRawMessaging.Release();
+                    murzimRawMessaging = null;
+                    throw;
+                }
+
+                initialized = true;
+            }
         }
 
         /// <summary>
@@ -416,26 +430,29 @@ namespace Nokia.Murzim.Uefi.PhoneInfoApp
         /// </param>
         protected virtual void Release(bool release)
         {
-            if (released)
+            lock (MurzimPhoneInfoAppInstancesFlagLock)
             {
-                return;
+                if (released)
+                {
+                    return;
+                }
+
+                ReleaseInstance(connectionId);
+
+                if (ReferenceCount > 0)
+                {
+                    return;
+                }
+
+                if (release && murzimRawMessaging != null)
+                {
+                    murzimRawMessaging.Release();
+                    murzimRawMessaging = null;
+                }
+
+                released = true;
+                connectionId = string.Empty;
             }
-
-            ReleaseInstance(connectionId);
-
-            if (ReferenceCount > 0)
-            {
-                return;
-            }
-
-            if (release && murzimRawMessaging != null)
-            {
-                murzimRawMessaging.Release();
-                murzimRawMessaging = null;
-            }
-
-            released = true;
-            connectionId = string.Empty;
         }
 
         private static void ReleaseInstance(string connectionId)
