@@ -105,6 +105,10 @@ namespace Nokia.TeltaLor.Connectivity
         /// </summary>
         public void Dispose()
         {
+            fuseConnectivity.ConnectionUpdated -= this.HandleConnectionUpdated;
+            fuseConnectivity.ConnectionAdded -= this.HandleConnectionUpdated;
+            fuseConnectivity.ConnectionRemoved -= this.HandleConnectionRemoved;
+            fuseConnectivity.ConnectionParametersUpdated -= this.HandleConnectionParametersUpdated;
         }
 
 
