@@ -97,7 +97,7 @@ namespace Nokia.Murzim.Connectivity.JsonMessaging
             string stringRequest = JsonConvert.SerializeObject(req);
 
             //convert string to bytearray
-            ASCIIEncoding enc = new ASCIIEncoding();
+            UTF8Encoding enc = new UTF8Encoding();
             byte[] bRequest = enc.GetBytes(stringRequest);
 
             //send request
@@ -146,11 +146,11 @@ namespace Nokia.Murzim.Connectivity.JsonMessaging
             if (response.Error != null)
             {
                 string str = response.Error.ToString();
-                string[] firstbreak = str.Split(',');
-                string[] break1 = firstbreak[0].Split(':');
-                string[] break2 = firstbreak[1].Split(':');
-                string errorCode = break1[1].Trim();
-                string errMsg = break2[1].Trim('}');
+                string[] firstbreak = str.Split(new[] { ',' }, 2);
+                string[] break1 = firstbreak[0].Split(new[] { ':' }, 2);
+                string[] break2 = (firstbreak.Length > 1 ? firstbreak[1] : string.Empty).Split(new[] { ':' }, 2);
+                string errorCode = break1[break1.Length - 1].Trim().Trim('}');
+                string errMsg = break2[break2.Length - 1].Trim().Trim('}');
                 Tracer<MurzimJsonMessaging>.WriteError("Invalid response from device: " +
                                                    JsonConvert.SerializeObject(response) +
                                                    " " +
@@ -170,7 +170,7 @@ namespace Nokia.Murzim.Connectivity.JsonMessaging
             string stringRequest = JsonConvert.SerializeObject(req);
 
             //convert string to bytearray
-            ASCIIEncoding enc = new ASCIIEncoding();
+            UTF8Encoding enc = new UTF8Encoding();
             byte[] bRequest = enc.GetBytes(stringRequest);
 
             //send request
