@@ -86,7 +86,7 @@ namespace Nokia.TeltaLor.Preferences
 
             TypeConverter c = TypeDescriptor.GetConverter(typeof(T));
 
-            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space('{0}')]", name);
+            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space({0})]", ToXPathLiteral(name));
             XmlNode defaultNode = defaultPreferences.SelectSingleNode(xpath);
 
             if (defaultNode == null)
@@ -138,7 +138,7 @@ namespace Nokia.TeltaLor.Preferences
 
             TypeConverter c = TypeDescriptor.GetConverter(typeof(T));
 
-            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space('{0}')]", name);
+            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space({0})]", ToXPathLiteral(name));
             XmlNode defaultNode = defaultPreferences.SelectSingleNode(xpath);
 
             if (defaultNode == null)
@@ -181,12 +181,12 @@ namespace Nokia.TeltaLor.Preferences
                 }
             }
 
-            XmlNode node = xmlDoc.SelectSingleNode(string.Format(@"descendant::Preference[@Name=normalize-space('{0}')]", name));
+            XmlNode node = xmlDoc.SelectSingleNode(string.Format(@"descendant::Preference[@Name=normalize-space({0})]", ToXPathLiteral(name)));
 
             if (node == null)
             {
                 XmlAttribute nameAttribute = xmlDoc.CreateAttribute("Name");
-                nameAttribute.Value = name;
+                nameAttribute.Value = NormalizeSpace(name);
                 node = xmlDoc.CreateNode(XmlNodeType.Element, "Preference", null);
                 node.Attributes.Append(nameAttribute);
                 xmlDoc.DocumentElement.AppendChild(node);
@@ -238,12 +238,12 @@ namespace Nokia.TeltaLor.Preferences
                 }
             }
 
-            XmlNode node = xmlDoc.SelectSingleNode(string.Format(@"descendant::Preference[@Name=normalize-space('{0}')]", name));
+            XmlNode node = xmlDoc.SelectSingleNode(string.Format(@"descendant::Preference[@Name=normalize-space({0})]", ToXPathLiteral(name)));
 
             if (node == null)
             {
                 XmlAttribute nameAttribute = xmlDoc.CreateAttribute("Name");
-                nameAttribute.Value = name;
+                nameAttribute.Value = NormalizeSpace(name);
                 node = xmlDoc.CreateNode(XmlNodeType.Element, "Preference", null);
                 node.Attributes.Append(nameAttribute);
                 xmlDoc.DocumentElement.AppendChild(node);
@@ -274,7 +274,7 @@ namespace Nokia.TeltaLor.Preferences
                 node.RemoveAll();
 
                 XmlAttribute nameAttribute = xmlDoc.CreateAttribute("Name");
-                nameAttribute.Value = name;
+                nameAttribute.Value = NormalizeSpace(name);
                 node.Attributes.Append(nameAttribute);
             }
 
@@ -297,7 +297,7 @@ namespace Nokia.TeltaLor.Preferences
         {
             TypeConverter typeConverter = TypeDescriptor.GetConverter(typeof(T));
 
-            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space('{0}')]", name);
+            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space({0})]", ToXPathLiteral(name));
             XmlNode node = preferences.SelectSingleNode(xpath);
 
             if (node != null)
@@ -329,7 +329,7 @@ namespace Nokia.TeltaLor.Preferences
         {
             TypeConverter typeConverter = TypeDescriptor.GetConverter(typeof(T));
 
-            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space('{0}')]", name);
+            string xpath = string.Format(@"descendant::Preference[@Name=normalize-space({0})]", ToXPathLiteral(name));
             XmlNode node = preferences.SelectSingleNode(xpath);
 
             var preferencesList = new List<T>();
@@ -367,6 +367,28 @@ namespace Nokia.TeltaLor.Preferences
             }
             
             throw new ArgumentNullException("name", "Preference value not found.");
+        }
+
+        private static string ToXPathLiteral(string value)
+        {
+            value = value ?? string.Empty;
+            if (value.IndexOf('\'') < 0)
+            {
+                return "'" + value + "'";
+            }
+
+            if (value.IndexOf('"') < 0)
+            {
+                return "\"" + value + "\"";
+            }
+
+            return "concat('" + value.Replace("'", "', \"'\", '") + "')";
+        }
+
+        private static string NormalizeSpace(string value)
+        {
+            value = value ?? string.Empty;
+            return string.Join(" ", value.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
         }
     }
 }
