@@ -715,7 +715,7 @@ namespace Nokia.Murzim.Ncsd.Nv
             CustomJsonRpcResponse nvResponse = JsonConvert.DeserializeObject<CustomJsonRpcResponse>(convError);
             var readArray = new List<byte>(nvResponse.Result.NVData).ToArray();
 
-            return !nvitemData.Where((t, i) => t != readArray[i]).Any();
+            return readArray.Length >= nvitemData.Length && !nvitemData.Where((t, i) => t != readArray[i]).Any();
         }
 
         /// <summary>
@@ -744,7 +744,7 @@ namespace Nokia.Murzim.Ncsd.Nv
             CustomJsonRpcResponse nvResponse = JsonConvert.DeserializeObject<CustomJsonRpcResponse>(convError);
             var readArray = new List<byte>(nvResponse.Result.NVData).ToArray();
 
-            return !nvitemData.Where((t, i) => t != readArray[i]).Any();
+            return readArray.Length >= nvitemData.Length && !nvitemData.Where((t, i) => t != readArray[i]).Any();
         }
 
         /// <summary>
