@@ -32,7 +32,10 @@ namespace Nokia.Murzim.GenericBaseFeature
         {
             get
             {
-                return GenericSingleton<T>.MurzimFeatureInstanceReferenceCounts.Dictionary.ContainsKey(this.connectionId) && GenericSingleton<T>.MurzimFeatureInstanceReferenceCounts.Dictionary[this.connectionId] == 1;
+                lock (GenericSingleton<T>.MurzimFeatureInstancesFlagLock)
+                {
+                    return GenericSingleton<T>.MurzimFeatureInstanceReferenceCounts.Dictionary.ContainsKey(this.connectionId) && GenericSingleton<T>.MurzimFeatureInstanceReferenceCounts.Dictionary[this.connectionId] == 1;
+                }
             }
         }
 
@@ -45,21 +48,24 @@ namespace Nokia.Murzim.GenericBaseFeature
                 throw new ObjectDisposedException(this.ToString());
             }
 
-            if (this.initialized)
+            lock (this.initializeLock)
             {
-                return;
-            }
+                if (this.initialized)
+                {
+                    return;
+                }
             
-            this.murzimFuseConnection = this.MurzimConnection as IMurzimFuseConnection;
-            if (this.murzimFuseConnection == null)
-            {
-                throw new WrongConnectionTypeException(typeof(IMurzimFuseConnection).ToString());
+                this.murzimFuseConnection = this.MurzimConnection as IMurzimFuseConnection;
+                if (this.murzimFuseConnection == null)
+                {
+                    throw new WrongConnectionTypeException(typeof(IMurzimFuseConnection).ToString());
+                }
+
+                this.murzimMessaging = MurzimMessaging.CreateInstance(this.MurzimConnection);
+                ((IInitializable)this.murzimMessaging).Initialize();
+
+                this.initialized = true;
             }
-
-            this.murzimMessaging = MurzimMessaging.CreateInstance(this.MurzimConnection);
-            ((IInitializable)this.murzimMessaging).Initialize();
-
-            this.initialized = true;
         }
 
         public void Release()
@@ -130,8 +136,14 @@ namespace Nokia.Murzim.GenericBaseFeature
                 return;
             }
 
-            GenericSingleton<T>.ReleaseInstance(this.connectionId);
-            if (GenericSingleton<T>.MurzimFeatureInstanceReferenceCounts.Dictionary[this.connectionId] > 0)
+            int remainingReferences;
+            lock (GenericSingleton<T>.MurzimFeatureInstancesFlagLock)
+            {
+                GenericSingleton<T>.ReleaseInstance(this.connectionId);
+                remainingReferences = GenericSingleton<T>.MurzimFeatureInstanceReferenceCounts.Dictionary[this.connectionId];
+            }
+
+            if (remainingReferences > 0)
             {
                 return;
             }
@@ -174,6 +186,7 @@ namespace Nokia.Murzim.GenericBaseFeature
 
         private IMurzimFuseConnection murzimFuseConnection;
         private IMurzimMessaging murzimMessaging;
+        private readonly object initializeLock = new object();
 
         private bool released;
         private bool initialized;
