@@ -271,8 +271,28 @@ namespace Nokia.ProductApi.CallControl
 		/// </summary>
 		public void Dispose() 
 		{  
-			// This only suppresses finalization. Helpers that are still advised stay registered
-			// until they are removed through the remove_ methods.
+			// Unadvises every helper that is still registered and releases the connection point
+			// before suppressing finalization.
+			Monitor.Enter(this);
+			try 
+			{
+				if (null != m_ConnectionPoint) 
+				{
+					int cpt = m_aEventSinkHelpers.Count;
+					for (int i=0; i<cpt; i++) 
+					{
+						_ICircuitSwitchedDataEvents_SinkHelper tmp = (_ICircuitSwitchedDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			} 
+			finally 
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -648,7 +668,27 @@ namespace Nokia.ProductApi.CallControl
 		/// </summary>
 		public void Dispose() 
 		{  
-			// Suppressing finalization does not unadvise any SMS helper still in the list.
+			// Unadvises every SMS helper still in the list and releases the connection point.
+			Monitor.Enter(this);
+			try 
+			{
+				if (null != m_ConnectionPoint) 
+				{
+					int cpt = m_aEventSinkHelpers.Count;
+					for (int i=0; i<cpt; i++) 
+					{
+						_ISmsEvents_SinkHelper tmp = (_ISmsEvents_SinkHelper) m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			} 
+			finally 
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -829,7 +869,27 @@ namespace Nokia.ProductApi.CallControl
 		/// </summary>
 		public void Dispose() 
 		{  
-			// Only suppresses finalization; registered helpers remain advised.
+			// Unadvises registered helpers and releases the connection point.
+			Monitor.Enter(this);
+			try 
+			{
+				if (null != m_ConnectionPoint) 
+				{
+					int cpt = m_aEventSinkHelpers.Count;
+					for (int i=0; i<cpt; i++) 
+					{
+						_IGpdsDataEvents_SinkHelper tmp = (_IGpdsDataEvents_SinkHelper) m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			} 
+			finally 
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
