@@ -128,7 +128,7 @@ namespace Nokia.TeltaLor.Configuration.ApplicationConfiguration
                     {
                         string packageFullPath = Path.Combine(this.configurationFolder, packageFileName);
                         var newPackage = packageFormatter.LoadPackage(packageFullPath, this.verificationEnabledDelegate);
-                        if (match(newPackage))
+                        if (newPackage != null && match(newPackage))
                         {
                             if (this.configurationProperties.IsSignatureVerificationEnabled)
                             {
@@ -215,10 +215,12 @@ namespace Nokia.TeltaLor.Configuration.ApplicationConfiguration
                 throw new ApplicationConfigurationException(Resources.ApplicationConfigurationException_ErrorMessage_ApplicationConfigurationSignatureMissing, ApplicationConfigurationExceptionReason.SignatureMissing, null);
             }
 
-            AsymmetricAlgorithm key = GetPublicKey();
-            if (!package.Signature.CheckSignature(key))
+            using (AsymmetricAlgorithm key = GetPublicKey())
             {
-                throw new ApplicationConfigurationException(Resources.ApplicationConfigurationException_ErrorMessage_ApplicationConfigurationSignatureInvalid, ApplicationConfigurationExceptionReason.SignatureVerificationFailed, null);
+                if (!package.Signature.CheckSignature(key))
+                {
+                    throw new ApplicationConfigurationException(Resources.ApplicationConfigurationException_ErrorMessage_ApplicationConfigurationSignatureInvalid, ApplicationConfigurationExceptionReason.SignatureVerificationFailed, null);
+                }
             }
         }
 
