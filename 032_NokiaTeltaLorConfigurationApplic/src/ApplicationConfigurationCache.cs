@@ -31,7 +31,10 @@ namespace Nokia.TeltaLor.Configuration.ApplicationConfiguration
         /// <returns>The package if found; otherwise null.</returns>
         public Package Find(Predicate<Package> match)
         {
-            return this.packages.Values.FirstOrDefault(package => match(package));
+            lock (this.syncRoot)
+            {
+                return this.packages.Values.FirstOrDefault(package => match(package));
+            }
         }
 
         /// <summary>
@@ -41,12 +44,15 @@ namespace Nokia.TeltaLor.Configuration.ApplicationConfiguration
         /// <returns>The package if found; otherwise null.</returns>
         public Package Find(string packagePath)
         {
-            if (!this.packages.ContainsKey(packagePath))
+            lock (this.syncRoot)
             {
-                return null;
-            }
+                if (!this.packages.ContainsKey(packagePath))
+                {
+                    return null;
+                }
 
-            return this.packages[packagePath];
+                return this.packages[packagePath];
+            }
         }
 
         /// <summary>
@@ -58,13 +64,13 @@ namespace Nokia.TeltaLor.Configuration.ApplicationConfiguration
         {
             lock (this.syncRoot)
             {                
-                if (this.packages.Count == this.cacheSize - 1)
+                if (this.packages.Count > 0 && this.packages.Count == this.cacheSize)
                 {
                     this.packages.Remove(this.packages.Keys.First());
                 }                
-            }
 
-            this.packages.Add(packagePath, package);
+                this.packages.Add(packagePath, package);
+            }
         }
     }
 }
