@@ -51,7 +51,7 @@ namespace Nokia.TeltaLor.Configuration.ApplicationConfiguration.Packaging
             {
                 DtdProcessing = DtdProcessing.Parse,
                 IgnoreProcessingInstructions = true,
-                IgnoreWhitespace = true,
+                IgnoreWhitespace = false,
                 XmlResolver = null,
                 CloseInput = true,
                 ValidationType = ValidationType.Schema,
