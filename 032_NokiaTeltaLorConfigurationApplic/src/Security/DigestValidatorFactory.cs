@@ -14,6 +14,7 @@ namespace Nokia.TeltaLor.Configuration.ApplicationConfiguration.Security
                 case "CRC32":
                     return new Crc32DigestValidator(digestValue);
                 case "SHA-1":
+                case "SHA1":
                     return new HashDigestValidator(digestValue, new SHA1Managed());
                 case "SHA256":
                     return new HashDigestValidator(digestValue, new SHA256Managed());
