@@ -251,6 +251,28 @@ namespace Nokia.ProductApi.Flash {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         /// <summary>
+        /// Unadvises every remaining sink and releases the connection point.
+        /// </summary>
+        ~_IFlashEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    for (int i = 0; i < m_aEventSinkHelpers.Count; i++) {
+                        _IFlashEvents_SinkHelper sink = (_IFlashEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        /// <summary>
         /// MethodInfo.Invoke on the virtual Object.Finalize dispatches to this instance's most
         /// derived Finalize, so any finalizer declared for this type runs. SuppressFinalize then
         /// stops the garbage collector from running it a second time.
@@ -578,6 +600,28 @@ namespace Nokia.ProductApi.Flash {
         /// </summary>
         public _IAdlFlashEvents_EventProvider(object container) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+        /// <summary>
+        /// Unadvises every remaining sink and releases the connection point.
+        /// </summary>
+        ~_IAdlFlashEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    for (int i = 0; i < m_aEventSinkHelpers.Count; i++) {
+                        _IAdlFlashEvents_SinkHelper sink = (_IAdlFlashEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         /// <summary>
         /// Reflection runs this instance's most derived Finalize, and the following call stops the

@@ -311,8 +311,38 @@ namespace FuseLib {
 		}
 
 		/// <summary>
-		/// Invokes Object.Finalize through reflection on this instance, then stops the GC from
-		/// finalizing it again.
+		/// Unadvises every remaining sink and releases the connection point.
+		/// </summary>
+		~_IConnectionServicesEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if(m_ConnectionPoint != null)
+				{
+					int aCount = m_aEventSinkHelpers.Count;
+					for(int i = 0; i < aCount; i++)
+					{
+						_IConnectionServicesEvents_SinkHelper aSink = (_IConnectionServicesEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch(Exception)
+			{
+			}
+			finally 
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Invokes Finalize through reflection on this instance, which dispatches to the finalizer
+		/// above, then stops the GC from finalizing it again.
 		/// </summary>
 		public void Dispose()
 		{

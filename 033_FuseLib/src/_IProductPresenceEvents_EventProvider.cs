@@ -106,6 +106,40 @@ namespace FuseLib {
 			m_ConnectionPointContainer = (IConnectionPointContainer)aContainer;
 		}
 
+		/// <summary>
+		/// Unadvises every remaining sink and releases the connection point.
+		/// </summary>
+		~_IProductPresenceEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if(m_ConnectionPoint != null)
+				{
+					int aCount = m_aEventSinkHelpers.Count;
+					for(int i = 0; i < aCount; i++)
+					{
+						_IProductPresenceEvents_SinkHelper aSink = (_IProductPresenceEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch(Exception)
+			{
+			}
+			finally 
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Invokes Finalize through reflection on this instance, which dispatches to the finalizer
+		/// above, then stops the GC from finalizing it again.
+		/// </summary>
 		public void Dispose()
 		{
 			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
