@@ -33,7 +33,15 @@ namespace Nokia.Enterprise.Futures
     {
       this.VerifyArguments(this.arguments);
       this.AddAsyncCompletedEventHandler(this.HandleAsyncOperationCompleted);
-      this.RunCore(this.arguments);
+      try
+      {
+        this.RunCore(this.arguments);
+      }
+      catch
+      {
+        this.RemoveAsyncCompletedEventHandler(this.HandleAsyncOperationCompleted);
+        throw;
+      }
     }
 
     protected virtual bool CheckArguments(object[] arguments) { return true; }
