@@ -107,13 +107,22 @@ namespace Nokia.Enterprise.Futures
         {
             this.asyncCompleted = asyncCompletedEventHandler;
             this.Target.DownloadAllTypePackagesCompleted += this.DownloadPackagesCompleted;
-            this.Target.DownloadAllTypePackagesProgressChanged += this.ironProgressChanged;
+            this.Target.DownloadAllTypePackagesProgressChanged += this.OnDownloadAllTypePackagesProgressChanged;
         }
 
         protected override void RemoveAsyncCompletedEventHandler(EventHandler<AsyncCompletedEventArgs<object>> asyncCompletedEventHandler)
         {
             this.Target.DownloadAllTypePackagesCompleted -= this.DownloadPackagesCompleted;
-            this.Target.DownloadAllTypePackagesProgressChanged -= this.ironProgressChanged;
+            this.Target.DownloadAllTypePackagesProgressChanged -= this.OnDownloadAllTypePackagesProgressChanged;
+        }
+
+        private void OnDownloadAllTypePackagesProgressChanged(object sender, DownloadTypePackagesChangedEventArgs e)
+        {
+            var handler = this.ironProgressChanged;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
         }
 
         private void DownloadPackagesCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
