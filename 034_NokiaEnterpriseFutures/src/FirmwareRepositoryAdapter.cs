@@ -730,10 +730,11 @@ namespace Nokia.Enterprise.Futures
                     variantPackage = new VariantPackageDefinition(args.VariantPackage);
                 }
 
-                List<VariantPackageDefinition> packages = new List<VariantPackageDefinition>
-                    {
-                        variantPackage
-                    };
+                List<VariantPackageDefinition> packages = new List<VariantPackageDefinition>();
+                if (variantPackage != null)
+                {
+                    packages.Add(variantPackage);
+                }
 
                 AsyncCompletedEventArgs<ReadOnlyCollection<VariantPackageDefinition>> variantPackageArgs = new AsyncCompletedEventArgs<ReadOnlyCollection<VariantPackageDefinition>>
                     (
@@ -759,6 +760,10 @@ namespace Nokia.Enterprise.Futures
                 return new ResultDetails { FileDownloaded = this.fileDownloadStarted, Result = result };
             };
             downloadVariantPackageAsyncOperationResult = null;
+            FirmwareRepository.DownloadProgress -= new EventHandler<Nokia.Enterprise.Repository.DownloadProgressEventArgs>(OnDownloadProgressChanged);
+            FirmwareRepository.FileDownloadStarted -= new EventHandler<Nokia.Enterprise.Repository.FileDownloadStartedEventArgs>(this.HandleFileDownloadStarted);
+            FirmwareRepository.VariantPackageInformationReceived -= new EventHandler<Nokia.Enterprise.Repository.Firmware.VariantPackageInformationReceivedEventArgs>(
+                this.HandleVariantPackageInformationReceived);
             OnCallback<ResultDetails>(DownloadVariantPackageCompleted, handler, asyncResult);
         }
 
@@ -774,6 +779,8 @@ namespace Nokia.Enterprise.Futures
                 return new ResultDetails { FileDownloaded = this.fileDownloadStarted, Result = result };
             };
             downloadVariantPackageAsyncOperationResult = null;
+            FirmwareRepository.DownloadProgress -= new EventHandler<Nokia.Enterprise.Repository.DownloadProgressEventArgs>(OnDownloadProgressChanged);
+            FirmwareRepository.FileDownloadStarted -= new EventHandler<Nokia.Enterprise.Repository.FileDownloadStartedEventArgs>(this.HandleFileDownloadStarted);
             OnCallback<ResultDetails>(DownloadVariantPackageCompleted, handler, asyncResult);
         }
 
