@@ -114,7 +114,7 @@ namespace Nokia.Enterprise.Futures
 
       private void HandleGetVariantPackagesCompleted(object sender, AsyncCompletedEventArgs<ReadOnlyCollection<VariantPackageDefinition>> args)
       {
-        if (args.UserState == this)
+        if (args.UserState == this && args.Error == null && !args.Cancelled && args.Result != null && args.Result.Count > 0)
         {
           this.OnGetVariantPackagesCompleted(new VariantPackageAcquiredEventArgs(args.Result[0], this.UserState));
         }
