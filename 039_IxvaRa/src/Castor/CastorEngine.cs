@@ -183,7 +183,7 @@ namespace IxvaRa.Castor
         /// </summary>
         private void HandleCurrentDomainAssemblyLoad(object sender, AssemblyLoadEventArgs args)
         {
-            if (string.IsNullOrEmpty(FupVersion) && args.LoadedAssembly.GetName().Name.Contains("FuseULib"))
+            if (string.IsNullOrEmpty(FuseVersion) && args.LoadedAssembly.GetName().Name.Contains("FuseULib"))
             {
                 FuseVersion = args.LoadedAssembly.GetName().Version.ToString();
             }
