@@ -60,7 +60,7 @@ namespace IxvaRa.Castor
                 Tracer<ConnectionSelection>.WriteError("Could not select connection");
                 Tracer<ConnectionSelection>.WriteError(ex);
                 selectedConnection.Connection = null;
-                throw ex;
+                throw;
             }
         }
 
@@ -173,12 +173,9 @@ namespace IxvaRa.Castor
 
             if (suppressingEvents)
             {
-                if (selectedConnection.Connection != null)
+                if (selectedConnection.Connection == null || selectedConnection.Connection.ConnectionId != connection.ConnectionId)
                 {
-                    if (selectedConnection.Connection.ConnectionId != connection.ConnectionId)
-                    {
-                        OnConnectionRemoved(new ConnectionSelectionEventArgs(connection));
-                    }
+                    OnConnectionRemoved(new ConnectionSelectionEventArgs(connection));
                 }
             }
             else
