@@ -7,6 +7,7 @@
  * in place for the next pass.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using Nokia.TeltaLor.Diagnostics;
@@ -23,6 +24,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
         private readonly IOHelper inputOutputHelper;
         private readonly WorkerHelper workerHelper;
+        private readonly HashSet<string> pendingRetries = new HashSet<string>();
 
         public FiReReportSender(IFiReReporting fireReporting)
         {
@@ -91,6 +93,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
         public void Dispose()
         {
+            this.fireReporting.SendCompleted -= FireReportSendCompleted;
             this.workerHelper.Dispose();
         }
 
@@ -105,10 +108,33 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
             foreach (var reportFile in allReports)
             {
-                FiReReport fireReport = this.inputOutputHelper.DeserializeReport(reportFile);
-                // Each retry is queued without waiting; its result arrives through
-                // FireReportSendCompleted.
-                this.fireReporting.SendAsync(fireReport, reportFile); //sendToken is complete path to filename
+                lock (this.pendingRetries)
+                {
+                    if (!this.pendingRetries.Add(reportFile)) continue;
+                }
+                try
+                {
+                    FiReReport fireReport = this.inputOutputHelper.DeserializeReport(reportFile);
+                    // Each retry is queued without waiting; its result arrives through
+                    // FireReportSendCompleted.
+                    this.fireReporting.SendAsync(fireReport, reportFile); //sendToken is complete path to filename
+                }
+                catch (Exception ex)
+                {
+                    lock (this.pendingRetries)
+                    {
+                        this.pendingRetries.Remove(reportFile);
+                    }
+                    Tracer<FiReReportSender>.WriteInformation("Sending old report failed: {0}", ex.Message);
+                }
+            }
+        }
+
+        private void ReleaseRetry(FiReReportSendCompletedEventArgs e)
+        {
+            lock (this.pendingRetries)
+            {
+                this.pendingRetries.Remove(e.UserState.ToString());
             }
         }
 
@@ -142,7 +168,7 @@ namespace IxvaRa.Castor.FiReReport.Sender
             if (e.Error != null)
             {
                 // A failed retry already has its file in Not sent, so nothing is saved again.
-                if (e.UserState != null) return; //Sending old report has failed.
+                if (e.UserState != null) { this.ReleaseRetry(e); return; } //Sending old report has failed.
                 try
                 {
                     this.SaveNotSentReport(e);
@@ -166,6 +192,10 @@ namespace IxvaRa.Castor.FiReReport.Sender
                 catch (Exception ex)
                 {
                     Tracer<FiReReportSender>.WriteInformation("SaveSentReport failed: {0}", ex.Message);
+                }
+                finally
+                {
+                    this.ReleaseRetry(e);
                 }
             }
             else
