@@ -42,12 +42,13 @@ namespace IxvaRa.Tests
             };
             try
             {
-                sender.SendReport(NewReport("111111111111111"));
+                // Its error text holds markup characters, which the Sent copy escapes.
+                sender.SendReport(NewReport("111111111111111", "Timed out <5 s> & stopped"));
                 Assert.True(failed.WaitOne(10000));
                 Assert.Equal(1, Count(Path.Combine(archive, "Not sent")));
 
                 Directory.CreateDirectory(repository);
-                sender.SendReport(NewReport("222222222222222"));
+                sender.SendReport(NewReport("222222222222222", null));
 
                 Assert.True(WaitFor(() => Count(Path.Combine(archive, "Sent")) == 2 && Count(Path.Combine(archive, "Not sent")) == 0));
                 Assert.Equal(2, Count(Path.Combine(repository, "Reports")));
@@ -79,10 +80,10 @@ namespace IxvaRa.Tests
             return condition();
         }
 
-        private static FiReReport NewReport(string imei)
+        private static FiReReport NewReport(string imei, string apiErrorMessage)
         {
             return new FiReReport("RM-1", "059A", "059", "hw", imei, null, "Update", "USB", null, 10, 5, 5, "10.1", "10.2",
-                FirmwareGrading.Upgrade, null, "Normal", "Normal", null, null, 0, null, 0, null, null, null, null, null);
+                FirmwareGrading.Upgrade, null, "Normal", "Normal", null, null, 0, null, 0, apiErrorMessage, null, null, null, null);
         }
     }
 }

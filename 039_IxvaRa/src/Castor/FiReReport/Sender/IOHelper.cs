@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.Serialization;
+using System.Security;
 using System.Xml;
 using System.Text;
 
@@ -24,13 +25,14 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
         public void SerializeReport(string reportPath, FiReReport report)
         {
-            FileStream fs = new FileStream(reportPath, FileMode.Create);
+            using (FileStream fs = new FileStream(reportPath, FileMode.Create))
+            {
+                DataContractSerializer serializer = new DataContractSerializer(typeof(FiReReport));
 
-            DataContractSerializer serializer = new DataContractSerializer(typeof(FiReReport));
+                serializer.WriteObject(fs, report);
 
-            serializer.WriteObject(fs, report);
-
-            fs.Close();
+                fs.Close();
+            }
         }
 
         public void SaveReport(string reportPath, FiReReport report)
@@ -68,8 +70,8 @@ namespace IxvaRa.Castor.FiReReport.Sender
             sb.Append(String.Format("<Uri>{0}</Uri>", report.Uri));
             sb.Append(String.Format("<UriDescription>{0}</UriDescription>", report.UriDescription));
             sb.Append(String.Format("<ApiError>{0}</ApiError>", report.ApiError));
-            sb.Append(String.Format("<ApiErrorText>{0}</ApiErrorText>", report.ApiErrorMessage));
-            sb.Append(String.Format("<DebugField>{0}</DebugField>", report.DebugInformation));
+            sb.Append(String.Format("<ApiErrorText>{0}</ApiErrorText>", SecurityElement.Escape(Convert.ToString(report.ApiErrorMessage))));
+            sb.Append(String.Format("<DebugField>{0}</DebugField>", SecurityElement.Escape(Convert.ToString(report.DebugInformation))));
             sb.Append(String.Format("<EnoSoftwareVersion>{0}</EnoSoftwareVersion>", report.EnoSoftwareVersion));
             sb.Append(String.Format("<UniqueComputerId>{0}</UniqueComputerId>", report.UniqueComputerId));
             sb.Append(String.Format("<ServiceLayerInfo>{0}</ServiceLayerInfo>", report.ServiceLayerInfo) );
@@ -100,11 +102,13 @@ namespace IxvaRa.Castor.FiReReport.Sender
 
         public FiReReport DeserializeReport(string reportPath)
         {
-            FileStream fs = new FileStream(reportPath, FileMode.Open);
-            DataContractSerializer serializer = new DataContractSerializer(typeof(FiReReport));
-            FiReReport report = (FiReReport)serializer.ReadObject(fs);
-            fs.Close();
-            return report;
+            using (FileStream fs = new FileStream(reportPath, FileMode.Open))
+            {
+                DataContractSerializer serializer = new DataContractSerializer(typeof(FiReReport));
+                FiReReport report = (FiReReport)serializer.ReadObject(fs);
+                fs.Close();
+                return report;
+            }
         }
 
         public void DeleteFile(string fileName)
