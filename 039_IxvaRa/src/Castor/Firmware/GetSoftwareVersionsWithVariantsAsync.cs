@@ -111,6 +111,7 @@ namespace IxvaRa.Castor.Firmware
 				this.productType = newProductType;
 				this.manualResetEvent.Reset();
 				this.cancelled = false;
+				this.error = null;
 				this.result = new List<VariantVersionInfo>();
 
 				this.systemHelper.QueueUserWorkItem(this.GetListOfSoftwareVersionsWithVariantsCallback);
