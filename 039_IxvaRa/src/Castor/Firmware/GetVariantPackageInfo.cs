@@ -94,7 +94,15 @@ namespace IxvaRa.Castor.Firmware
         }
         private void GetVariantPackageInfoCallback(Object state)
         {
-            firmwareRepository.BeginGetVariantPackageInfo(productCode, productType, softwareVersion, variantVersion, string.Empty, OnGetVariantPackageInfo, state);            
+            try
+            {
+                firmwareRepository.BeginGetVariantPackageInfo(productCode, productType, softwareVersion, variantVersion, string.Empty, OnGetVariantPackageInfo, state);
+            }
+            catch (Exception exception)
+            {
+                error = exception;
+                manualResetEvent.Set();
+            }
         }
         private void OnGetVariantPackageInfo(IAsyncResult ar)
         {
