@@ -18,14 +18,14 @@ namespace IxvaRa.Castor
         public UriData UriData { get; set; }
 
         public RefurbishCompletedEventArgs(bool success, string errorCode)
-            : base(null, success, null)
+            : base(null, false, null)
         {
             Success = success;
             ErrorCode = errorCode;
         }
 
         public RefurbishCompletedEventArgs(bool success, string errorCode, UriData uriData, Exception exception)
-            : base(null, success, null)
+            : base(null, false, null)
         {
             Success = success;
             ErrorCode = errorCode;
