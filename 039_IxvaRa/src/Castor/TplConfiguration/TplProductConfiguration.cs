@@ -127,7 +127,7 @@ namespace IxvaRa.Castor.TplConfiguration
                             supportedProductList.Add(productSupportInfo);
                         }
                     }
-					catch (TplProductConfigurationException exception)
+					catch (Exception exception)
 					{
 						Tracer<TplProductConfiguration>.WriteError(exception);
 					}
@@ -544,7 +544,11 @@ namespace IxvaRa.Castor.TplConfiguration
                     if (platformList[0].InnerText.Trim() == "6") platform = "Murzim";
                 }
 
-                Image image = new Bitmap(streams[1]);
+                Image image;
+                using (Image source = new Bitmap(streams[1]))
+                {
+                    image = new Bitmap(source);
+                }
 
                 // Close end the streams.
                 foreach (Stream stream in streams)
