@@ -26,6 +26,7 @@ namespace IxvaRa.Murzim
             catch (Exception e)
             {
                 Tracer<MurzimDeviceInfoReader>.WriteError(e);
+                Release();
                 throw;
             }
         }
