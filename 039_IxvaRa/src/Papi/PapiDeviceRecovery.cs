@@ -139,6 +139,14 @@ namespace IxvaRa.Papi
                         detection = false;
                         break;
                     }
+
+                    if (!detection)
+                    {
+                        break;
+                    }
+
+                    ReleaseComObject(dtlConnection);
+                    dtlConnection = null;
                 }
                 catch (Exception exception)
                 {
