@@ -24,6 +24,7 @@ namespace IxvaRa.Wezen
             catch (Exception ex)
             {
                 Tracer<WezenDeviceInfoReader>.WriteError(ex);
+                this.Release();
                 throw;
             }
         }
