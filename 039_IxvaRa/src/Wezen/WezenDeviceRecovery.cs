@@ -179,10 +179,12 @@ namespace IxvaRa.Wezen
                     {
                         wezenFlashComponent.ProgressChanged -= WezenFlashComponentOnProgressChanged;
                         wezenFlashComponent.Release();
+                        wezenFlashComponent = null;
                     }
                     if (vpl != null)
                     {
                         vpl.Release();
+                        vpl = null;
                     }
                
                     if (wezenMode != null)
