@@ -60,7 +60,10 @@ namespace Nokia.TeltaLor.Connectivity
 		/// </returns>
 		public System.Collections.ObjectModel.ReadOnlyCollection<FuseConnectionInternal> GetConnections()
 		{
-			return Array.AsReadOnly(this.internalConnections.ToArray());
+			lock (this.internalConnections)
+			{
+				return Array.AsReadOnly(this.internalConnections.ToArray());
+			}
 		}
 
 		/// <summary>
@@ -113,7 +116,6 @@ namespace Nokia.TeltaLor.Connectivity
 
 			var connectionIdentifiers =
 				from c in this.internalConnections
-				where c.ProductConnected
 				select connectionServices.GetConnectionIdentifier(c.ConnectionId);
 
 			foreach (var connId in connectionIdentifiers)
@@ -309,12 +311,15 @@ namespace Nokia.TeltaLor.Connectivity
 
 		private FuseConnectionInternal RemoveConnection(DtlConnectionIdentifier connectionIdentifier)
 		{
-			FuseConnectionInternal internalConnection = this.internalConnections.FirstOrDefault(c => c.ConnectionId == connectionIdentifier.Guid);
+			lock (this.internalConnections)
+			{
+				FuseConnectionInternal internalConnection = this.internalConnections.FirstOrDefault(c => c.ConnectionId == connectionIdentifier.Guid);
 
-			if (internalConnection != null)
-				this.internalConnections.Remove(internalConnection);
+				if (internalConnection != null)
+					this.internalConnections.Remove(internalConnection);
 
-			return internalConnection;
+				return internalConnection;
+			}
 		}
 
 		private void CreateNewConnection(DtlConnectionIdentifier connectionIdentifier)
@@ -335,14 +340,25 @@ namespace Nokia.TeltaLor.Connectivity
 			                         	PortId = portId,
 			                         	Information =	connectionIdentifier.IpInformation
 			                         };
-			this.internalConnections.Add(internalConnection);
+			lock (this.internalConnections)
+			{
+				this.internalConnections.Add(internalConnection);
+			}
 		}
 
 		private string GetMediaType(FuseLib.DtlConnectionIdentifier connectionIdentifier)
 		{
 			FuseLib.DtlConnection tempConnection = fuseLoader.CreateDtlConnection();
-			tempConnection.Attach(connectionIdentifier);
-			string configString = tempConnection.GetConfiguration();
+			string configString;
+			try
+			{
+				tempConnection.Attach(connectionIdentifier);
+				configString = tempConnection.GetConfiguration();
+			}
+			finally
+			{
+				ReleaseComObject(tempConnection);
+			}
 			string[] parameters = configString.Split(new[] { ' ' });
 			foreach (string property in parameters)
 			{
@@ -359,8 +375,16 @@ namespace Nokia.TeltaLor.Connectivity
 		private string GetPortId(FuseLib.DtlConnectionIdentifier connectionIdentifier)
 		{
 			FuseLib.DtlConnection tempConnection = fuseLoader.CreateDtlConnection();
-			tempConnection.Attach(connectionIdentifier);
-			string configString = tempConnection.GetConfiguration();
+			string configString;
+			try
+			{
+				tempConnection.Attach(connectionIdentifier);
+				configString = tempConnection.GetConfiguration();
+			}
+			finally
+			{
+				ReleaseComObject(tempConnection);
+			}
 			string[] parameters = configString.Split(new[] { ' ' });
 			foreach (string property in parameters)
 			{
@@ -376,7 +400,10 @@ namespace Nokia.TeltaLor.Connectivity
 
 		private FuseConnectionInternal GetInternalConnection(string id)
 		{
-			return this.internalConnections.FirstOrDefault(fuseConnectionInternal => id == fuseConnectionInternal.ConnectionId);
+			lock (this.internalConnections)
+			{
+				return this.internalConnections.FirstOrDefault(fuseConnectionInternal => id == fuseConnectionInternal.ConnectionId);
+			}
 		}
 
 		private void UpdateConnectionsAndEvents()
