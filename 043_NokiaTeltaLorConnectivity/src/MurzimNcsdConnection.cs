@@ -277,7 +277,7 @@ namespace Nokia.TeltaLor.Connectivity
                 if (!string.IsNullOrEmpty(ConnectionId))
                 {
                     var internalconn = (Wp8ConnectionInternal)connection;
-                    epCountNotChanged = EndpointCountChanged(internalconn.FuseConnectionInternalList.Count);
+                    epCountNotChanged = !EndpointCountChanged(internalconn.FuseConnectionInternalList.Count);
 
                     foreach (var fuseConnection in internalconn.FuseConnectionInternalList)
                     {
