@@ -234,7 +234,7 @@ namespace Nokia.TeltaLor.Reporting.FiReReporting
       string capiVersion,
       string fuseVersion)
     {
-      string result = String.Format(CultureInfo.CurrentCulture, "NAS: {0} | PAPI: {1} | CAPI: {2} | FUSE: {3} | TEST", nasVersion, papiVersion, capiVersion, fuseVersion);
+      string result = String.Format(CultureInfo.CurrentCulture, "NAS: {0} | PAPI: {1} | CAPI: {2} | FUSE: {3}", nasVersion, papiVersion, capiVersion, fuseVersion);
       return result;
     }
 
