@@ -23,6 +23,7 @@ namespace Nokia.Murzim.EmergencyDownloader.Version1
     private EmergencyProgrammerVersion1Adaptation programmerAdaptation;
     private bool released;
     private bool initialized;
+    private readonly object syncLock = new object();
 
     #endregion
 
@@ -109,20 +110,23 @@ namespace Nokia.Murzim.EmergencyDownloader.Version1
     /// </exception>
     public void Initialize()
     {
-      if (this.released)
+      lock (this.syncLock)
       {
-        throw new ObjectDisposedException(this.ToString());
-      }
-      else if (this.initialized)
-      {
-        return;
-      }
+        if (this.released)
+        {
+          throw new ObjectDisposedException(this.ToString());
+        }
+        else if (this.initialized)
+        {
+          return;
+        }
 
-      this.programmerAdaptation.Initialize();
-      this.programmerAdaptation.StartThreads();
-      this.programmerAdaptation.AddEventHandlers();
+        this.programmerAdaptation.Initialize();
+        this.programmerAdaptation.StartThreads();
+        this.programmerAdaptation.AddEventHandlers();
 
-      this.initialized = true;
+        this.initialized = true;
+      }
     }
 
     /// <summary>
@@ -136,26 +140,29 @@ namespace Nokia.Murzim.EmergencyDownloader.Version1
     /// </exception>
     public void Release()
     {
-      if (this.released)
+      lock (this.syncLock)
       {
-        return;
-      }
+        if (this.released)
+        {
+          return;
+        }
 
-      MurzimEmergencyDownloaderVersion1.ReleaseInstance(this.connectionId);
-      if (this.ReferenceCount > 0)
-      {
-        return;
-      }
+        MurzimEmergencyDownloaderVersion1.ReleaseInstance(this.connectionId);
+        if (this.ReferenceCount > 0)
+        {
+          return;
+        }
 
-      if (this.programmerAdaptation != null)
-      {
-        this.programmerAdaptation.RemoveEventHandlers();
-        this.programmerAdaptation.StopThreads();
-        this.programmerAdaptation.Release();
-        this.programmerAdaptation = null;
-      }
+        if (this.programmerAdaptation != null)
+        {
+          this.programmerAdaptation.RemoveEventHandlers();
+          this.programmerAdaptation.StopThreads();
+          this.programmerAdaptation.Release();
+          this.programmerAdaptation = null;
+        }
 
-      this.released = true;
+        this.released = true;
+      }
     }
 
     /// <summary>
