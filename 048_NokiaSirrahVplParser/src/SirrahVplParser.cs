@@ -88,7 +88,7 @@ namespace Nokia.Sirrah.VplParser
 
         public Dictionary<string, File> FindFiles(List<string> fileSubTypes)
         {
-            return Files.Where(f => fileSubTypes == null || fileSubTypes.Contains(f.FileSubType, StringComparer.OrdinalIgnoreCase)).ToDictionary(f => f.FileSubType, f => f, StringComparer.OrdinalIgnoreCase);
+            return Files.Where(f => f.FileSubType != null && (fileSubTypes == null || fileSubTypes.Contains(f.FileSubType, StringComparer.OrdinalIgnoreCase))).GroupBy(f => f.FileSubType, StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase);
         }
 
             public ProductConfiguration ParseProductConfigurationFile(string fileName)
