@@ -111,7 +111,11 @@ namespace IxvaRa.Info
                 {
                     result = "Windows 8";
                 }
-                else
+                else if (operatingSystem.Version.Minor == 3)
+                {
+                    result = "Windows 8.1";
+                }
+                else if (operatingSystem.Version.Minor == 0)
                 {
                     result = "Windows Vista";
                 }
