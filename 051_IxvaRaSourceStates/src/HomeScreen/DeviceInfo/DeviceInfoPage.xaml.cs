@@ -36,6 +36,7 @@ namespace IxvaRa.Source.States.HomeScreen.DeviceInfo
             Storyboard storyboard = (Storyboard)FindResource("HideWarrantyCheckButton");
             // Visibility changes to Hidden only when the fade-out finishes, so the link stays
             // Visible, and clickable, for the whole animation.
+            storyboard.Completed -= HideWarrantyCheckAnimationOnCompleted;
             storyboard.Completed += HideWarrantyCheckAnimationOnCompleted;
             storyboard.Begin();
         }
