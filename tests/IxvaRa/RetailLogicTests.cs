@@ -216,6 +216,9 @@ namespace IxvaRa.Tests
             this.SetDetails(Wp7Port, "059K111", "351234056789012", "1.2.3.12120");
             DeviceSupportedPrecondition precondition = new WezenDeviceNotSupported(this.deviceLogic);
             Assert.Throws<DeviceNotSupportedException>(() => precondition.Check());
+            // A shorter build number is a lower one.
+            this.SetDetails(Wp7Port, "059K111", "351234056789012", "1.2.3.9999");
+            Assert.Throws<DeviceNotSupportedException>(() => precondition.Check());
 
             this.SetDetails(Wp7Port, "059K111", "351234056789012", "1.2.3.12121");
             this.AddPackage("RM-835", "059K111", "1.2.3.13000", "a.bin");

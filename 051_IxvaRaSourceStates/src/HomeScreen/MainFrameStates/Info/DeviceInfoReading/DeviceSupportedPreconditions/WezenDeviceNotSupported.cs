@@ -29,15 +29,26 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Info.DeviceInfoReading
 
             string[] swVersionParts = deviceLogic.SelectedDevice.Info.SwVersion.Split('.');
             // Worked example: an RM-835 (threshold "12121") with SwVersion "1.2.3.12120" gives
-            // "12120" < "12121", so the device is rejected. The comparison is ordinal text, not
-            // numeric. Versions without exactly four dot-separated parts skip this test and fall
-            // to the file check.
-            if (swVersionParts.Length == 4 && String.Compare(swVersionParts[3], supportedEscoSoftwareVersion, StringComparison.OrdinalIgnoreCase) < 0)
+            // "12120" < "12121", so the device is rejected. The comparison is by number value, so
+            // a shorter build number ranks lower. Versions without exactly four dot-separated parts
+            // skip this test and fall to the file check.
+            if (swVersionParts.Length == 4 && CompareBuildNumbers(swVersionParts[3], supportedEscoSoftwareVersion) < 0)
             {
                 return true;
             }
 
             return VplContainsFfu();
+        }
+
+        private static int CompareBuildNumbers(string first, string second)
+        {
+            first = first.TrimStart('0');
+            second = second.TrimStart('0');
+            if (first.Length != second.Length)
+            {
+                return first.Length.CompareTo(second.Length);
+            }
+            return String.Compare(first, second, StringComparison.OrdinalIgnoreCase);
         }
 
         private string GetSupportedEscoSoftwareVersion(string typeDesignator)
