@@ -173,8 +173,9 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Refurbish
             flashPreconditionsCheck.DefaultErrorTransition = new ErrorTransition((internalErrorState));
 
             // Both downloadState and flashPreconditionsCheck route low battery here, and
-            // dismissing this screen leads to flashState in either case.
-            lowDeviceBatteryLevelErrorState.DefaultTransition = new DefaultTransition(flashState);
+            // dismissing this screen checks the preconditions again in either case, so the phone
+            // is flashed only once its battery is charged.
+            lowDeviceBatteryLevelErrorState.DefaultTransition = new DefaultTransition(flashPreconditionsCheck);
             lowDeviceBatteryLevelErrorState.AddConditionalTransition(new StateStatusTransition(endState, "Cancelled"));
 
             flashState.DefaultTransition = new DefaultTransition(rebootState);
