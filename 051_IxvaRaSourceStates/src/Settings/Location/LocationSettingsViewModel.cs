@@ -40,10 +40,11 @@ namespace IxvaRa.Source.States.Settings.Location
         private ICollectionView sites;
         
         /// <summary>
-        /// Holds a bare ID at construction, which SetupCombosValues compares with item IDs; once
-        /// UpdateId runs it holds display text such as "Id of site: ..." instead.
+        /// Empty at construction, so the constructor does not call SetupCombosValues, which
+        /// compares a bare ID with item IDs; once UpdateId runs it holds display text such as
+        /// "Id of site: ..." instead.
         /// </summary>
-        private string idInfo = "3";
+        private string idInfo = string.Empty;
 	
         /// <summary>
         /// Overwritten by PopulateDictionaries when loading fails or a duplicate is found; nothing
@@ -77,8 +78,8 @@ namespace IxvaRa.Source.States.Settings.Location
         private readonly Dictionary<string, List<string>> citiesInCountry;
 
         /// <summary>
-        /// Keyed by city name alone, so two countries that share a city name also share one site
-        /// list.
+        /// Keyed by country and city name together, so two countries that share a city name keep
+        /// separate site lists.
         /// </summary>
         private readonly Dictionary<string, List<string>> sitesInCity;
 
@@ -134,9 +135,10 @@ namespace IxvaRa.Source.States.Settings.Location
                     }
 
                     // Sites get the same de-duplication under each city name.
-                    if (this.sitesInCity.ContainsKey(l.City))
+                    var cityKey = SiteKey(l.Country, l.City);
+                    if (this.sitesInCity.ContainsKey(cityKey))
                     {
-                        var lst = this.sitesInCity[l.City];
+                        var lst = this.sitesInCity[cityKey];
                         if (!lst.Contains(l.Site))
                         {
                             lst.Add(l.Site);
@@ -145,7 +147,7 @@ namespace IxvaRa.Source.States.Settings.Location
                     else
                     {
                         var lst = new List<string> { l.Site };
-                        this.sitesInCity.Add(l.City, lst);
+                        this.sitesInCity.Add(cityKey, lst);
                     }
 
                     // Every site name in sitesInCity has an ID here: a name reaches sitesInCity
@@ -191,6 +193,11 @@ namespace IxvaRa.Source.States.Settings.Location
             }
         }
 
+        private static string SiteKey(string country, string city)
+        {
+            return country + "\n" + city;
+        }
+
         /// <summary>
         /// Default constructor
         /// </summary>
@@ -224,20 +231,19 @@ namespace IxvaRa.Source.States.Settings.Location
             // off; the countries flag is on because that list holds at least "Undefined".
             this.Sites = CollectionViewSource.GetDefaultView(this.currentSites);
 
+            // setup listeners
+            this.Countries.CurrentChanged += this.OnCountryChanged;
+            // Handlers are attached before SetupCombosValues, so its country move rebuilds the
+            // cities, sites and ID.
+            this.Cities.CurrentChanged += this.OnCityChanged;
+            this.Sites.CurrentChanged += this.OnSitesChanged;
+
             // setup combos' values in case of edit existing location
             if (this.idInfo != string.Empty)
             {
-                // With idInfo's initial value this always runs; it is skipped only when the field
-                // is empty.
+                // Runs only when idInfo holds an ID; it is skipped when the field is empty.
                 this.SetupCombosValues();
             }
-
-            // setup listeners
-            this.Countries.CurrentChanged += this.OnCountryChanged;
-            // Handlers are attached last, so moves of the current item made during construction,
-            // including the one in SetupCombosValues, raise none of them.
-            this.Cities.CurrentChanged += this.OnCityChanged;
-            this.Sites.CurrentChanged += this.OnSitesChanged;
         }
 
         /// <summary>
@@ -551,7 +557,7 @@ namespace IxvaRa.Source.States.Settings.Location
             {
                 var city = this.Cities.CurrentItem.ToString();
                 // Every city shown came from a loaded item, so this key exists in sitesInCity.
-                this.currentSites.AddRange(this.sitesInCity[city]);
+                this.currentSites.AddRange(this.sitesInCity[SiteKey(this.Countries.CurrentItem.ToString(), city)]);
                 this.currentSites.Sort();
                 // e.g. sites [s2, s1] become ["Undefined", "s1", "s2"].
                 this.currentSites.Insert(0, "Undefined");
