@@ -12,7 +12,7 @@ namespace Nokia.Enterprise.Futures
     {
         private EventHandler<AsyncCompletedEventArgs<object>> asyncCompleted;
 
-        private EventHandler<DownloadTypePackagesChangedEventArgs> ironProgressChanged =
+        private EventHandler<DownloadTypePackagesChangedEventArgs> progressChanged =
             (s, ar) => { };
 
         public DownloadAllTypePackagesAsyncOperation(object owner, IFirmwareRepository repository, object userState, int moduleId, string directory)
@@ -25,7 +25,7 @@ namespace Nokia.Enterprise.Futures
             add
             {
                 EventHandler<DownloadTypePackagesChangedEventArgs> handler =
-                    this.ironProgressChanged;
+                    this.progressChanged;
                 EventHandler<DownloadTypePackagesChangedEventArgs> target;
                 do
                 {
@@ -35,7 +35,7 @@ namespace Nokia.Enterprise.Futures
                             target, value);
                     handler =
                         System.Threading.Interlocked.CompareExchange(
-                            ref this.ironProgressChanged, newValue, target);
+                            ref this.progressChanged, newValue, target);
                 }
                 while (handler != target);
             }
@@ -43,7 +43,7 @@ namespace Nokia.Enterprise.Futures
             remove
             {
                 EventHandler<DownloadTypePackagesChangedEventArgs> handler =
-                    this.ironProgressChanged;
+                    this.progressChanged;
                 EventHandler<DownloadTypePackagesChangedEventArgs> target;
                 do
                 {
@@ -53,7 +53,7 @@ namespace Nokia.Enterprise.Futures
                             target, value);
                     handler =
                         System.Threading.Interlocked.CompareExchange(
-                            ref this.ironProgressChanged, newValue, target);
+                            ref this.progressChanged, newValue, target);
                 }
                 while (handler != target);
             }
@@ -118,7 +118,7 @@ namespace Nokia.Enterprise.Futures
 
         private void OnDownloadAllTypePackagesProgressChanged(object sender, DownloadTypePackagesChangedEventArgs e)
         {
-            var handler = this.ironProgressChanged;
+            var handler = this.progressChanged;
             if (handler != null)
             {
                 handler(sender, e);
