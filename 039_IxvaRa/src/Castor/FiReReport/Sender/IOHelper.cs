@@ -70,8 +70,8 @@ namespace IxvaRa.Castor.FiReReport.Sender
             sb.Append(String.Format("<Uri>{0}</Uri>", report.Uri));
             sb.Append(String.Format("<UriDescription>{0}</UriDescription>", report.UriDescription));
             sb.Append(String.Format("<ApiError>{0}</ApiError>", report.ApiError));
-            sb.Append(String.Format("<ApiErrorText>{0}</ApiErrorText>", SecurityElement.Escape(Convert.ToString(report.ApiErrorMessage))));
-            sb.Append(String.Format("<DebugField>{0}</DebugField>", SecurityElement.Escape(Convert.ToString(report.DebugInformation))));
+            sb.Append(String.Format("<ApiErrorText>{0}</ApiErrorText>", SecurityElement.Escape(report.ApiErrorMessage)));
+            sb.Append(String.Format("<DebugField>{0}</DebugField>", SecurityElement.Escape(report.DebugInformation)));
             sb.Append(String.Format("<EnoSoftwareVersion>{0}</EnoSoftwareVersion>", report.EnoSoftwareVersion));
             sb.Append(String.Format("<UniqueComputerId>{0}</UniqueComputerId>", report.UniqueComputerId));
             sb.Append(String.Format("<ServiceLayerInfo>{0}</ServiceLayerInfo>", report.ServiceLayerInfo) );
