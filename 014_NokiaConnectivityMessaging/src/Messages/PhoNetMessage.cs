@@ -29,7 +29,7 @@ namespace Nokia.Connectivity.Messaging.Messages
         /// actual buffer.</param>
         /// <param name="timestampEnabled">Should <code>msg</code> contain a timestamp.</param>
         public PhoNetMessage(byte[] msg, bool calculatePhonetLength, bool timestampEnabled)
-            : base(msg, 8, 65533, timestampEnabled)
+            : base(msg, FirstDataByteIndex, 65533, timestampEnabled)
         {
             if (calculatePhonetLength)
             {
