@@ -13,10 +13,10 @@ namespace Nokia.Connectivity.Messaging
     [CLSCompliant(true)]
     public enum TCSRetVal : long
     {
-        CommunicationFeature = unchecked((long)0x84000000),
+        CommunicationFeature = 0x84000000,
         Undefined = 0x00000000,
         Ok = 0x04000000,
-        First = unchecked((long)0x84009000),
+        First = 0x84009000,
         NotRegistered = First + 0x00000001,
         Pointer = First + 0x00000002,
         NoData = First + 0x00000003,

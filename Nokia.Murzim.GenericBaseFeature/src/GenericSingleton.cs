@@ -150,7 +150,7 @@ namespace Nokia.Murzim.GenericBaseFeature
 
             if (releasing && this.murzimMessaging != null)
             {
-                ((IReleasable)this.murzimMessaging).Release();
+                this.murzimMessaging.Release();
                 this.murzimMessaging = null;
             }
 

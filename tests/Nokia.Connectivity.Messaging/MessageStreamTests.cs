@@ -20,7 +20,7 @@ namespace IxvaRa.Tests
         {
             var link = new PhoneLink();
             var reply = new PhoNetMessage { Receiver = 0x10, Sender = 0x00, Function = 0x1B };
-            reply.Add((ICollection<byte>)new List<byte> { 0x01, 0x00, 0x55 });
+            reply.Add(new List<byte> { 0x01, 0x00, 0x55 });
             link.QueueReply(reply.Contents, PhoNet);
             var request = new PhoNetMessage { Receiver = 0x00, Function = 0x1B };
             request.Add(0x01, 0x02);

@@ -37,12 +37,12 @@ namespace IxvaRa.Castor
 
 			try
 			{
-				IEnergyManagementCharging5 chargingManager = (IEnergyManagementCharging5)papi.GetProduct().EnergyManagement.EnergyManagementCharging;
+				IEnergyManagementCharging5 chargingManager = papi.GetProduct().EnergyManagement.EnergyManagementCharging;
 				var chargerConnected = chargingManager.GetChargerStatus() == EnumEnergyManagementChargerStatus.eEnergyManagementChargerConnected;
 				var bar = chargingManager.GetBatteryBar();
 				int max = bar.Maximum;
 				int remaining = bar.Remaining;
-				return new ProductBatteryInfo(chargerConnected, (float)remaining / (float)max);
+				return new ProductBatteryInfo(chargerConnected, (float)remaining / max);
             }
 			catch (Exception exception)
 			{

@@ -113,7 +113,7 @@ namespace IxvaRa.Papi
         {
             try
             {
-                IProductDetectionInformation3 productDetectionInformation3Interface = (IProductDetectionInformation3)productInformation.ProductDetection.ProductDetectionInformation;
+                IProductDetectionInformation3 productDetectionInformation3Interface = productInformation.ProductDetection.ProductDetectionInformation;
                 return productDetectionInformation3Interface.HwId;
             }
             catch (COMException exception)

@@ -86,7 +86,7 @@ namespace IxvaRa.Wezen
                 fuseConnection.SetFuseLoader(fuseLoader);
                 fuseConnection.Initialize();
 
-                wezenConnection = fuseConnection as IWezenConnection;
+                wezenConnection = fuseConnection;
 
                 wezenMode = WezenMode.CreateInstance(wezenConnection);
                 wezenMode.Initialize();

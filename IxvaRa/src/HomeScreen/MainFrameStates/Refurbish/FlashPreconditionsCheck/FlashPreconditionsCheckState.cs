@@ -78,7 +78,7 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Refurbish.FlashPrecond
 
             try
             {
-                return deviceLogic.GetBattery().Level < MinimumBatteryLevel ? Error.Codes.LowBattery : (Error.Codes?)null;
+                return deviceLogic.GetBattery().Level < MinimumBatteryLevel ? Error.Codes.LowBattery : null;
             }
             catch (Exception e) when (e is DeviceNotSelectedException || e is ReadingBatteryInfoException)
             {
