@@ -538,7 +538,7 @@ namespace Nokia.Murzim.Ncsd.Nv
                           {
                               Parameters = new NvItemWrite(itemId, new List<byte>(nvitemData))
                           };
-            var response = this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
+            this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
         }
 
         /// <summary>
@@ -555,7 +555,7 @@ namespace Nokia.Murzim.Ncsd.Nv
                 {
                     Parameters = new NvItemWriteSubscriptionId(itemId, new List<byte>(nvitemData), subsciptionId)
                 };
-            var response = this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
+            this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
         }
 
         /// <summary>
@@ -572,7 +572,7 @@ namespace Nokia.Murzim.Ncsd.Nv
             {
                 Parameters = new NvEfsItem(filePath, new List<byte>(efsData), itemType)
             };
-            var response = this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
+            this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
         }
 
         /// <summary>
@@ -598,7 +598,7 @@ namespace Nokia.Murzim.Ncsd.Nv
             {
                 Parameters = new NvEfsItem(filePath, new List<byte>(efsData), itemType)
             };
-            var response = this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
+            this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
         }
 
         /// <summary>
@@ -780,7 +780,7 @@ namespace Nokia.Murzim.Ncsd.Nv
             {
                 Parameters = new EfsDataDelete(filePath)
             };
-            var response = this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
+            this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
         }
 
         /// <summary>
@@ -794,7 +794,7 @@ namespace Nokia.Murzim.Ncsd.Nv
             {
                 Parameters = null
             };
-            var response = this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
+            this.murzimJsonMessaging.SendAndReceive(request, new TimeSpan(0, 0, 0, 5));
         }
 
         /// <summary>

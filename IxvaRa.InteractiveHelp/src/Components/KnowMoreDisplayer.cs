@@ -93,7 +93,7 @@ namespace IxvaRa.InteractiveHelp.Components
 			catch (InvalidOperationException ex)
 			{
 			}
-			catch (ArgumentException exe){}
+			catch (ArgumentException){}
 		}
 
 		private void RemoveChildFromDisplayPanel(UIElement child)
@@ -105,7 +105,7 @@ namespace IxvaRa.InteractiveHelp.Components
 			catch (InvalidOperationException ex)
 			{
 			}
-			catch (ArgumentException exe){}
+			catch (ArgumentException){}
 		}
 	}
 }

@@ -106,7 +106,7 @@ namespace IxvaRa.InteractiveHelp.Components
 			catch (InvalidOperationException ex)
 			{
 			}
-			catch (ArgumentException exe){}
+			catch (ArgumentException){}
 		}
 
 		private void RemoveChildFromDisplayPanel(UIElement child)
@@ -118,7 +118,7 @@ namespace IxvaRa.InteractiveHelp.Components
 			catch (InvalidOperationException ex)
 			{
 			}
-			catch (ArgumentException exe){}
+			catch (ArgumentException){}
 		}
 
         private void RaiseMouseClicked()

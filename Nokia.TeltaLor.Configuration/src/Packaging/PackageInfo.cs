@@ -66,7 +66,6 @@ namespace Nokia.TeltaLor.Configuration.Packaging
         {
             var document = ReadDocument(indexFileStream);
 
-            var nameTable = document.NameTable;
             var packageNode = document["Package", "urn:deliverypackagemarkuplanguage:generic:1"];
             // A document whose root is not Package in the generic:1 namespace gives null instead
             // of an exception.
