@@ -19,7 +19,7 @@ namespace Nokia.Murzim.Connectivity.FuseManaged
 
         private bool resourcesReleased;
 
-        private FuseService myFuseService;
+        private FuseService fuseService;
 
         private ConnectionManagement connectionManagement;
 
@@ -45,7 +45,7 @@ namespace Nokia.Murzim.Connectivity.FuseManaged
 
         public void SetFuseService(FuseService fuseService)
         {
-            this.myFuseService = fuseService;
+            this.fuseService = fuseService;
         }
 
         public void Initialize()
@@ -67,14 +67,14 @@ namespace Nokia.Murzim.Connectivity.FuseManaged
             }
 
             this.resourcesReleased = false;
-            if (this.myFuseService == null)
+            if (this.fuseService == null)
             {
-                this.myFuseService = CreateFuseService();
+                this.fuseService = CreateFuseService();
             }
 
-            this.connectionManagement = new ConnectionManagement(this.myFuseService);
-            this.productServices = new ProductServices(this.myFuseService);
-            this.messaging = new Messaging(this.myFuseService);
+            this.connectionManagement = new ConnectionManagement(this.fuseService);
+            this.productServices = new ProductServices(this.fuseService);
+            this.messaging = new Messaging(this.fuseService);
             this.messaging.SetConnection(this.connection);
         }
 

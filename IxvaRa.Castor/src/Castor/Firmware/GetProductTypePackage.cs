@@ -17,7 +17,7 @@ namespace IxvaRa.Castor.Firmware
         private string downloadDirectory;
         private string productType;
         private readonly ManualResetEvent manualResetEvent;
-        private readonly object syncObj2 = new object();
+        private readonly object cancelSyncObj = new object();
         private string result;
         private bool cancelled;
         private readonly object syncObj = new object();
@@ -56,7 +56,7 @@ namespace IxvaRa.Castor.Firmware
         /// </summary>
         public void CancelAsync()
         {
-            lock (syncObj2)
+            lock (cancelSyncObj)
             {
                 cancelled = true;
                 manualResetEvent.Set();

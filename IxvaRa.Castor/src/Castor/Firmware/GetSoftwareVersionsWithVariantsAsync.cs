@@ -27,7 +27,7 @@ namespace IxvaRa.Castor.Firmware
 	/// </remarks>
     public class GetListOfSoftwareVersionsWithVariants : IDisposable
 	{
-		private readonly object syncObj2 = new object();
+		private readonly object cancelSyncObj = new object();
 		private readonly object syncObj = new object();
 		private readonly SystemHelper systemHelper;
 
@@ -89,7 +89,7 @@ namespace IxvaRa.Castor.Firmware
 		/// </summary>
 		public void CancelAsync()
 		{
-			lock (this.syncObj2)
+			lock (this.cancelSyncObj)
 			{
 				this.cancelled = true;
 				this.manualResetEvent.Set();
