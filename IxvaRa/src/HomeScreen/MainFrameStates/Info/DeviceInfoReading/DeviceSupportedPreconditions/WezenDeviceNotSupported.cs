@@ -7,6 +7,7 @@ using System;
 using IxvaRa.ErrorHandling.Exceptions;
 using IxvaRa.Logics.DeviceConnection;
 using IxvaRa.Logics.DeviceConnection.DeviceInformation.DeviceVplInfo;
+using Nokia.Enterprise;
 
 namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Info.DeviceInfoReading.DeviceSupportedPreconditions
 {
@@ -32,23 +33,12 @@ namespace IxvaRa.Source.States.HomeScreen.MainFrameStates.Info.DeviceInfoReading
             // "12120" < "12121", so the device is rejected. The comparison is by number value, so
             // a shorter build number ranks lower. Versions without exactly four dot-separated parts
             // skip this test and fall to the file check.
-            if (swVersionParts.Length == 4 && CompareBuildNumbers(swVersionParts[3], supportedEscoSoftwareVersion) < 0)
+            if (swVersionParts.Length == 4 && VersionComparator.Compare(swVersionParts[3], supportedEscoSoftwareVersion) == VersionComparisonResult.P1IsLower)
             {
                 return true;
             }
 
             return VplContainsFfu();
-        }
-
-        private static int CompareBuildNumbers(string first, string second)
-        {
-            first = first.TrimStart('0');
-            second = second.TrimStart('0');
-            if (first.Length != second.Length)
-            {
-                return first.Length.CompareTo(second.Length);
-            }
-            return String.Compare(first, second, StringComparison.OrdinalIgnoreCase);
         }
 
         private string GetSupportedEscoSoftwareVersion(string typeDesignator)
