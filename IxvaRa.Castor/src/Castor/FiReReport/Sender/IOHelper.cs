@@ -30,8 +30,6 @@ namespace IxvaRa.Castor.FiReReport.Sender
                 DataContractSerializer serializer = new DataContractSerializer(typeof(FiReReport));
 
                 serializer.WriteObject(fs, report);
-
-                fs.Close();
             }
         }
 
@@ -106,7 +104,6 @@ namespace IxvaRa.Castor.FiReReport.Sender
             {
                 DataContractSerializer serializer = new DataContractSerializer(typeof(FiReReport));
                 FiReReport report = (FiReReport)serializer.ReadObject(fs);
-                fs.Close();
                 return report;
             }
         }
