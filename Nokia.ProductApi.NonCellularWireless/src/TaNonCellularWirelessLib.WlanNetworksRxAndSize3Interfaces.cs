@@ -9,6 +9,10 @@ namespace Nokia.ProductApi.NonCellularWireless
     [ComImport, Guid("AE8E9BA2-E9D4-4C7C-89D0-B4D81022F758"), TypeLibType((short) (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))]
     public interface IWlanNetworks : IEnumerable
     {
+        #region Properties
+        [DispId(0x60020000)]
+int Count { [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        #endregion
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -18,11 +22,6 @@ namespace Nokia.ProductApi.NonCellularWireless
 void AddNetwork();
         [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)]
 void Clear();
-
-        #region Properties
-        [DispId(0x60020000)]
-int Count { [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] get; }
-        #endregion
     }
 
     [ComImport, Guid("6734B19B-B4B7-4823-8560-59269273EFD6"), TypeLibType((short) (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))]
@@ -164,6 +163,10 @@ int TxLowPowerDetectorOffset { [DispId(5), MethodImpl(MethodImplOptions.Internal
     [ComImport, Guid("F3E574FF-D0A7-44E5-8BC8-1E67CF97B2F9"), TypeLibType((short) (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))]
     public interface IWlanSize3PaCalibrationResults : IEnumerable
     {
+        #region Properties
+        [DispId(1)]
+int Count { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        #endregion
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -173,11 +176,6 @@ int TxLowPowerDetectorOffset { [DispId(5), MethodImpl(MethodImplOptions.Internal
 void Add(int lChannel, int lTxDac11b, int lTxDac11g, int lTxHighPowerDetectorOffset, int lTxLowPowerDetectorOffset);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
 void Clear();
-
-        #region Properties
-        [DispId(1)]
-int Count { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
-        #endregion
     }
 
     [ComImport, Guid("D59FA960-9710-4093-BEFE-5334A7015003"), TypeLibType((short) (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))]
