@@ -163,7 +163,6 @@ namespace Nokia.Enterprise.Futures
             }
 
             FirmwareRepository.TypePackagesDownloadProgress += new EventHandler<TypePackagesDownloadProgressEventArgs>(DownloadAllTypePackagesDownloadProgress);
-            FirmwareRepository.TypePackagesDownloadCompleted += new EventHandler<TypePackagesDownloadCompletedEventArgs>(DownloadAllTypePackagesEventCompleted);
 
             // Start asynchronous download
             downloadAllTypePackagesAsyncOperationResult = FirmwareRepository.BeginDownloadAllTypeSpecificPackages(

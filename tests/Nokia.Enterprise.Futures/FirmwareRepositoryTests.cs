@@ -73,6 +73,13 @@ namespace IxvaRa.Tests
             Assert.Equal(AsyncOperationStatus.Completed, operation.Status);
             Assert.True(File.Exists(Path.Combine(target, "RM-1", "RM-1.xml")));
             Assert.True(File.Exists(Path.Combine(target, "RM-2", "RM-2.xml")));
+
+            IFirmwareRepository repository = FirmwareRepositoryFactory.Default.CreateFirmwareRepository(this.configuration);
+            int completions = 0;
+            repository.DownloadAllTypePackagesCompleted += (s, e) => Interlocked.Increment(ref completions);
+            Wait<System.ComponentModel.AsyncCompletedEventArgs>(h => repository.DownloadAllTypePackagesCompleted += h, () => repository.DownloadAllTypePackagesAsync(1, target, null));
+            Thread.Sleep(500);
+            Assert.Equal(1, completions);
         }
 
         [Fact]
