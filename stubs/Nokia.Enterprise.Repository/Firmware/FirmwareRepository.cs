@@ -18,8 +18,6 @@ namespace Nokia.Enterprise.Repository.Firmware
     {
         public event EventHandler<TypePackagesDownloadProgressEventArgs> TypePackagesDownloadProgress;
 
-        public event EventHandler<TypePackagesDownloadCompletedEventArgs> TypePackagesDownloadCompleted;
-
         public event EventHandler<DownloadProgressEventArgs> DownloadProgress;
 
         public event EventHandler<FileDownloadStartedEventArgs> FileDownloadStarted;
@@ -183,27 +181,14 @@ namespace Nokia.Enterprise.Repository.Firmware
             return AsyncOperationResult.Run(
                 operation =>
                 {
-                    Exception error = null;
-                    try
+                    string[] productTypes = GetFolders(this.Products, "*");
+                    for (int i = 0; i < productTypes.Length && !operation.Cancelled; i++)
                     {
-                        string[] productTypes = GetFolders(this.Products, "*");
-                        for (int i = 0; i < productTypes.Length && !operation.Cancelled; i++)
-                        {
-                            this.Download(operation, GetFiles(productTypes[i], false), Path.Combine(downloadDirectory, Path.GetFileName(productTypes[i])));
-                            this.Raise(this.TypePackagesDownloadProgress, new TypePackagesDownloadProgressEventArgs(i + 1, productTypes.Length));
-                        }
+                        this.Download(operation, GetFiles(productTypes[i], false), Path.Combine(downloadDirectory, Path.GetFileName(productTypes[i])));
+                        this.Raise(this.TypePackagesDownloadProgress, new TypePackagesDownloadProgressEventArgs(i + 1, productTypes.Length));
+                    }
 
-                        return downloadDirectory;
-                    }
-                    catch (Exception exception)
-                    {
-                        error = exception;
-                        throw;
-                    }
-                    finally
-                    {
-                        this.Raise(this.TypePackagesDownloadCompleted, new TypePackagesDownloadCompletedEventArgs(error, operation.Cancelled, state));
-                    }
+                    return downloadDirectory;
                 },
                 callback,
                 state);
